@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using Terraria;
+using Terraria.ID;
+using Terraria.UI;
+using Terraria.GameContent.UI.States;
+using Terraria.GameContent.UI.Chat;
+using Terraria.GameContent.Drawing;
+using Terraria.GameContent.UI.Elements;
+using Terraria.GameContent.Events;
+using Terraria.GameContent;
+using Terraria.DataStructures;
+using Terraria.Localization;
+using Terraria.Audio;
+using Terraria.GameInput;
+using Terraria.Graphics.Effects;
+using Terraria.Graphics;
+using Terraria.Graphics.Light;
+namespace Terraria.UI {
+    public static partial class On_ItemSlot {
+        /// <summary>
+        /// Hooks for the nested ItemSlot.Options type. Only its parameterless instance constructor
+        /// can be subscribed to.
+        /// </summary>
+        public static class Options {
+            /// <summary>
+            /// The static initializer shape is declared, but no event attaches to it.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_cctor();
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_cctor(Terraria.UI.On_ItemSlot.Options.orig_cctor orig);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(Terraria.UI.ItemSlot.Options self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(Terraria.UI.On_ItemSlot.Options.orig_ctor orig, Terraria.UI.ItemSlot.Options self);
+            /// <summary>
+            /// Subscribing detours the parameterless constructor of ItemSlot.Options. A hook that
+            /// skips orig leaves the instance uninitialised.
+            /// </summary>
+            public static event Terraria.UI.On_ItemSlot.Options.hook_ctor ctor {
+                add {
+                    // Instance flags and an empty Type array select only the parameterless
+                    // constructor.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.UI.On_ItemSlot.Options.hook_ctor>(typeof(Terraria.UI.ItemSlot.Options).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                }
+                remove {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.UI.On_ItemSlot.Options.hook_ctor>(typeof(Terraria.UI.ItemSlot.Options).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                }
+            }
+        }
+    }
+}
