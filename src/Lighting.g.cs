@@ -115,6 +115,14 @@ namespace Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
 
+        public static event hook_cctor cctor
+        {
+            add => HookEndpointManager.Add<hook_cctor>(
+                typeof(Terraria.Lighting).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(
+                typeof(Terraria.Lighting).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Microsoft.Xna.Framework.Color orig_GetColor_Point(Microsoft.Xna.Framework.Point tileCoords);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -22,11 +22,22 @@ namespace Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         /// <summary>
-        /// The static constructor only gets delegate types and no event, so it cannot be hooked
+        /// The static constructor gets delegate types and an event, so it can be hooked
         /// through this class.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_cctor>(typeof(Terraria.Chest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.Chest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            }
+        }
 
         // .ctor(System.Boolean)
         [EditorBrowsable(EditorBrowsableState.Never)]

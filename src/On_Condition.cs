@@ -15,7 +15,7 @@ namespace Terraria
 	/// </summary>
 	public static class On_Condition {
 		/// <summary>
-		/// orig_cctor and hook_cctor have no matching event here, so the static constructor cannot
+		/// orig_cctor and hook_cctor have a matching event here, so the static constructor can
 		/// be hooked through this class.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_cctor();
@@ -55,6 +55,10 @@ namespace Terraria
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Deconstruct(orig_Deconstruct orig, Condition self, out LocalizedText Description, out Func<bool> Predicate);
 
+		public static event hook_cctor cctor {
+			add => HookEndpointManager.Add<hook_cctor>(typeof(Condition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(Condition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+		}
 		/// <summary>
 		/// The two constructors are told apart only by the type of their first parameter,
 		/// LocalizedText here and string in ctor_string_Func1, so the Type array must list both

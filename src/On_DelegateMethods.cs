@@ -23,6 +23,11 @@ namespace Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
 
+        public static event hook_cctor cctor {
+            add => HookEndpointManager.Add<hook_cctor>(typeof(DelegateMethods).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(typeof(DelegateMethods).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null), value);
+        }
+
         /// <summary>
         /// Delegate for the Hook to replace original functionality.
         /// </summary>

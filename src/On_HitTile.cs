@@ -187,6 +187,20 @@ public static class On_HitTile
     }
   }
 
+  public static event On_HitTile.hook_cctor cctor
+  {
+    add
+    {
+      HookEndpointManager.Add<On_HitTile.hook_cctor>
+      ((MethodBase) typeof (HitTile).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+    }
+    remove
+    {
+      HookEndpointManager.Remove<On_HitTile.hook_cctor>
+      ((MethodBase) typeof (HitTile).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+    }
+  }
+
   /// <summary>Represents a hook which can manipulate method invocations related to the following method(s): <see cref="M:Terraria.HitTile..ctor"/>.</summary>
   /// <param name="orig">Provides access to the method's original implementation.</param>
   /// <param name="self">The <c>this</c> instance.</param>

@@ -108,13 +108,17 @@ public static class On_Lang {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_ctor(orig_ctor orig, Lang self);
 	/// <summary>
-	/// The static-constructor delegates are declared here, but no event in this class registers
+	/// The static-constructor delegates are declared here, and an event in this class registers
 	/// them.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(orig_cctor orig);
 
 	// Hook accessors
+	public static event hook_cctor cctor {
+		add => HookEndpointManager.Add<hook_cctor>(typeof(Lang).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
+		remove => HookEndpointManager.Remove<hook_cctor>(typeof(Lang).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {  }, null), value);
+	}
 	public static event hook_GetMapObjectName GetMapObjectName {
 		// Every accessor resolves its target with Public, NonPublic and Static together. This
 		// reaches private static helpers, but it never reaches an instance method of the same

@@ -48,6 +48,14 @@ namespace Terraria {
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor {
+            add {
+                HookEndpointManager.Add<hook_cctor>((MethodBase) typeof (Liquid).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_cctor>((MethodBase) typeof (Liquid).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+            }
+        }
 
         /// <summary>
         /// Instance methods carry the Liquid instance as an explicit first parameter named self,

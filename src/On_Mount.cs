@@ -150,13 +150,25 @@ public static class On_Mount
     public delegate void hook_ctor(orig_ctor orig, Mount self);
 
     /// <summary>
-    /// These delegates describe the static constructor. No event in this class attaches them.
+    /// These delegates describe the static constructor. An event in this class attaches them.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_cctor();
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
+
+    public static event hook_cctor cctor
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_cctor>(typeof(Mount).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_cctor>(typeof(Mount).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+        }
+    }
 
     /// <summary>
     /// This is an instance method, so handlers get the Mount as self. It is looked up with no

@@ -16,11 +16,47 @@ public static partial class On_NPC
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI(orig_AI orig, NPC self);
 
+	public static event hook_AI AI
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_001_SetRainbowSlimeColor(orig_AI_001_SetRainbowSlimeColor orig, NPC self);
 
+	public static event hook_AI_001_SetRainbowSlimeColor AI_001_SetRainbowSlimeColor
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_001_SetRainbowSlimeColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_001_SetRainbowSlimeColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_001_Slimes(orig_AI_001_Slimes orig, NPC self);
+
+	public static event hook_AI_001_Slimes AI_001_Slimes
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_001_Slimes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_001_Slimes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	/// <summary>
 	/// This signature has no NPC self parameter, so the detoured method takes only isBallooned. The
@@ -29,11 +65,47 @@ public static partial class On_NPC
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int hook_AI_001_Slimes_GenerateItemInsideBody(orig_AI_001_Slimes_GenerateItemInsideBody orig, bool isBallooned);
 
+	public static event hook_AI_001_Slimes_GenerateItemInsideBody AI_001_Slimes_GenerateItemInsideBody
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_001_Slimes_GenerateItemInsideBody", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_001_Slimes_GenerateItemInsideBody", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_002_FloatingEye(orig_AI_002_FloatingEye orig, NPC self);
 
+	public static event hook_AI_002_FloatingEye AI_002_FloatingEye
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_002_FloatingEye", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_002_FloatingEye", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_003_Fighters(orig_AI_003_Fighters orig, NPC self);
+
+	public static event hook_AI_003_Fighters AI_003_Fighters
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_003_Fighters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_003_Fighters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	/// <summary>
 	/// The returned bool replaces the original's answer. Skipping orig means the hook alone decides
@@ -42,73 +114,417 @@ public static partial class On_NPC
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_AI_003_Gnomes_ShouldTurnToStone(orig_AI_003_Gnomes_ShouldTurnToStone orig, NPC self);
 
+	public static event hook_AI_003_Gnomes_ShouldTurnToStone AI_003_Gnomes_ShouldTurnToStone
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_003_Gnomes_ShouldTurnToStone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_003_Gnomes_ShouldTurnToStone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_005_EaterOfSouls(orig_AI_005_EaterOfSouls orig, NPC self);
+
+	public static event hook_AI_005_EaterOfSouls AI_005_EaterOfSouls
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_005_EaterOfSouls", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_005_EaterOfSouls", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_006_Worms(orig_AI_006_Worms orig, NPC self);
 
+	public static event hook_AI_006_Worms AI_006_Worms
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_006_Worms", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_006_Worms", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_TownEntities(orig_AI_007_TownEntities orig, NPC self);
+
+	public static event hook_AI_007_TownEntities AI_007_TownEntities
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_AI_007_TownEntities_CheckIfWillDrown(orig_AI_007_TownEntities_CheckIfWillDrown orig, NPC self, bool currentlyDrowning);
 
+	public static event hook_AI_007_TownEntities_CheckIfWillDrown AI_007_TownEntities_CheckIfWillDrown
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_CheckIfWillDrown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_CheckIfWillDrown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(bool) }, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_TownEntities_GetWalkPrediction(orig_AI_007_TownEntities_GetWalkPrediction orig, NPC self, int myTileX, int homeFloorX, bool canBreathUnderWater, bool currentlyDrowning, int tileX, int tileY, out bool keepwalking, out bool avoidFalling);
 
+	public static event hook_AI_007_TownEntities_GetWalkPrediction AI_007_TownEntities_GetWalkPrediction
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_GetWalkPrediction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[8]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(bool),
+				typeof(int),
+				typeof(int),
+				typeof(bool).MakeByRefType(),
+				typeof(bool).MakeByRefType()
+			}, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_GetWalkPrediction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[8]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(bool),
+				typeof(int),
+				typeof(int),
+				typeof(bool).MakeByRefType(),
+				typeof(bool).MakeByRefType()
+			}, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_AI_007_TownEntities_IsInAGoodRestingSpot(orig_AI_007_TownEntities_IsInAGoodRestingSpot orig, NPC self, int tileX, int tileY, int idealRestX, int idealRestY);
+
+	public static event hook_AI_007_TownEntities_IsInAGoodRestingSpot AI_007_TownEntities_IsInAGoodRestingSpot
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_IsInAGoodRestingSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_IsInAGoodRestingSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 
 	/// <summary>Detours a <see cref="M:Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn" />.</summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate Vector2? hook_AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn(orig_AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn orig, NPC self);
 
+	public static event hook_AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_TownEntities_TeleportToHome(orig_AI_007_TownEntities_TeleportToHome orig, NPC self, int homeFloorX, int homeFloorY);
+
+	public static event hook_AI_007_TownEntities_TeleportToHome AI_007_TownEntities_TeleportToHome
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_TeleportToHome", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_TeleportToHome", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 
 	/// <summary>Detours a <see cref="M:Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpot" />.</summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_TownEntities_Shimmer_TeleportToLandingSpot(orig_AI_007_TownEntities_Shimmer_TeleportToLandingSpot orig, NPC self);
 
+	public static event hook_AI_007_TownEntities_Shimmer_TeleportToLandingSpot AI_007_TownEntities_Shimmer_TeleportToLandingSpot
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_Shimmer_TeleportToLandingSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TownEntities_Shimmer_TeleportToLandingSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_TryForcingSitting(orig_AI_007_TryForcingSitting orig, NPC self, int homeFloorX, int homeFloorY);
+
+	public static event hook_AI_007_TryForcingSitting AI_007_TryForcingSitting
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_TryForcingSitting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_TryForcingSitting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_AttemptToPlayIdleAnimationsForPets(orig_AI_007_AttemptToPlayIdleAnimationsForPets orig, NPC self, int petIdleChance);
 
+	public static event hook_AI_007_AttemptToPlayIdleAnimationsForPets AI_007_AttemptToPlayIdleAnimationsForPets
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_AttemptToPlayIdleAnimationsForPets", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(int) }, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_AttemptToPlayIdleAnimationsForPets", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(int) }, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_007_FindGoodRestingSpot(orig_AI_007_FindGoodRestingSpot orig, NPC self, int myTileX, int myTileY, out int floorX, out int floorY);
+
+	public static event hook_AI_007_FindGoodRestingSpot AI_007_FindGoodRestingSpot
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_007_FindGoodRestingSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int).MakeByRefType(),
+				typeof(int).MakeByRefType()
+			}, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_007_FindGoodRestingSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int).MakeByRefType(),
+				typeof(int).MakeByRefType()
+			}, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_026_Unicorns(orig_AI_026_Unicorns orig, NPC self);
 
+	public static event hook_AI_026_Unicorns AI_026_Unicorns
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_026_Unicorns", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_026_Unicorns", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_037_Destroyer(orig_AI_037_Destroyer orig, NPC self);
+
+	public static event hook_AI_037_Destroyer AI_037_Destroyer
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_037_Destroyer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_037_Destroyer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_045_Golem(orig_AI_045_Golem orig, NPC self);
 
+	public static event hook_AI_045_Golem AI_045_Golem
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_045_Golem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_045_Golem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_047_GolemFist(orig_AI_047_GolemFist orig, NPC self);
+
+	public static event hook_AI_047_GolemFist AI_047_GolemFist
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_047_GolemFist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_047_GolemFist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_065_Butterflies(orig_AI_065_Butterflies orig, NPC self);
 
+	public static event hook_AI_065_Butterflies AI_065_Butterflies
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_065_Butterflies", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_065_Butterflies", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_069_DukeFishron(orig_AI_069_DukeFishron orig, NPC self);
+
+	public static event hook_AI_069_DukeFishron AI_069_DukeFishron
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_069_DukeFishron", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_069_DukeFishron", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_084_LunaticCultist(orig_AI_084_LunaticCultist orig, NPC self);
 
+	public static event hook_AI_084_LunaticCultist AI_084_LunaticCultist
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_084_LunaticCultist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_084_LunaticCultist", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_107_ImprovedWalkers(orig_AI_107_ImprovedWalkers orig, NPC self);
+
+	public static event hook_AI_107_ImprovedWalkers AI_107_ImprovedWalkers
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_107_ImprovedWalkers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_107_ImprovedWalkers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_108_DivingFlyer(orig_AI_108_DivingFlyer orig, NPC self);
 
+	public static event hook_AI_108_DivingFlyer AI_108_DivingFlyer
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_108_DivingFlyer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_108_DivingFlyer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_AI_000_TransformBoundNPC(orig_AI_000_TransformBoundNPC orig, NPC self, int playerID, int npcType);
+
+	public static event hook_AI_000_TransformBoundNPC AI_000_TransformBoundNPC
+	{
+		add
+		{
+			HookEndpointManager.Add(typeof(global::Terraria.NPC).GetMethod("AI_000_TransformBoundNPC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove(typeof(global::Terraria.NPC).GetMethod("AI_000_TransformBoundNPC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 
 	public static class NPCNameFakeLanguageCategoryPassthrough
 	{

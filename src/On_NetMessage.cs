@@ -765,11 +765,15 @@ public static class On_NetMessage {
     public delegate void orig_EnsureLocalPlayerIsPresent();
 
     /// <summary>
-    /// Only delegates are declared for the static constructor. No event exists to attach them, so a
-    /// handler of this type has no entry point in this class.
+    /// Delegates are declared for the static constructor. An event exists to attach them, so a
+    /// handler of this type has an entry point in this class.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
+    public static event hook_cctor cctor {
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(NetMessage).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[0], null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(NetMessage).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[0], null), value);
+    }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_cctor();
 

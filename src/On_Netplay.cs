@@ -27,6 +27,11 @@ public static class On_Netplay
     public delegate void orig_cctor();
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
+    public static event hook_cctor cctor
+    {
+        add => HookEndpointManager.Add<hook_cctor>(typeof(Netplay).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, new Type[] { }), value);
+        remove => HookEndpointManager.Remove<hook_cctor>(typeof(Netplay).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, new Type[] { }), value);
+    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(Netplay self);

@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Reflection;
 using Microsoft.Xna.Framework;
+using MonoMod.RuntimeDetour.HookGen;
 using Terraria.DataStructures;
 using Terraria.IO;
 
@@ -437,19 +440,67 @@ namespace Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TileInteractionsMouseOver(Player self, int myX, int myY);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TileInteractionsMouseOver(orig_TileInteractionsMouseOver orig, Player self, int myX, int myY);
+        public static event hook_TileInteractionsMouseOver TileInteractionsMouseOver {
+            add => HookEndpointManager.Add<hook_TileInteractionsMouseOver>(typeof(Player).GetMethod("TileInteractionsMouseOver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TileInteractionsMouseOver>(typeof(Player).GetMethod("TileInteractionsMouseOver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TileInteractionsMouseOver_Containers(Player self, int myX, int myY);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TileInteractionsMouseOver_Containers(orig_TileInteractionsMouseOver_Containers orig, Player self, int myX, int myY);
+        public static event hook_TileInteractionsMouseOver_Containers TileInteractionsMouseOver_Containers {
+            add => HookEndpointManager.Add<hook_TileInteractionsMouseOver_Containers>(typeof(Player).GetMethod("TileInteractionsMouseOver_Containers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TileInteractionsMouseOver_Containers>(typeof(Player).GetMethod("TileInteractionsMouseOver_Containers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TileInteractionsUse(Player self, int myX, int myY);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TileInteractionsUse(orig_TileInteractionsUse orig, Player self, int myX, int myY);
+        public static event hook_TileInteractionsUse TileInteractionsUse {
+            add => HookEndpointManager.Add<hook_TileInteractionsUse>(typeof(Player).GetMethod("TileInteractionsUse", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TileInteractionsUse>(typeof(Player).GetMethod("TileInteractionsUse", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ToggleCreativeMenu(Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ToggleCreativeMenu(orig_ToggleCreativeMenu orig, Player self);
+        public static event hook_ToggleCreativeMenu ToggleCreativeMenu {
+            add => HookEndpointManager.Add<hook_ToggleCreativeMenu>(typeof(Player).GetMethod("ToggleCreativeMenu", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ToggleCreativeMenu>(typeof(Player).GetMethod("ToggleCreativeMenu", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ToggleInv(Player self);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ToggleInv(orig_ToggleInv orig, Player self);
+        public static event hook_ToggleInv ToggleInv {
+            add => HookEndpointManager.Add<hook_ToggleInv>(typeof(Player).GetMethod("ToggleInv", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ToggleInv>(typeof(Player).GetMethod("ToggleInv", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ToggleLight(Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ToggleLight(orig_ToggleLight orig, Player self);
+        public static event hook_ToggleLight ToggleLight {
+            add => HookEndpointManager.Add<hook_ToggleLight>(typeof(Player).GetMethod("ToggleLight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ToggleLight>(typeof(Player).GetMethod("ToggleLight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TogglePet(Player self);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TogglePet(orig_TogglePet orig, Player self);
+        public static event hook_TogglePet TogglePet {
+            add => HookEndpointManager.Add<hook_TogglePet>(typeof(Player).GetMethod("TogglePet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_TogglePet>(typeof(Player).GetMethod("TogglePet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TorchAttack(Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TorchAttack(orig_TorchAttack orig, Player self);
+        public static event hook_TorchAttack TorchAttack {
+            add => HookEndpointManager.Add<hook_TorchAttack>(typeof(Player).GetMethod("TorchAttack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_TorchAttack>(typeof(Player).GetMethod("TorchAttack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
         /// <summary>
         /// Three outs must all be assigned before returning, even on a false result, because C#
         /// requires definite assignment on every path.
@@ -457,7 +508,19 @@ namespace Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_TouchBlockSurfaceCenter(Player self, int x, int y, Tile tile, out int exitNormalX, out int exitNormalY, out Vector2 surfaceCenter);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_TouchBlockSurfaceCenter(orig_TouchBlockSurfaceCenter orig, Player self, int x, int y, Tile tile, out int exitNormalX, out int exitNormalY, out Vector2 surfaceCenter);
+        public static event hook_TouchBlockSurfaceCenter TouchBlockSurfaceCenter {
+            add => HookEndpointManager.Add<hook_TouchBlockSurfaceCenter>(typeof(Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int), typeof(Tile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Vector2).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Remove<hook_TouchBlockSurfaceCenter>(typeof(Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int), typeof(Tile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Vector2).MakeByRefType()}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryAllowingItemReuse(Player self, Item sItem);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryAllowingItemReuse(orig_TryAllowingItemReuse orig, Player self, Item sItem);
+        public static event hook_TryAllowingItemReuse TryAllowingItemReuse {
+            add => HookEndpointManager.Add<hook_TryAllowingItemReuse>(typeof(Player).GetMethod("TryAllowingItemReuse", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Item)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryAllowingItemReuse>(typeof(Player).GetMethod("TryAllowingItemReuse", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Item)}, null), value);
+        }
         /// <summary>
         /// canSnapToPosition is ref. A hook can veto or allow snapping by writing it, and the value
         /// present after return is what counts.
@@ -465,11 +528,35 @@ namespace Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryAllowingSnappingToPosition(Player self, ref bool canSnapToPosition, Vector2 pos1, Vector2 pos2);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryAllowingSnappingToPosition(orig_TryAllowingSnappingToPosition orig, Player self, ref bool canSnapToPosition, Vector2 pos1, Vector2 pos2);
+        public static event hook_TryAllowingSnappingToPosition TryAllowingSnappingToPosition {
+            add => HookEndpointManager.Add<hook_TryAllowingSnappingToPosition>(typeof(Player).GetMethod("TryAllowingSnappingToPosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(Vector2), typeof(Vector2)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryAllowingSnappingToPosition>(typeof(Player).GetMethod("TryAllowingSnappingToPosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(Vector2), typeof(Vector2)}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryBouncingBlocks(Player self, bool Falling);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryBouncingBlocks(orig_TryBouncingBlocks orig, Player self, bool Falling);
+        public static event hook_TryBouncingBlocks TryBouncingBlocks {
+            add => HookEndpointManager.Add<hook_TryBouncingBlocks>(typeof(Player).GetMethod("TryBouncingBlocks", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryBouncingBlocks>(typeof(Player).GetMethod("TryBouncingBlocks", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool)}, null), value);
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryCancelChannel(Player self, Projectile projectile);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryCancelChannel(orig_TryCancelChannel orig, Player self, Projectile projectile);
+        public static event hook_TryCancelChannel TryCancelChannel {
+            add => HookEndpointManager.Add<hook_TryCancelChannel>(typeof(Player).GetMethod("TryCancelChannel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Projectile)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryCancelChannel>(typeof(Player).GetMethod("TryCancelChannel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Projectile)}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryDroppingSingleItem(Player self, IEntitySource source, Item theItem);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryDroppingSingleItem(orig_TryDroppingSingleItem orig, Player self, IEntitySource source, Item theItem);
+        public static event hook_TryDroppingSingleItem TryDroppingSingleItem {
+            add => HookEndpointManager.Add<hook_TryDroppingSingleItem>(typeof(Player).GetMethod("TryDroppingSingleItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IEntitySource), typeof(Item)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryDroppingSingleItem>(typeof(Player).GetMethod("TryDroppingSingleItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IEntitySource), typeof(Item)}, null), value);
+        }
         /// <summary>
         /// The return is nullable. Null is a distinct result from any Vector2, so a hook must
         /// return null, not a default vector, to report the same outcome.
@@ -477,14 +564,38 @@ namespace Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Vector2? orig_TryFindingShimmerFreeSpot(Player self);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate Vector2? hook_TryFindingShimmerFreeSpot(orig_TryFindingShimmerFreeSpot orig, Player self);
+        public static event hook_TryFindingShimmerFreeSpot TryFindingShimmerFreeSpot {
+            add => HookEndpointManager.Add<hook_TryFindingShimmerFreeSpot>(typeof(Player).GetMethod("TryFindingShimmerFreeSpot", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryFindingShimmerFreeSpot>(typeof(Player).GetMethod("TryFindingShimmerFreeSpot", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryFloatingInFluid(Player self);
         [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryFloatingInFluid(orig_TryFloatingInFluid orig, Player self);
+        public static event hook_TryFloatingInFluid TryFloatingInFluid {
+            add => HookEndpointManager.Add<hook_TryFloatingInFluid>(typeof(Player).GetMethod("TryFloatingInFluid", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryFloatingInFluid>(typeof(Player).GetMethod("TryFloatingInFluid", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TryGettingDevArmor(Player self, IEntitySource source);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryGettingDevArmor(orig_TryGettingDevArmor orig, Player self, IEntitySource source);
+        public static event hook_TryGettingDevArmor TryGettingDevArmor {
+            add => HookEndpointManager.Add<hook_TryGettingDevArmor>(typeof(Player).GetMethod("TryGettingDevArmor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IEntitySource)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryGettingDevArmor>(typeof(Player).GetMethod("TryGettingDevArmor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IEntitySource)}, null), value);
+        }
         /// <summary>
         /// This is static with no player. It takes the Tile directly and returns an ItemTrader
         /// instance.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Terraria.GameContent.ItemTrader orig_TryGettingItemTraderFromBlock(Tile targetBlock);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate Terraria.GameContent.ItemTrader hook_TryGettingItemTraderFromBlock(orig_TryGettingItemTraderFromBlock orig, Tile targetBlock);
+        public static event hook_TryGettingItemTraderFromBlock TryGettingItemTraderFromBlock {
+            add => HookEndpointManager.Add<hook_TryGettingItemTraderFromBlock>(typeof(Player).GetMethod("TryGettingItemTraderFromBlock", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Tile)}, null), value);
+            remove => HookEndpointManager.Remove<hook_TryGettingItemTraderFromBlock>(typeof(Player).GetMethod("TryGettingItemTraderFromBlock", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Tile)}, null), value);
+        }
     }
 }

@@ -45,7 +45,7 @@ namespace Terraria
 
 			/// <summary>
 			/// ChangeBinding, ChangeSelection, Update and the constructor have delegate types here
-			/// but no event, so only the delegate shapes exist for them in this class.
+			/// and their events in another part of this class.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ChangeBinding(Player.SelectionRadial self, int itemSlot);
@@ -278,13 +278,19 @@ namespace Terraria
 		public static class DefenseStat
 		{
 			/// <summary>
-			/// The static constructor has delegate shapes but no event, so it cannot be subscribed
+			/// The static constructor has delegate shapes and an event, so it can be subscribed
 			/// through this class.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_cctor();
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(orig_cctor orig);
+			public static event hook_cctor cctor
+			{
+				add => HookEndpointManager.Add<hook_cctor>(typeof(Player.DefenseStat).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+				remove => HookEndpointManager.Remove<hook_cctor>(typeof(Player.DefenseStat).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+			}
+
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(ref Player.DefenseStat self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -310,7 +316,7 @@ namespace Terraria
 			}
 		}
 		/// <summary>
-		/// Only static constructor delegate shapes are declared; there is no event for it.
+		/// Only static constructor delegate shapes are declared, with an event for it.
 		/// </summary>
 		public static class BuilderAccToggleIDs
 		{
@@ -318,47 +324,127 @@ namespace Terraria
 			public delegate void orig_cctor();
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(orig_cctor orig);
+			public static event hook_cctor cctor
+			{
+				add => HookEndpointManager.Add<hook_cctor>(typeof(Player.BuilderAccToggleIDs).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+				remove => HookEndpointManager.Remove<hook_cctor>(typeof(Player.BuilderAccToggleIDs).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
+			}
 		}
-		/// <summary>
-		/// The orig parameter is typed bn, not an orig_ delegate like its neighbours; the hook's
-		/// shape follows that type as written.
-		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float hook_AverageDamageTypeDamage_DamageClass(bn orig, Player self, Terraria.ModLoader.DamageClass t);
+		public delegate float orig_AverageDamageTypeDamage_DamageClass(Player self, Terraria.ModLoader.DamageClass t);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate float hook_AverageDamageTypeDamage_DamageClass(orig_AverageDamageTypeDamage_DamageClass orig, Player self, Terraria.ModLoader.DamageClass t);
+		public static event hook_AverageDamageTypeDamage_DamageClass AverageDamageTypeDamage_DamageClass
+		{
+			add => HookEndpointManager.Add<hook_AverageDamageTypeDamage_DamageClass>(typeof(Player).GetMethod("AverageDamageTypeDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Terraria.ModLoader.DamageClass)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AverageDamageTypeDamage_DamageClass>(typeof(Player).GetMethod("AverageDamageTypeDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Terraria.ModLoader.DamageClass)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AccumulateGolfingScore(Player self, int score);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AccumulateGolfingScore(orig_AccumulateGolfingScore orig, Player self, int score);
+		public static event hook_AccumulateGolfingScore AccumulateGolfingScore
+		{
+			add => HookEndpointManager.Add<hook_AccumulateGolfingScore>(typeof(Player).GetMethod("AccumulateGolfingScore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AccumulateGolfingScore>(typeof(Player).GetMethod("AccumulateGolfingScore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AddBuff(Player self, int type, int timeToAdd, bool quiet, bool foodHack);
 		/// <summary>
-		/// AddBuff and the helpers below have hook delegates but their orig types and events are
-		/// declared outside this part of the partial class.
+		/// AddBuff and the helpers below have hook delegates with their orig types and events
+		/// declared beside them in this part of the partial class.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddBuff(orig_AddBuff orig, Player self, int type, int timeToAdd, bool quiet, bool foodHack);
+		public static event hook_AddBuff AddBuff
+		{
+			add => HookEndpointManager.Add<hook_AddBuff>(typeof(Player).GetMethod("AddBuff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int), typeof(bool), typeof(bool)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddBuff>(typeof(Player).GetMethod("AddBuff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int), typeof(bool), typeof(bool)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_AddBuff_ActuallyTryToAddTheBuff(Player self, int type, int time);
 		/// <summary>
 		/// Returns bool, so a handler that skips orig must produce that result itself.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_AddBuff_ActuallyTryToAddTheBuff(orig_AddBuff_ActuallyTryToAddTheBuff orig, Player self, int type, int time);
+		public static event hook_AddBuff_ActuallyTryToAddTheBuff AddBuff_ActuallyTryToAddTheBuff
+		{
+			add => HookEndpointManager.Add<hook_AddBuff_ActuallyTryToAddTheBuff>(typeof(Player).GetMethod("AddBuff_ActuallyTryToAddTheBuff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddBuff_ActuallyTryToAddTheBuff>(typeof(Player).GetMethod("AddBuff_ActuallyTryToAddTheBuff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate int orig_AddBuff_DetermineBuffTimeToAdd(Player self, int type, int time1);
 		/// <summary>
 		/// Returns int, so a handler that skips orig must return the time value itself.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_AddBuff_DetermineBuffTimeToAdd(orig_AddBuff_DetermineBuffTimeToAdd orig, Player self, int type, int time1);
+		public static event hook_AddBuff_DetermineBuffTimeToAdd AddBuff_DetermineBuffTimeToAdd
+		{
+			add => HookEndpointManager.Add<hook_AddBuff_DetermineBuffTimeToAdd>(typeof(Player).GetMethod("AddBuff_DetermineBuffTimeToAdd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddBuff_DetermineBuffTimeToAdd>(typeof(Player).GetMethod("AddBuff_DetermineBuffTimeToAdd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AddBuff_RemoveOldMeleeBuffsOfMatchingType(Player self, int type);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddBuff_RemoveOldMeleeBuffsOfMatchingType(orig_AddBuff_RemoveOldMeleeBuffsOfMatchingType orig, Player self, int type);
+		public static event hook_AddBuff_RemoveOldMeleeBuffsOfMatchingType AddBuff_RemoveOldMeleeBuffsOfMatchingType
+		{
+			add => HookEndpointManager.Add<hook_AddBuff_RemoveOldMeleeBuffsOfMatchingType>(typeof(Player).GetMethod("AddBuff_RemoveOldMeleeBuffsOfMatchingType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddBuff_RemoveOldMeleeBuffsOfMatchingType>(typeof(Player).GetMethod("AddBuff_RemoveOldMeleeBuffsOfMatchingType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AddBuff_RemoveOldPetBuffsOfMatchingType(Player self, int type);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddBuff_RemoveOldPetBuffsOfMatchingType(orig_AddBuff_RemoveOldPetBuffsOfMatchingType orig, Player self, int type);
+		public static event hook_AddBuff_RemoveOldPetBuffsOfMatchingType AddBuff_RemoveOldPetBuffsOfMatchingType
+		{
+			add => HookEndpointManager.Add<hook_AddBuff_RemoveOldPetBuffsOfMatchingType>(typeof(Player).GetMethod("AddBuff_RemoveOldPetBuffsOfMatchingType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddBuff_RemoveOldPetBuffsOfMatchingType>(typeof(Player).GetMethod("AddBuff_RemoveOldPetBuffsOfMatchingType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_AddBuff_TryUpdatingExistingBuffTime(Player self, int type, int time);
 		/// <summary>
 		/// Returns bool, so a handler that skips orig must produce that result itself.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_AddBuff_TryUpdatingExistingBuffTime(orig_AddBuff_TryUpdatingExistingBuffTime orig, Player self, int type, int time);
+		public static event hook_AddBuff_TryUpdatingExistingBuffTime AddBuff_TryUpdatingExistingBuffTime
+		{
+			add => HookEndpointManager.Add<hook_AddBuff_TryUpdatingExistingBuffTime>(typeof(Player).GetMethod("AddBuff_TryUpdatingExistingBuffTime", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddBuff_TryUpdatingExistingBuffTime>(typeof(Player).GetMethod("AddBuff_TryUpdatingExistingBuffTime", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AddCoinLuck(Player self, Microsoft.Xna.Framework.Vector2 coinPosition, int coinAmount);
 		/// <summary>
 		/// The coin position uses the XNA Vector2; the file also imports System.Numerics, so the
 		/// name is fully qualified to avoid ambiguity.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddCoinLuck(orig_AddCoinLuck orig, Player self, Microsoft.Xna.Framework.Vector2 coinPosition, int coinAmount);
+		public static event hook_AddCoinLuck AddCoinLuck
+		{
+			add => HookEndpointManager.Add<hook_AddCoinLuck>(typeof(Player).GetMethod("AddCoinLuck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Microsoft.Xna.Framework.Vector2), typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddCoinLuck>(typeof(Player).GetMethod("AddCoinLuck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Microsoft.Xna.Framework.Vector2), typeof(int)}, null), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AddImmuneTime(Player self, int cooldownCounterId, int immuneTime);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddImmuneTime(orig_AddImmuneTime orig, Player self, int cooldownCounterId, int immuneTime);
+		public static event hook_AddImmuneTime AddImmuneTime
+		{
+			add => HookEndpointManager.Add<hook_AddImmuneTime>(typeof(Player).GetMethod("AddImmuneTime", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+			remove => HookEndpointManager.Remove<hook_AddImmuneTime>(typeof(Player).GetMethod("AddImmuneTime", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(int), typeof(int)}, null), value);
+		}
 	}
 }

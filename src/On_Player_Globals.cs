@@ -13,7 +13,7 @@ namespace Terraria
 		public static partial class DashStartAction
 		{
 			/// <summary>
-			/// DashStartAction declares only orig_ and hook_ delegate types in this part of the
+			/// DashStartAction declares orig_ and hook_ delegate types and events in this part of the
 			/// class; the shape follows a delegate type: a constructor from (object, IntPtr) plus
 			/// Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
@@ -34,6 +34,54 @@ namespace Terraria
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Player.DashStartAction self, int dashDirection, AsyncCallback callback, object @object);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_EndInvoke(orig_EndInvoke orig, Player.DashStartAction self, IAsyncResult result);
+
+			public static event hook_ctor ctor
+			{
+				add
+				{
+					HookEndpointManager.Add<hook_ctor>(typeof(Player.DashStartAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+				}
+				remove
+				{
+					HookEndpointManager.Remove<hook_ctor>(typeof(Player.DashStartAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+				}
+			}
+
+			public static event hook_Invoke Invoke
+			{
+				add
+				{
+					HookEndpointManager.Add<hook_Invoke>(typeof(Player.DashStartAction).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+				}
+				remove
+				{
+					HookEndpointManager.Remove<hook_Invoke>(typeof(Player.DashStartAction).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int) }, null), value);
+				}
+			}
+
+			public static event hook_BeginInvoke BeginInvoke
+			{
+				add
+				{
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(Player.DashStartAction).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+				}
+				remove
+				{
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(Player.DashStartAction).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+				}
+			}
+
+			public static event hook_EndInvoke EndInvoke
+			{
+				add
+				{
+					HookEndpointManager.Add<hook_EndInvoke>(typeof(Player.DashStartAction).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
+				}
+				remove
+				{
+					HookEndpointManager.Remove<hook_EndInvoke>(typeof(Player.DashStartAction).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
+				}
+			}
 		}
 		/// <summary>
 		/// Hook points for the ItemSpaceStatus constructor. The hooked type is a value type, so

@@ -839,6 +839,12 @@ public static class On_Recipe
 		remove => HookEndpointManager.Remove<hook_FixRecipeGroups>(typeof(Recipe).GetMethod("FixRecipeGroups", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
 	}
 
+	public static event hook_cctor cctor
+	{
+		add => HookEndpointManager.Add<hook_cctor>(typeof(Recipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+		remove => HookEndpointManager.Remove<hook_cctor>(typeof(Recipe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+	}
+
 	public static event ReplaceCondition_Delegate_00 ReplaceCondition
 	{
 		// The string names a local function declared inside AddRecipe rather than an ordinary
@@ -1711,7 +1717,7 @@ public static class On_Recipe
 	public delegate void hook_ctor(orig_ctor orig, Recipe self, Mod mod);
 
 	/// <summary>
-	/// Holds only the static-constructor delegate pair for Recipe.ConsumptionRules; no event is
+	/// Holds the static-constructor delegate pair for Recipe.ConsumptionRules; an event is
 	/// declared in it.
 	/// </summary>
 	public static class ConsumptionRules
@@ -1721,6 +1727,12 @@ public static class On_Recipe
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+
+		public static event hook_cctor cctor
+		{
+			add => HookEndpointManager.Add<hook_cctor>(typeof(Recipe.ConsumptionRules).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(Recipe.ConsumptionRules).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+		}
 	}
 
 	/// <summary>

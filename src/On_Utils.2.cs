@@ -10,6 +10,8 @@ using ReLogic.Utilities;
 using Terraria.DataStructures;
 using Terraria.Localization;
 using Terraria.UI.Chat;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace Terraria
 {
@@ -24,29 +26,83 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Point16 hook_ToTileCoordinates16_Vector2(orig_ToTileCoordinates16_Vector2 orig, Vector2 vec);
 
+		public static event hook_ToTileCoordinates16_Vector2 ToTileCoordinates16_Vector2
+		{
+			add => HookEndpointManager.Add<hook_ToTileCoordinates16_Vector2>(typeof(Utils).GetMethod("ToTileCoordinates16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToTileCoordinates16_Vector2>(typeof(Utils).GetMethod("ToTileCoordinates16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Point16 hook_ToTileCoordinates16_Vector2D(orig_ToTileCoordinates16_Vector2D orig, Vector2D vec);
+
+		public static event hook_ToTileCoordinates16_Vector2D ToTileCoordinates16_Vector2D
+		{
+			add => HookEndpointManager.Add<hook_ToTileCoordinates16_Vector2D>(typeof(Utils).GetMethod("ToTileCoordinates16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2D) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToTileCoordinates16_Vector2D>(typeof(Utils).GetMethod("ToTileCoordinates16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2D) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Point hook_ToTileCoordinates_Vector2(orig_ToTileCoordinates_Vector2 orig, Vector2 vec);
 
+		public static event hook_ToTileCoordinates_Vector2 ToTileCoordinates_Vector2
+		{
+			add => HookEndpointManager.Add<hook_ToTileCoordinates_Vector2>(typeof(Utils).GetMethod("ToTileCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToTileCoordinates_Vector2>(typeof(Utils).GetMethod("ToTileCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Point hook_ToTileCoordinates_Vector2D(orig_ToTileCoordinates_Vector2D orig, Vector2D vec);
+
+		public static event hook_ToTileCoordinates_Vector2D ToTileCoordinates_Vector2D
+		{
+			add => HookEndpointManager.Add<hook_ToTileCoordinates_Vector2D>(typeof(Utils).GetMethod("ToTileCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2D) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToTileCoordinates_Vector2D>(typeof(Utils).GetMethod("ToTileCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2D) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2D hook_ToVector2D_Point(orig_ToVector2D_Point orig, Point p);
 
+		public static event hook_ToVector2D_Point ToVector2D_Point
+		{
+			add => HookEndpointManager.Add<hook_ToVector2D_Point>(typeof(Utils).GetMethod("ToVector2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToVector2D_Point>(typeof(Utils).GetMethod("ToVector2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2D hook_ToVector2D_Point16(orig_ToVector2D_Point16 orig, Point16 p);
+
+		public static event hook_ToVector2D_Point16 ToVector2D_Point16
+		{
+			add => HookEndpointManager.Add<hook_ToVector2D_Point16>(typeof(Utils).GetMethod("ToVector2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToVector2D_Point16>(typeof(Utils).GetMethod("ToVector2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2D hook_ToVector2D_Vector2(orig_ToVector2D_Vector2 orig, Vector2 v);
 
+		public static event hook_ToVector2D_Vector2 ToVector2D_Vector2
+		{
+			add => HookEndpointManager.Add<hook_ToVector2D_Vector2>(typeof(Utils).GetMethod("ToVector2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToVector2D_Vector2>(typeof(Utils).GetMethod("ToVector2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToVector2_Point(orig_ToVector2_Point orig, Point p);
 
+		public static event hook_ToVector2_Point ToVector2_Point
+		{
+			add => HookEndpointManager.Add<hook_ToVector2_Point>(typeof(Utils).GetMethod("ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToVector2_Point>(typeof(Utils).GetMethod("ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToVector2_Point16(orig_ToVector2_Point16 orig, Point16 p);
+
+		public static event hook_ToVector2_Point16 ToVector2_Point16
+		{
+			add => HookEndpointManager.Add<hook_ToVector2_Point16>(typeof(Utils).GetMethod("ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToVector2_Point16>(typeof(Utils).GetMethod("ToVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16) }, null), value);
+		}
 
 		/// <summary>
 		/// The name lists the parameter types in order, Point16 then Vector2. The float_float
@@ -55,29 +111,83 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToWorldCoordinates_Point16_Vector2(orig_ToWorldCoordinates_Point16_Vector2 orig, Point16 p, Vector2 autoAddXY);
 
+		public static event hook_ToWorldCoordinates_Point16_Vector2 ToWorldCoordinates_Point16_Vector2
+		{
+			add => HookEndpointManager.Add<hook_ToWorldCoordinates_Point16_Vector2>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToWorldCoordinates_Point16_Vector2>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16), typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToWorldCoordinates_Point16_float_float(orig_ToWorldCoordinates_Point16_float_float orig, Point16 p, float autoAddX, float autoAddY);
+
+		public static event hook_ToWorldCoordinates_Point16_float_float ToWorldCoordinates_Point16_float_float
+		{
+			add => HookEndpointManager.Add<hook_ToWorldCoordinates_Point16_float_float>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToWorldCoordinates_Point16_float_float>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point16), typeof(float), typeof(float) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToWorldCoordinates_Point_Vector2(orig_ToWorldCoordinates_Point_Vector2 orig, Point p, Vector2 autoAddXY);
 
+		public static event hook_ToWorldCoordinates_Point_Vector2 ToWorldCoordinates_Point_Vector2
+		{
+			add => HookEndpointManager.Add<hook_ToWorldCoordinates_Point_Vector2>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToWorldCoordinates_Point_Vector2>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point), typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToWorldCoordinates_Point_float_float(orig_ToWorldCoordinates_Point_float_float orig, Point p, float autoAddX, float autoAddY);
+
+		public static event hook_ToWorldCoordinates_Point_float_float ToWorldCoordinates_Point_float_float
+		{
+			add => HookEndpointManager.Add<hook_ToWorldCoordinates_Point_float_float>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToWorldCoordinates_Point_float_float>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Point), typeof(float), typeof(float) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToWorldCoordinates_Vector2_Vector2(orig_ToWorldCoordinates_Vector2_Vector2 orig, Vector2 v, Vector2 autoAddXY);
 
+		public static event hook_ToWorldCoordinates_Vector2_Vector2 ToWorldCoordinates_Vector2_Vector2
+		{
+			add => HookEndpointManager.Add<hook_ToWorldCoordinates_Vector2_Vector2>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToWorldCoordinates_Vector2_Vector2>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ToWorldCoordinates_Vector2_float_float(orig_ToWorldCoordinates_Vector2_float_float orig, Vector2 v, float autoAddX, float autoAddY);
+
+		public static event hook_ToWorldCoordinates_Vector2_float_float ToWorldCoordinates_Vector2_float_float
+		{
+			add => HookEndpointManager.Add<hook_ToWorldCoordinates_Vector2_float_float>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToWorldCoordinates_Vector2_float_float>(typeof(Utils).GetMethod("ToWorldCoordinates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(float), typeof(float) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_Top(orig_Top orig, Rectangle r);
 
+		public static event hook_Top Top
+		{
+			add => HookEndpointManager.Add<hook_Top>(typeof(Utils).GetMethod("Top", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rectangle) }, null), value);
+			remove => HookEndpointManager.Remove<hook_Top>(typeof(Utils).GetMethod("Top", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rectangle) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_TopLeft(orig_TopLeft orig, Rectangle r);
 
+		public static event hook_TopLeft TopLeft
+		{
+			add => HookEndpointManager.Add<hook_TopLeft>(typeof(Utils).GetMethod("TopLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rectangle) }, null), value);
+			remove => HookEndpointManager.Remove<hook_TopLeft>(typeof(Utils).GetMethod("TopLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rectangle) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_TopRight(orig_TopRight orig, Rectangle r);
+
+		public static event hook_TopRight TopRight
+		{
+			add => HookEndpointManager.Add<hook_TopRight>(typeof(Utils).GetMethod("TopRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rectangle) }, null), value);
+			remove => HookEndpointManager.Remove<hook_TopRight>(typeof(Utils).GetMethod("TopRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rectangle) }, null), value);
+		}
 
 		/// <summary>
 		/// text is passed by ref. A hook must pass it to orig by ref and not as a copy, or the
@@ -87,11 +197,29 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_TrimTextIfNeeded(orig_TrimTextIfNeeded orig, ref string text, DynamicSpriteFont font, float scale, float maxWidth);
 
+		public static event hook_TrimTextIfNeeded TrimTextIfNeeded
+		{
+			add => HookEndpointManager.Add<hook_TrimTextIfNeeded>(typeof(Utils).GetMethod("TrimTextIfNeeded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string).MakeByRefType(), typeof(DynamicSpriteFont), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_TrimTextIfNeeded>(typeof(Utils).GetMethod("TrimTextIfNeeded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string).MakeByRefType(), typeof(DynamicSpriteFont), typeof(float), typeof(float) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_TryCreatingDirectory(orig_TryCreatingDirectory orig, string folderPath);
 
+		public static event hook_TryCreatingDirectory TryCreatingDirectory
+		{
+			add => HookEndpointManager.Add<hook_TryCreatingDirectory>(typeof(Utils).GetMethod("TryCreatingDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+			remove => HookEndpointManager.Remove<hook_TryCreatingDirectory>(typeof(Utils).GetMethod("TryCreatingDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_Turn01ToCyclic010(orig_Turn01ToCyclic010 orig, float value);
+
+		public static event hook_Turn01ToCyclic010 Turn01ToCyclic010
+		{
+			add => HookEndpointManager.Add<hook_Turn01ToCyclic010>(typeof(Utils).GetMethod("Turn01ToCyclic010", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_Turn01ToCyclic010>(typeof(Utils).GetMethod("Turn01ToCyclic010", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float) }, null), value);
+		}
 
 		/// <summary>
 		/// The double and float UnclampedSmoothStep are likewise separate targets.
@@ -99,8 +227,20 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate double hook_UnclampedSmoothStep_double_double_double(orig_UnclampedSmoothStep_double_double_double orig, double min, double max, double x);
 
+		public static event hook_UnclampedSmoothStep_double_double_double UnclampedSmoothStep_double_double_double
+		{
+			add => HookEndpointManager.Add<hook_UnclampedSmoothStep_double_double_double>(typeof(Utils).GetMethod("UnclampedSmoothStep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double), typeof(double) }, null), value);
+			remove => HookEndpointManager.Remove<hook_UnclampedSmoothStep_double_double_double>(typeof(Utils).GetMethod("UnclampedSmoothStep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double), typeof(double) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_UnclampedSmoothStep_float_float_float(orig_UnclampedSmoothStep_float_float_float orig, float min, float max, float x);
+
+		public static event hook_UnclampedSmoothStep_float_float_float UnclampedSmoothStep_float_float_float
+		{
+			add => HookEndpointManager.Add<hook_UnclampedSmoothStep_float_float_float>(typeof(Utils).GetMethod("UnclampedSmoothStep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_UnclampedSmoothStep_float_float_float>(typeof(Utils).GetMethod("UnclampedSmoothStep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+		}
 
 		/// <summary>
 		/// The long argument keeps its width. A hook that narrows it to int before calling orig
@@ -109,8 +249,20 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate DateTime hook_UnixTimeStampToDateTime(orig_UnixTimeStampToDateTime orig, long unixTimeStamp);
 
+		public static event hook_UnixTimeStampToDateTime UnixTimeStampToDateTime
+		{
+			add => HookEndpointManager.Add<hook_UnixTimeStampToDateTime>(typeof(Utils).GetMethod("UnixTimeStampToDateTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+			remove => HookEndpointManager.Remove<hook_UnixTimeStampToDateTime>(typeof(Utils).GetMethod("UnixTimeStampToDateTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(long) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_Vector2FromElipse(orig_Vector2FromElipse orig, Vector2 angleVector, Vector2 elipseSizes);
+
+		public static event hook_Vector2FromElipse Vector2FromElipse
+		{
+			add => HookEndpointManager.Add<hook_Vector2FromElipse>(typeof(Utils).GetMethod("Vector2FromElipse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_Vector2FromElipse>(typeof(Utils).GetMethod("Vector2FromElipse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2) }, null), value);
+		}
 
 		/// <summary>
 		/// The asset parameter is a wrapper around the texture, which is why this overload exists
@@ -119,8 +271,20 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_Width(orig_Width orig, Asset<Texture2D> asset);
 
+		public static event hook_Width Width
+		{
+			add => HookEndpointManager.Add<hook_Width>(typeof(Utils).GetMethod("Width", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Asset<Texture2D>) }, null), value);
+			remove => HookEndpointManager.Remove<hook_Width>(typeof(Utils).GetMethod("Width", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Asset<Texture2D>) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_WithinRange(orig_WithinRange orig, Vector2 Origin, Vector2 Target, float MaxRange);
+
+		public static event hook_WithinRange WithinRange
+		{
+			add => HookEndpointManager.Add<hook_WithinRange>(typeof(Utils).GetMethod("WithinRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_WithinRange>(typeof(Utils).GetMethod("WithinRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+		}
 
 		/// <summary>
 		/// lineAmount is an out parameter, so C# requires every path through a hook to assign it
@@ -129,6 +293,12 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate string[] hook_WordwrapString(orig_WordwrapString orig, string text, DynamicSpriteFont font, int maxWidth, int maxLines, out int lineAmount);
 
+		public static event hook_WordwrapString WordwrapString
+		{
+			add => HookEndpointManager.Add<hook_WordwrapString>(typeof(Utils).GetMethod("WordwrapString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(DynamicSpriteFont), typeof(int), typeof(int), typeof(int).MakeByRefType() }, null), value);
+			remove => HookEndpointManager.Remove<hook_WordwrapString>(typeof(Utils).GetMethod("WordwrapString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(DynamicSpriteFont), typeof(int), typeof(int), typeof(int).MakeByRefType() }, null), value);
+		}
+
 		/// <summary>
 		/// The result is a list of lines, each a list of snippets. A replacement must return that
 		/// nesting.
@@ -136,8 +306,20 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate List<List<TextSnippet>> hook_WordwrapStringSmart(orig_WordwrapStringSmart orig, string text, Color c, DynamicSpriteFont font, int maxWidth, int maxLines);
 
+		public static event hook_WordwrapStringSmart WordwrapStringSmart
+		{
+			add => HookEndpointManager.Add<hook_WordwrapStringSmart>(typeof(Utils).GetMethod("WordwrapStringSmart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Color), typeof(DynamicSpriteFont), typeof(int), typeof(int) }, null), value);
+			remove => HookEndpointManager.Remove<hook_WordwrapStringSmart>(typeof(Utils).GetMethod("WordwrapStringSmart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Color), typeof(DynamicSpriteFont), typeof(int), typeof(int) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_WrappedLerp(orig_WrappedLerp orig, float value1, float value2, float percent);
+
+		public static event hook_WrappedLerp WrappedLerp
+		{
+			add => HookEndpointManager.Add<hook_WrappedLerp>(typeof(Utils).GetMethod("WrappedLerp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_WrappedLerp>(typeof(Utils).GetMethod("WrappedLerp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+		}
 
 		/// <summary>
 		/// The BinaryWriter belongs to the caller. Whatever a hook writes to bb, or skips writing,
@@ -146,12 +328,24 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_WritePackedVector2(orig_WritePackedVector2 orig, BinaryWriter bb, Vector2 v);
 
+		public static event hook_WritePackedVector2 WritePackedVector2
+		{
+			add => HookEndpointManager.Add<hook_WritePackedVector2>(typeof(Utils).GetMethod("WritePackedVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(BinaryWriter), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_WritePackedVector2>(typeof(Utils).GetMethod("WritePackedVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(BinaryWriter), typeof(Vector2) }, null), value);
+		}
+
 		/// <summary>
 		/// Same stream rule as WritePackedVector2. The bytes written here must stay in step with
 		/// whatever reads them back.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_WriteRGB(orig_WriteRGB orig, BinaryWriter bb, Color c);
+
+		public static event hook_WriteRGB WriteRGB
+		{
+			add => HookEndpointManager.Add<hook_WriteRGB>(typeof(Utils).GetMethod("WriteRGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(BinaryWriter), typeof(Color) }, null), value);
+			remove => HookEndpointManager.Remove<hook_WriteRGB>(typeof(Utils).GetMethod("WriteRGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(BinaryWriter), typeof(Color) }, null), value);
+		}
 
 		/// <summary>
 		/// Same stream rule. A replacement must write exactly what the reader of this data
@@ -160,17 +354,47 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_WriteVector2(orig_WriteVector2 orig, BinaryWriter bb, Vector2 v);
 
+		public static event hook_WriteVector2 WriteVector2
+		{
+			add => HookEndpointManager.Add<hook_WriteVector2>(typeof(Utils).GetMethod("WriteVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(BinaryWriter), typeof(Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_WriteVector2>(typeof(Utils).GetMethod("WriteVector2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(BinaryWriter), typeof(Vector2) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_XY(orig_XY orig, Vector4 vec);
+
+		public static event hook_XY XY
+		{
+			add => HookEndpointManager.Add<hook_XY>(typeof(Utils).GetMethod("XY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+			remove => HookEndpointManager.Remove<hook_XY>(typeof(Utils).GetMethod("XY", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector3 hook_XZW(orig_XZW orig, Vector4 vec);
 
+		public static event hook_XZW XZW
+		{
+			add => HookEndpointManager.Add<hook_XZW>(typeof(Utils).GetMethod("XZW", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+			remove => HookEndpointManager.Remove<hook_XZW>(typeof(Utils).GetMethod("XZW", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector3 hook_YZW(orig_YZW orig, Vector4 vec);
 
+		public static event hook_YZW YZW
+		{
+			add => HookEndpointManager.Add<hook_YZW>(typeof(Utils).GetMethod("YZW", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+			remove => HookEndpointManager.Remove<hook_YZW>(typeof(Utils).GetMethod("YZW", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_ZW(orig_ZW orig, Vector4 vec);
+
+		public static event hook_ZW ZW
+		{
+			add => HookEndpointManager.Add<hook_ZW>(typeof(Utils).GetMethod("ZW", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ZW>(typeof(Utils).GetMethod("ZW", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+		}
 
 		/// <summary>
 		/// This hook wraps the static constructor, so it takes no arguments besides orig. Skipping
@@ -179,11 +403,29 @@ namespace Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
 
+		public static event hook_cctor cctor
+		{
+			add => HookEndpointManager.Add<hook_cctor>(typeof(Utils).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(Utils).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_deepCompare(orig_deepCompare orig, int[] firstArray, int[] secondArray);
 
+		public static event hook_deepCompare deepCompare
+		{
+			add => HookEndpointManager.Add<hook_deepCompare>(typeof(Utils).GetMethod("deepCompare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int[]), typeof(int[]) }, null), value);
+			remove => HookEndpointManager.Remove<hook_deepCompare>(typeof(Utils).GetMethod("deepCompare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int[]), typeof(int[]) }, null), value);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector2 hook_rotateTowards(orig_rotateTowards orig, Vector2 currentPosition, Vector2 currentVelocity, Vector2 targetPosition, float maxChange);
+
+		public static event hook_rotateTowards rotateTowards
+		{
+			add => HookEndpointManager.Add<hook_rotateTowards>(typeof(Utils).GetMethod("rotateTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+			remove => HookEndpointManager.Remove<hook_rotateTowards>(typeof(Utils).GetMethod("rotateTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
+		}
 
 		/// <summary>
 		/// Orig delegates mirror the routine's exact signature, with no leading hook argument.

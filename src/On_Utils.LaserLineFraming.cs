@@ -12,14 +12,19 @@ namespace Terraria {
 		public static partial class LaserLineFraming {
 			/// <summary>
 			/// Signature of the delegate type's own constructor, which takes the target object and
-			/// a raw method pointer. No matching ctor event is declared in this class, so the pair
-			/// serves only as types here.
+			/// a raw method pointer. A matching ctor event is declared in this class, and the pair
+			/// serves as its types here.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(Utils.LaserLineFraming self, object @object, IntPtr method);
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, Utils.LaserLineFraming self, object @object, IntPtr method);
+
+			public static event hook_ctor ctor {
+				add => HookEndpointManager.Add<hook_ctor>(typeof(Utils.LaserLineFraming).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(Utils.LaserLineFraming).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+			}
 			
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(Utils.LaserLineFraming self, int stage, Vector2 currentPosition, float distanceLeft, Rectangle lastFrame, out float distanceCovered, out Rectangle frame, out Vector2 origin, out Color color);

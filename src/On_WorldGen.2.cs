@@ -62,6 +62,17 @@ namespace Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[0], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[0], null), value);
+                    }
+                }
                 /// <summary>
                 /// Because profile is an out parameter, a hook has to assign it on every path,
                 /// whether or not it calls orig. The bool result reports whether a profile was

@@ -13,6 +13,9 @@ using Terraria.ID;
 using Terraria.IO;
 using Terraria.Localization;
 using Terraria.WorldBuilding;
+using System;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace Terraria;
 
@@ -84,11 +87,11 @@ public static partial class On_WorldGen
     public delegate bool orig_ActiveAndWalkableTile(int i, int j);
 
     /// <summary>
-    /// Unlike its neighbours, this has no orig_ prefix. It is the signature of a generation pass
+    /// The signature of a generation pass
     /// body, which receives the progress reporter and the world configuration.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void GenPassMethod(GenerationProgress progress, GameConfiguration configuration);
+    public delegate void orig_GenerationPass(GenerationProgress progress, GameConfiguration configuration);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ClearAllBrokenTraps();
@@ -559,11 +562,47 @@ public static partial class On_WorldGen
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_worldGenCallback(orig_worldGenCallback orig, object threadContext);
 
+    public static event hook_worldGenCallback worldGenCallback
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_worldGenCallback>(typeof(global::Terraria.WorldGen).GetMethod("worldGenCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_worldGenCallback>(typeof(global::Terraria.WorldGen).GetMethod("worldGenCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_randMoss(orig_randMoss orig, bool justNeon);
 
+    public static event hook_randMoss randMoss
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_randMoss>(typeof(global::Terraria.WorldGen).GetMethod("randMoss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_randMoss>(typeof(global::Terraria.WorldGen).GetMethod("randMoss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_saveAndPlay(orig_saveAndPlay orig);
+
+    public static event hook_saveAndPlay saveAndPlay
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_saveAndPlay>(typeof(global::Terraria.WorldGen).GetMethod("saveAndPlay", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_saveAndPlay>(typeof(global::Terraria.WorldGen).GetMethod("saveAndPlay", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
 
     /// <summary>
     /// The threadContext object is forwarded as received. Its content is not typed here.
@@ -571,11 +610,47 @@ public static partial class On_WorldGen
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_saveAndPlayCallBack(orig_saveAndPlayCallBack orig, object threadContext);
 
+    public static event hook_saveAndPlayCallBack saveAndPlayCallBack
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_saveAndPlayCallBack>(typeof(global::Terraria.WorldGen).GetMethod("saveAndPlayCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_saveAndPlayCallBack>(typeof(global::Terraria.WorldGen).GetMethod("saveAndPlayCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_saveToonWhilePlaying(orig_saveToonWhilePlaying orig);
 
+    public static event hook_saveToonWhilePlaying saveToonWhilePlaying
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_saveToonWhilePlaying>(typeof(global::Terraria.WorldGen).GetMethod("saveToonWhilePlaying", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_saveToonWhilePlaying>(typeof(global::Terraria.WorldGen).GetMethod("saveToonWhilePlaying", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_saveToonWhilePlayingCallBack(orig_saveToonWhilePlayingCallBack orig, object threadContext);
+
+    public static event hook_saveToonWhilePlayingCallBack saveToonWhilePlayingCallBack
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_saveToonWhilePlayingCallBack>(typeof(global::Terraria.WorldGen).GetMethod("saveToonWhilePlayingCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_saveToonWhilePlayingCallBack>(typeof(global::Terraria.WorldGen).GetMethod("saveToonWhilePlayingCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+    }
 
     /// <summary>
     /// Async like CreateNewWorld: the hook must hand back a Task, usually the one orig returns.
@@ -583,23 +658,135 @@ public static partial class On_WorldGen
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate Task hook_serverLoadWorld(orig_serverLoadWorld orig);
 
+    public static event hook_serverLoadWorld serverLoadWorld
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_serverLoadWorld>(typeof(global::Terraria.WorldGen).GetMethod("serverLoadWorld", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_serverLoadWorld>(typeof(global::Terraria.WorldGen).GetMethod("serverLoadWorld", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_serverLoadWorldCallBack(orig_serverLoadWorldCallBack orig);
+
+    public static event hook_serverLoadWorldCallBack serverLoadWorldCallBack
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_serverLoadWorldCallBack>(typeof(global::Terraria.WorldGen).GetMethod("serverLoadWorldCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_serverLoadWorldCallBack>(typeof(global::Terraria.WorldGen).GetMethod("serverLoadWorldCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_setBG(orig_setBG orig, int bg, int style);
 
+    public static event hook_setBG setBG
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_setBG>(typeof(global::Terraria.WorldGen).GetMethod("setBG", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_setBG>(typeof(global::Terraria.WorldGen).GetMethod("setBG", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_setMoss(orig_setMoss orig, int x, int y);
+
+    public static event hook_setMoss setMoss
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_setMoss>(typeof(global::Terraria.WorldGen).GetMethod("setMoss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_setMoss>(typeof(global::Terraria.WorldGen).GetMethod("setMoss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_setWorldSize(orig_setWorldSize orig);
 
+    public static event hook_setWorldSize setWorldSize
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_setWorldSize>(typeof(global::Terraria.WorldGen).GetMethod("setWorldSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_setWorldSize>(typeof(global::Terraria.WorldGen).GetMethod("setWorldSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_setXmasTree(orig_setXmasTree orig, int x, int y, int obj, int style);
 
+    public static event hook_setXmasTree setXmasTree
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_setXmasTree>(typeof(global::Terraria.WorldGen).GetMethod("setXmasTree", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            {
+                typeof(int),
+                typeof(int),
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_setXmasTree>(typeof(global::Terraria.WorldGen).GetMethod("setXmasTree", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            {
+                typeof(int),
+                typeof(int),
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_smCallBack(orig_smCallBack orig, object threadContext);
+
+    public static event hook_smCallBack smCallBack
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_smCallBack>(typeof(global::Terraria.WorldGen).GetMethod("smCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_smCallBack>(typeof(global::Terraria.WorldGen).GetMethod("smCallBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
+        }
+    }
 
     /// <summary>
     /// The list of hardmode tasks is shared with the caller, so any changes made to it here are
@@ -608,8 +795,40 @@ public static partial class On_WorldGen
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_smCallback_End(orig_smCallback_End orig, List<GenPass> hardmodeTasks);
 
+    public static event hook_smCallback_End smCallback_End
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_smCallback_End>(typeof(global::Terraria.WorldGen).GetMethod("smCallback_End", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(List<GenPass>) }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_smCallback_End>(typeof(global::Terraria.WorldGen).GetMethod("smCallback_End", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(List<GenPass>) }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_templeCleaner(orig_templeCleaner orig, int x, int y);
+
+    public static event hook_templeCleaner templeCleaner
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_templeCleaner>(typeof(global::Terraria.WorldGen).GetMethod("templeCleaner", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_templeCleaner>(typeof(global::Terraria.WorldGen).GetMethod("templeCleaner", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
 
     /// <summary>
     /// Returns the updated path position. A hook that skips orig must still produce a Vector2D for
@@ -618,8 +837,42 @@ public static partial class On_WorldGen
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate Vector2D hook_templePather(orig_templePather orig, Vector2D templePath, int destX, int destY);
 
+    public static event hook_templePather templePather
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_templePather>(typeof(global::Terraria.WorldGen).GetMethod("templePather", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+            {
+                typeof(Vector2D),
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_templePather>(typeof(global::Terraria.WorldGen).GetMethod("templePather", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+            {
+                typeof(Vector2D),
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_templePart2(orig_templePart2 orig);
+
+    public static event hook_templePart2 templePart2
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_templePart2>(typeof(global::Terraria.WorldGen).GetMethod("templePart2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_templePart2>(typeof(global::Terraria.WorldGen).GetMethod("templePart2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
 
     /// <summary>
     /// Returns the count from orig. A hook may adjust that value before returning it.
@@ -627,12 +880,75 @@ public static partial class On_WorldGen
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate int hook_tileCounter(orig_tileCounter orig, int x, int y);
 
+    public static event hook_tileCounter tileCounter
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_tileCounter>(typeof(global::Terraria.WorldGen).GetMethod("tileCounter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_tileCounter>(typeof(global::Terraria.WorldGen).GetMethod("tileCounter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_tileCounterKill(orig_tileCounterKill orig);
+
+    public static event hook_tileCounterKill tileCounterKill
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_tileCounterKill>(typeof(global::Terraria.WorldGen).GetMethod("tileCounterKill", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_tileCounterKill>(typeof(global::Terraria.WorldGen).GetMethod("tileCounterKill", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_tileCounterNext(orig_tileCounterNext orig, int x, int y);
 
+    public static event hook_tileCounterNext tileCounterNext
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_tileCounterNext>(typeof(global::Terraria.WorldGen).GetMethod("tileCounterNext", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_tileCounterNext>(typeof(global::Terraria.WorldGen).GetMethod("tileCounterNext", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(int)
+            }, null), value);
+        }
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_tileCountAndDestroy(orig_tileCountAndDestroy orig);
+    public static event hook_tileCountAndDestroy tileCountAndDestroy
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_tileCountAndDestroy>(typeof(global::Terraria.WorldGen).GetMethod("tileCountAndDestroy", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_tileCountAndDestroy>(typeof(global::Terraria.WorldGen).GetMethod("tileCountAndDestroy", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+        }
+    }
 }

@@ -12,14 +12,29 @@ namespace Terraria
             public delegate void orig_Initialize();
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Initialize(orig_Initialize orig);
+            public static event hook_Initialize Initialize
+            {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+            }
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_WorldLoaded();
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_WorldLoaded(orig_WorldLoaded orig);
+            public static event hook_WorldLoaded WorldLoaded
+            {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WorldLoaded>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("WorldLoaded", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WorldLoaded>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("WorldLoaded", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+            }
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ProcessWorldGenConfig(ref global::Terraria.WorldBuilding.WorldGenConfiguration config);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ProcessWorldGenConfig(orig_ProcessWorldGenConfig orig, ref global::Terraria.WorldBuilding.WorldGenConfiguration config);
+            public static event hook_ProcessWorldGenConfig ProcessWorldGenConfig
+            {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProcessWorldGenConfig>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("ProcessWorldGenConfig", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.WorldBuilding.WorldGenConfiguration).MakeByRefType() }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessWorldGenConfig>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("ProcessWorldGenConfig", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.WorldBuilding.WorldGenConfiguration).MakeByRefType() }, null), value);
+            }
             /// <summary>
             /// Hooks for the methods of the WorldGenConfigProcessEvent delegate type itself: its
             /// constructor, Invoke, BeginInvoke and EndInvoke. Self is the delegate instance being

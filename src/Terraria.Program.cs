@@ -320,7 +320,7 @@ namespace Terraria
 		}
 
 		/// <summary>
-		/// The static constructor has delegate types but no event here, so nothing in this class
+		/// The static constructor has delegate types and an event here, so the event in this class
 		/// attaches a hook to it.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -328,6 +328,18 @@ namespace Terraria
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_cctor(global::Terraria.On_Program.orig_cctor orig);
+
+		public static event global::Terraria.On_Program.hook_cctor cctor
+		{
+			add
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_cctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_cctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+			}
+		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_PortOldSaveDirectories(string savePath);

@@ -1,4 +1,7 @@
 using System.ComponentModel;
+using System;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace Terraria;
 
@@ -11,6 +14,28 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShiftTallGate"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_ShiftTallGate(int x, int y, bool closing, bool forced);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate bool hook_ShiftTallGate(orig_ShiftTallGate orig, int x, int y, bool closing, bool forced);
+	public static event hook_ShiftTallGate ShiftTallGate {
+		add {
+			HookEndpointManager.Add<hook_ShiftTallGate>(typeof(global::Terraria.WorldGen).GetMethod("ShiftTallGate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(bool)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShiftTallGate>(typeof(global::Terraria.WorldGen).GetMethod("ShiftTallGate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(bool)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShiftTrapdoor"/>.<br/>
 	/// </summary>
@@ -19,6 +44,28 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShiftTrapdoor"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_ShiftTrapdoor(int x, int y, bool playerAbove, int onlyCloseOrOpen);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate bool hook_ShiftTrapdoor(orig_ShiftTrapdoor orig, int x, int y, bool playerAbove, int onlyCloseOrOpen);
+	public static event hook_ShiftTrapdoor ShiftTrapdoor {
+		add {
+			HookEndpointManager.Add<hook_ShiftTrapdoor>(typeof(global::Terraria.WorldGen).GetMethod("ShiftTrapdoor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(int)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShiftTrapdoor>(typeof(global::Terraria.WorldGen).GetMethod("ShiftTrapdoor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(int)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShimmerCleanUp"/>.<br/>
 	/// </summary>
@@ -27,6 +74,16 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShimmerCleanUp"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ShimmerCleanUp();
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ShimmerCleanUp(orig_ShimmerCleanUp orig);
+	public static event hook_ShimmerCleanUp ShimmerCleanUp {
+		add {
+			HookEndpointManager.Add<hook_ShimmerCleanUp>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerCleanUp", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShimmerCleanUp>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerCleanUp", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShimmerMakeBiome"/>.<br/>
 	/// </summary>
@@ -35,6 +92,24 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShimmerMakeBiome"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_ShimmerMakeBiome(int X, int Y);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate bool hook_ShimmerMakeBiome(orig_ShimmerMakeBiome orig, int X, int Y);
+	public static event hook_ShimmerMakeBiome ShimmerMakeBiome {
+		add {
+			HookEndpointManager.Add<hook_ShimmerMakeBiome>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiome", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShimmerMakeBiome>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiome", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShimmerMakeBiomeOpening"/>.<br/>
 	/// </summary>
@@ -43,6 +118,28 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShimmerMakeBiomeOpening"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ShimmerMakeBiomeOpening(int direction, int X, int Y, int caveOpenningSize);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ShimmerMakeBiomeOpening(orig_ShimmerMakeBiomeOpening orig, int direction, int X, int Y, int caveOpenningSize);
+	public static event hook_ShimmerMakeBiomeOpening ShimmerMakeBiomeOpening {
+		add {
+			HookEndpointManager.Add<hook_ShimmerMakeBiomeOpening>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiomeOpening", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShimmerMakeBiomeOpening>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiomeOpening", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShimmerRemoveWater"/>.<br/>
 	/// </summary>
@@ -51,6 +148,16 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShimmerRemoveWater"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ShimmerRemoveWater();
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ShimmerRemoveWater(orig_ShimmerRemoveWater orig);
+	public static event hook_ShimmerRemoveWater ShimmerRemoveWater {
+		add {
+			HookEndpointManager.Add<hook_ShimmerRemoveWater>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerRemoveWater", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShimmerRemoveWater>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerRemoveWater", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.Shimmerator"/>.<br/>
 	/// </summary>
@@ -59,6 +166,28 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.Shimmerator"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_Shimmerator(int x, int y, bool jungle, bool lavaOk);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_Shimmerator(orig_Shimmerator orig, int x, int y, bool jungle, bool lavaOk);
+	public static event hook_Shimmerator Shimmerator {
+		add {
+			HookEndpointManager.Add<hook_Shimmerator>(typeof(global::Terraria.WorldGen).GetMethod("Shimmerator", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(bool)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_Shimmerator>(typeof(global::Terraria.WorldGen).GetMethod("Shimmerator", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(bool),
+				typeof(bool)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShimmeratorNext"/>.<br/>
 	/// </summary>
@@ -67,6 +196,24 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShimmeratorNext"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ShimmeratorNext(int x, int y);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ShimmeratorNext(orig_ShimmeratorNext orig, int x, int y);
+	public static event hook_ShimmeratorNext ShimmeratorNext {
+		add {
+			HookEndpointManager.Add<hook_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("ShimmeratorNext", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("ShimmeratorNext", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.Shimminate"/>.<br/>
 	/// </summary>
@@ -75,6 +222,16 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.Shimminate"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_Shimminate();
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_Shimminate(orig_Shimminate orig);
+	public static event hook_Shimminate Shimminate {
+		add {
+			HookEndpointManager.Add<hook_Shimminate>(typeof(global::Terraria.WorldGen).GetMethod("Shimminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_Shimminate>(typeof(global::Terraria.WorldGen).GetMethod("Shimminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShootFromCannon"/>.<br/>
 	/// </summary>
@@ -83,6 +240,36 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShootFromCannon"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ShootFromCannon(int x, int y, int angle, int ammo, int Damage, float KnockBack, int owner, bool fromWire);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ShootFromCannon(orig_ShootFromCannon orig, int x, int y, int angle, int ammo, int Damage, float KnockBack, int owner, bool fromWire);
+	public static event hook_ShootFromCannon ShootFromCannon {
+		add {
+			HookEndpointManager.Add<hook_ShootFromCannon>(typeof(global::Terraria.WorldGen).GetMethod("ShootFromCannon", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[8]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(float),
+				typeof(int),
+				typeof(bool)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShootFromCannon>(typeof(global::Terraria.WorldGen).GetMethod("ShootFromCannon", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[8]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(float),
+				typeof(int),
+				typeof(bool)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.ShroomPatch"/>.<br/>
 	/// </summary>
@@ -91,6 +278,24 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.ShroomPatch"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ShroomPatch(int i, int j);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ShroomPatch(orig_ShroomPatch orig, int i, int j);
+	public static event hook_ShroomPatch ShroomPatch {
+		add {
+			HookEndpointManager.Add<hook_ShroomPatch>(typeof(global::Terraria.WorldGen).GetMethod("ShroomPatch", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_ShroomPatch>(typeof(global::Terraria.WorldGen).GetMethod("ShroomPatch", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(int),
+				typeof(int)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.SlopeTile"/>.<br/>
 	/// </summary>
@@ -99,6 +304,28 @@ public static partial class On_WorldGen {
 	/// <returns><inheritdoc cref="WorldGen.SlopeTile"/></returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_SlopeTile(int i, int j, int slope, bool noEffects);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate bool hook_SlopeTile(orig_SlopeTile orig, int i, int j, int slope, bool noEffects);
+	public static event hook_SlopeTile SlopeTile {
+		add {
+			HookEndpointManager.Add<hook_SlopeTile>(typeof(global::Terraria.WorldGen).GetMethod("SlopeTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(bool)
+			}, null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_SlopeTile>(typeof(global::Terraria.WorldGen).GetMethod("SlopeTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			{
+				typeof(int),
+				typeof(int),
+				typeof(int),
+				typeof(bool)
+			}, null), value);
+		}
+	}
 	/// <summary>
 	/// Hook of <see cref="WorldGen.SmashAltar"/>.<br/>
 	/// </summary>

@@ -8,14 +8,15 @@ using MonoMod.RuntimeDetour.HookGen;
 namespace Terraria.Achievements {
     /// <summary>Class containing the definitions for all On-hooks for Terraria.Achievements.AchievementManager</summary>
     public static class On_AchievementManager {
-        /// <summary>
-        /// There is no event for the static constructor: these delegates exist so the signature is
-        /// available, but nothing here attaches a handler to it.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+
+        public static event hook_cctor cctor {
+            add => HookEndpointManager.Add<hook_cctor>(typeof(AchievementManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, global::System.Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(typeof(AchievementManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, global::System.Type.EmptyTypes, null), value);
+        }
 
         /// <summary>
         /// The orig delegate runs the real constructor; a handler that skips it leaves the

@@ -389,13 +389,16 @@ namespace Terraria.Audio
         }
 
 
-        /// <summary>
-        /// Only delegate types exist for the static constructor. No event here attaches them, so
-        /// hooking it needs a manual detour on the type initializer.
-        /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Audio.SoundStyle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+}, null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Audio.SoundStyle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+}, null), value);
+        }
     }
 }

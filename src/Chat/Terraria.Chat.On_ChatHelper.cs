@@ -31,14 +31,14 @@ namespace Terraria.Chat {
         public delegate void orig_CacheMessage(string message, global::Microsoft.Xna.Framework.Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CacheMessage(orig_CacheMessage orig, string message, global::Microsoft.Xna.Framework.Color color);
-        /// <summary>
-        /// orig_cctor and hook_cctor have no matching event in this class, so nothing here attaches
-        /// a hook to the static constructor through them.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor {
+            add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Chat.ChatHelper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Chat.ChatHelper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ClearDelayedMessagesCache();
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -315,6 +315,18 @@ public static class On_PlayerDrawLayers
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(orig_cctor orig);
 
+	public static event hook_cctor cctor
+	{
+		add
+		{
+			HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(PlayerDrawLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(PlayerDrawLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+		}
+	}
+
 	/// <summary>
 	/// Each orig_ delegate matches the original routine exactly. It is the type of the callable a
 	/// handler receives to continue the chain. Its parameter list, including which parameters are

@@ -537,6 +537,17 @@ namespace Terraria.DataStructures
         /// <returns>void</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_cctor>(typeof(TileEntity).GetConstructor(BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_cctor>(typeof(TileEntity).GetConstructor(BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { }, null), value);
+            }
+        }
         /// <summary>
         /// Raised when the constructor of the type <see cref="Terraria.DataStructures.TileEntity"/> is called.
         /// </summary>

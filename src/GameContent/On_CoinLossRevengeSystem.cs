@@ -150,6 +150,12 @@ public static class On_CoinLossRevengeSystem
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(orig_cctor orig);
 
+	public static event hook_cctor cctor
+	{
+		add => HookEndpointManager.Add<hook_cctor>(typeof(CoinLossRevengeSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+		remove => HookEndpointManager.Remove<hook_cctor>(typeof(CoinLossRevengeSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+	}
+
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(CoinLossRevengeSystem self);
 
@@ -313,6 +319,12 @@ public static class On_CoinLossRevengeSystem
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+
+		public static event hook_cctor cctor
+		{
+			add => HookEndpointManager.Add<hook_cctor>(typeof(CoinLossRevengeSystem.RevengeMarker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(CoinLossRevengeSystem.RevengeMarker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+		}
 
 		/// <summary>
 		/// The parameter order here defines the order a hook receives them in, and it must agree

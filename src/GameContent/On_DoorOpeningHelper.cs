@@ -406,6 +406,17 @@ namespace Terraria.GameContent
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(On_DoorOpeningHelper.orig_cctor orig);
+		public static event On_DoorOpeningHelper.hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<On_DoorOpeningHelper.hook_cctor>(typeof(DoorOpeningHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<On_DoorOpeningHelper.hook_cctor>(typeof(DoorOpeningHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
+			}
+		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_CyclePreferences();
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -157,7 +157,7 @@ public static class On_FlexibleTileWand
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Reload();
     /// <summary>
-    /// A delegate pair exists for the static constructor, but no event is declared for it in this
+    /// A delegate pair exists for the static constructor, and an event is declared for it in this
     /// class.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -192,6 +192,11 @@ public static class On_FlexibleTileWand
     public delegate void hook_Reload(orig_Reload orig);
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
+    public static event hook_cctor cctor
+    {
+        add => HookEndpointManager.Add<hook_cctor>(typeof(FlexibleTileWand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, []), value);
+        remove => HookEndpointManager.Remove<hook_cctor>(typeof(FlexibleTileWand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, []), value);
+    }
     /// <summary>
     /// Hooks receive orig first; calling it runs the original body or the next hook in the chain,
     /// and not calling it skips both.

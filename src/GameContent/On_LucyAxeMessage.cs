@@ -259,5 +259,9 @@ namespace Terraria.GameContent {
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+		public static event hook_cctor cctor {
+			add => HookEndpointManager.Add<hook_cctor>(typeof(LucyAxeMessage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(LucyAxeMessage).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[0], null), value);
+		}
 	}
 }

@@ -76,6 +76,20 @@ namespace Terraria.GameContent
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null)
+                    , value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null)
+                    , value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.MinecartDiggerHelper self);

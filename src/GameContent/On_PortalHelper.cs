@@ -160,9 +160,9 @@ namespace Terraria.GameContent
 
         /// <summary>
         /// Only the parameterless instance constructor is resolved; GetConstructor with an empty
-        /// type array matches no other overload. The static constructor has orig_cctor and
-        /// hook_cctor delegates but no event here, so nothing in this class attaches to it.
+        /// type array matches no other overload. The static constructor has its own cctor event.
         /// </summary>
         public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(PortalHelper).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(PortalHelper).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); }
+        public static event hook_cctor cctor { add => HookEndpointManager.Add<hook_cctor>(typeof(PortalHelper).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_cctor>(typeof(PortalHelper).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); }
     }
 }

@@ -1048,6 +1048,17 @@ namespace Terraria.GameContent
 		/// <param name="orig">A delegate which calls the detoured method as it would normally run.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_cctor>(typeof(SmartCursorHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_cctor>(typeof(SmartCursorHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
+            }
+        }
 
         /// <summary>
 		/// Represents a method that is able to be detoured by <see cref="On_SmartCursorHelper"/>.

@@ -201,13 +201,17 @@ public static class On_TownRoomManager {
         remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_ShopHelper>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther_ShopHelper", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), (Delegate) value);
     }
     /// <summary>
-    /// Delegate types for the static constructor are declared, but no event in this class attaches
+    /// Delegate types for the static constructor are declared, and an event in this class attaches
     /// them.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_cctor();
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
+    public static event hook_cctor cctor {
+        add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {  }, null), (Delegate) value);
+        remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {  }, null), (Delegate) value);
+    }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(Terraria.GameContent.TownRoomManager self);
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -113,15 +113,19 @@ public static class On_LockOnHelper
         ], null), value);
     }
 
-    /// <summary>
-    /// The static-constructor pair has delegate types but no event. There is no reflection lookup
-    /// for it, so nothing here attaches handlers to it.
-    /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_cctor();
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
+
+    public static event hook_cctor cctor
+    {
+        add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.GameInput.LockOnHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [
+        ], null), value);
+        remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.GameInput.LockOnHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [
+        ], null), value);
+    }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Draw(SpriteBatch spriteBatch);
@@ -394,8 +398,8 @@ public static class On_LockOnHelper
 
     /// <summary>
     /// GetConstructor uses Instance rather than Static flags, so this targets the parameterless
-    /// instance constructor. The static constructor is excluded, and that is why the cctor pair
-    /// above has no event. The handler should call orig before touching fields on self, since orig
+    /// instance constructor. The static constructor is excluded.
+    /// The handler should call orig before touching fields on self, since orig
     /// performs the initialisation.
     /// </summary>
     public static event hook_ctor ctor

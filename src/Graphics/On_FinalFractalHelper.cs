@@ -214,6 +214,18 @@ namespace Terraria.Graphics
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
 
+		public static event hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_cctor>(typeof(FinalFractalHelper).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_cctor>(typeof(FinalFractalHelper).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
+			}
+		}
+
 		/// <summary>
 		/// GetRandomProfileIndex is looked up with the Static flag and an empty type array, which
 		/// selects only the parameterless static overload.

@@ -31,6 +31,25 @@ namespace Terraria.Graphics
                     }, null), value);
                 }
             }
+#pragma warning disable CS0067 // The event is never used
+            public static event hook_cctor cctor
+#pragma warning restore CS0067
+            {
+                add
+                {
+                    HookEndpointManager.Add<hook_cctor>(typeof(TileBatch.TextureComparer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                    {
+
+                    }, null), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_cctor>(typeof(TileBatch.TextureComparer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+                    {
+
+                    }, null), value);
+                }
+            }
         }
     }
 }

@@ -183,13 +183,15 @@ public static class On_VertexStrip
 	/// </summary>
 	public static class CustomVertexInfo
 	{
-		/// <summary>
-		/// The static-constructor delegates are declared, but no event here exposes them.
-		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+
+		public static event hook_cctor cctor {
+			add => HookEndpointManager.Add<hook_cctor>(typeof(VertexStrip).GetNestedType("CustomVertexInfo", BindingFlags.Public | BindingFlags.NonPublic).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {}, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(VertexStrip).GetNestedType("CustomVertexInfo", BindingFlags.Public | BindingFlags.NonPublic).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {}, null), value);
+		}
 
 		/// <summary>
 		/// self is typed ref ValueType because the struct's own type is not named in this file;

@@ -56,6 +56,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Same pattern as the outer event, aimed at Head's parameterless instance constructor.
             /// </summary>
@@ -91,6 +96,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps only Head.Sets' parameterless instance constructor. The hook_ctor here
                 /// resolves to Head.Sets.hook_ctor.
@@ -122,6 +132,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Body's parameterless instance constructor. The delegate type resolves to
             /// Body.hook_ctor through shadowing.
@@ -146,6 +161,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Body.Sets' parameterless instance constructor.
                 /// </summary>
@@ -170,6 +190,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Legs' parameterless instance constructor. The self passed in is a Legs
             /// instance.
@@ -193,6 +218,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Legs.Sets' parameterless instance constructor.
                 /// </summary>
@@ -217,6 +247,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps HandOn's parameterless instance constructor.
             /// </summary>
@@ -239,6 +274,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps HandOn.Sets' parameterless instance constructor.
                 /// </summary>
@@ -263,6 +303,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps HandOff's parameterless instance constructor.
             /// </summary>
@@ -285,6 +330,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps HandOff.Sets' parameterless instance constructor.
                 /// </summary>
@@ -309,6 +359,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Back's parameterless instance constructor.
             /// </summary>
@@ -331,6 +386,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Back.Sets' parameterless instance constructor.
                 /// </summary>
@@ -355,6 +415,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Front's parameterless instance constructor.
             /// </summary>
@@ -377,6 +442,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Front.Sets' parameterless instance constructor.
                 /// </summary>
@@ -401,6 +471,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Shoe's parameterless instance constructor.
             /// </summary>
@@ -423,6 +498,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Shoe.Sets' parameterless instance constructor.
                 /// </summary>
@@ -447,6 +527,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Waist's parameterless instance constructor.
             /// </summary>
@@ -469,6 +554,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Waist.Sets' parameterless instance constructor.
                 /// </summary>
@@ -493,6 +583,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Wing's parameterless instance constructor.
             /// </summary>
@@ -537,6 +632,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Shield's parameterless instance constructor.
             /// </summary>
@@ -560,6 +660,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Neck's parameterless instance constructor.
             /// </summary>
@@ -583,6 +688,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Face's parameterless instance constructor.
             /// </summary>
@@ -605,6 +715,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Face.Sets' parameterless instance constructor.
                 /// </summary>
@@ -629,6 +744,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Balloon's parameterless instance constructor.
             /// </summary>
@@ -651,6 +771,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Balloon.Sets' parameterless instance constructor.
                 /// </summary>
@@ -696,6 +821,11 @@ namespace Terraria.ID
             public delegate void orig_cctor();
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+            }
             /// <summary>
             /// Wraps Beard's parameterless instance constructor.
             /// </summary>
@@ -718,6 +848,11 @@ namespace Terraria.ID
                 public delegate void orig_cctor();
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
+                public static event hook_cctor cctor
+                {
+                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                }
                 /// <summary>
                 /// Wraps Beard.Sets' parameterless instance constructor.
                 /// </summary>

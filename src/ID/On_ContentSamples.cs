@@ -92,16 +92,13 @@ public static class On_ContentSamples {
         public static event hook_PrepareAfterEverythingElseLoaded PrepareAfterEverythingElseLoaded { add => HookEndpointManager.Add<hook_PrepareAfterEverythingElseLoaded>(typeof(global::Terraria.ID.ContentSamples.CommonlyUsedContentSamples).GetMethod("PrepareAfterEverythingElseLoaded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_PrepareAfterEverythingElseLoaded>(typeof(global::Terraria.ID.ContentSamples.CommonlyUsedContentSamples).GetMethod("PrepareAfterEverythingElseLoaded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); }
 
 
-        /// <summary>
-        /// No event is declared for this delegate pair in this class, so these types are not wired
-        /// to any target here.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_PrepareAfterEverythingElseLoaded();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor { add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.ID.ContentSamples.CommonlyUsedContentSamples).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.ID.ContentSamples.CommonlyUsedContentSamples).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_PrepareAfterEverythingElseLoaded(orig_PrepareAfterEverythingElseLoaded orig);
     }
@@ -137,6 +134,7 @@ public static class On_ContentSamples {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor { add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.ID.ContentSamples.CreativeHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.ID.ContentSamples.CreativeHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ShouldRemoveFromList(orig_ShouldRemoveFromList orig, global::Terraria.Item item);
         /// <summary>
@@ -243,9 +241,6 @@ public static class On_ContentSamples {
         public delegate int orig_GetNPCBestiaryRarityStarsCount(global::Terraria.NPC npc);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CreateCreativeItemSortingIds();
-        /// <summary>
-        /// No event is declared for this delegate pair here.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
 
@@ -284,5 +279,6 @@ public static class On_ContentSamples {
         public delegate void hook_CreateCreativeItemSortingIds(orig_CreateCreativeItemSortingIds orig);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor { add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.ID.ContentSamples).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.ID.ContentSamples).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { }, null), value); }
 }
 }

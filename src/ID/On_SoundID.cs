@@ -394,12 +394,11 @@ namespace Terraria.ID
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
             /// <summary>
-            /// This event has no access modifier, so it is private and cannot be subscribed from
-            /// outside this class. The Obsolete attribute warns any code in here that does use it.
+            /// The Obsolete attribute warns any code that uses it.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Obsolete("Modder hooking module or type constructors can break the game!")]
-            static event hook_cctor cctor
+            public static event hook_cctor cctor
             {
                 // TypeInitializer is the static constructor. It runs at most once per type, so a
                 // hook added after it has run will not see it run again.
@@ -426,13 +425,13 @@ namespace Terraria.ID
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
         /// <summary>
-        /// Private like the nested static-constructor hook and marked Obsolete for the same reason.
+        /// Marked Obsolete like the nested static-constructor hook.
         /// It hooks the initializer of SoundID itself, which sets the static state every other
         /// member here reads.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Obsolete("Modder hooking module or type constructors can break the game!")]
-        static event hook_cctor cctor
+        public static event hook_cctor cctor
         {
             // A detour placed after SoundID's static initializer has already run has no effect on
             // that run.

@@ -783,14 +783,22 @@ namespace Terraria.IO
             }
         }
 
-        /// <summary>
-        /// Only delegate types are declared for the static constructor. No event exists for it, so
-        /// a hook has to be attached through some other route.
-        /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(global::Terraria.IO.On_WorldFile.orig_cctor orig);
+
+        public static event global::Terraria.IO.On_WorldFile.hook_cctor cctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.IO.On_WorldFile.hook_cctor>(typeof(global::Terraria.IO.WorldFile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.IO.On_WorldFile.hook_cctor>(typeof(global::Terraria.IO.WorldFile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_SaveTileEntities(System.IO.BinaryWriter writer);

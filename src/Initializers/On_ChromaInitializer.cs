@@ -241,15 +241,23 @@ namespace Terraria.Initializers
             }
         }
 
-        /// <summary>
-        /// The cctor delegates have no matching event in this class, so nothing here subscribes
-        /// them.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(global::Terraria.Initializers.On_ChromaInitializer.orig_cctor orig);
+
+        public static event global::Terraria.Initializers.On_ChromaInitializer.hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<global::Terraria.Initializers.On_ChromaInitializer.hook_cctor>(typeof(global::Terraria.Initializers.ChromaInitializer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<global::Terraria.Initializers.On_ChromaInitializer.hook_cctor>(typeof(global::Terraria.Initializers.ChromaInitializer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+        }
 
         /// <summary>
         /// Each orig delegate mirrors the target's parameters exactly; each hook delegate prepends

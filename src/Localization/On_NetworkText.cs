@@ -44,6 +44,12 @@ public static class On_NetworkText
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
 
+    public static event hook_cctor cctor
+    {
+        add => HookEndpointManager.Add<hook_cctor>(typeof(NetworkText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_cctor>(typeof(NetworkText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+    }
+
     /// <summary>
     /// Static routines get no self parameter in their delegates. Instance routines, such as the
     /// constructor and Serialize, take the NetworkText instance first.

@@ -56,6 +56,18 @@ namespace Terraria.Localization
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
 
+		public static event hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_cctor>(typeof(LanguageManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {}, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_cctor>(typeof(LanguageManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {}, null), value);
+			}
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_EstimateWordCount(LanguageManager self);
 

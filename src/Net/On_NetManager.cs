@@ -66,6 +66,18 @@ namespace Terraria.Net
 		[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
 
+		public static event hook_cctor cctor
+		{
+			add
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+			}
+		}
+
 		/// <summary>
 		/// Hooks for members of the nested delegate type NetManager.BroadcastCondition. It is named
 		/// to match that type, so callers write On_NetManager.BroadcastCondition.Invoke and so on.

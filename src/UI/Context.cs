@@ -21,18 +21,21 @@ using Terraria.Graphics.Light;
 namespace Terraria.UI {
     public static partial class On_ItemSlot {
         /// <summary>
-        /// Hooks for the nested ItemSlot.Context type. As with Options, only the parameterless
-        /// constructor has an event.
+        /// Hooks for the nested ItemSlot.Context type.
         /// </summary>
         public static class Context {
-            /// <summary>
-            /// The static initializer shape is declared without an event, so it cannot be hooked
-            /// from here.
-            /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_cctor();
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(Terraria.UI.On_ItemSlot.Context.orig_cctor orig);
+            public static event Terraria.UI.On_ItemSlot.Context.hook_cctor cctor {
+                add {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.UI.On_ItemSlot.Context.hook_cctor>(typeof(Terraria.UI.ItemSlot.Context).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                }
+                remove {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.UI.On_ItemSlot.Context.hook_cctor>(typeof(Terraria.UI.ItemSlot.Context).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                }
+            }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.UI.ItemSlot.Context self);
             [EditorBrowsable(EditorBrowsableState.Never)]

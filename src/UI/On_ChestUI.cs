@@ -167,13 +167,15 @@ namespace Terraria.UI
                 add { HookEndpointManager.Add<hook_ctor>(typeof(ChestUI.ButtonID).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] {}, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(ChestUI.ButtonID).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] {}, null), value); }
             }
-            /// <summary>
-            /// Same as the outer class: no event uses this static-constructor delegate pair.
-            /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor
+            {
+                add { HookEndpointManager.Add<hook_cctor>(typeof(ChestUI.ButtonID).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {}, null), value); }
+                remove { HookEndpointManager.Remove<hook_cctor>(typeof(ChestUI.ButtonID).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {}, null), value); }
+            }
             /// <summary>
             /// orig_ctor here is a separate type from the outer ChestUI orig_ctor even though the
             /// names match. Refer to it as ChestUI.ButtonID's own delegate.
@@ -191,14 +193,15 @@ namespace Terraria.UI
         public delegate void orig_UpdateHover(int ID, bool hovering);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateHover(orig_UpdateHover orig, int ID, bool hovering);
-        /// <summary>
-        /// These cctor delegates have no matching event in this class, so nothing here attaches
-        /// them to the static constructor.
-        /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add { HookEndpointManager.Add<hook_cctor>(typeof(ChestUI).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {}, null), value); }
+            remove { HookEndpointManager.Remove<hook_cctor>(typeof(ChestUI).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new System.Type[] {}, null), value); }
+        }
         /// <summary>
         /// The orig and hook delegate pairs mirror each target's signature exactly, with orig
         /// prepended as the first parameter. Hooks call orig to run the game's behaviour, or skip

@@ -21,11 +21,6 @@ using Terraria.Graphics.Light;
 #pragma warning disable CS0618
 namespace Terraria.UI {
     public static partial class On_ItemSlot {
-        /// <summary>
-        /// The type initializer gets orig and hook delegate shapes but no event below, so nothing
-        /// here can attach a hook to it. The delegates exist only so the signature is named next to
-        /// the other members.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         /// <summary>
@@ -34,6 +29,14 @@ namespace Terraria.UI {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(Terraria.UI.On_ItemSlot.orig_cctor orig);
+        public static event Terraria.UI.On_ItemSlot.hook_cctor cctor {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.UI.On_ItemSlot.hook_cctor>(typeof(Terraria.UI.ItemSlot).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.UI.On_ItemSlot.hook_cctor>(typeof(Terraria.UI.ItemSlot).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(Terraria.UI.ItemSlot self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -292,10 +292,6 @@ namespace Terraria.UI
 			public delegate string hook_ToString(On_ItemSorting.ItemSortingLayer.orig_ToString orig, object self);
 		}
 
-		/// <summary>
-		/// Only the instance constructor gets an event; the cctor delegates below have no event
-		/// that attaches them.
-		/// </summary>
 		public static class ItemSortingLayers
 		{
 			public static event On_ItemSorting.ItemSortingLayers.hook_ctor ctor
@@ -310,9 +306,6 @@ namespace Terraria.UI
 				}
 			}
 
-			/// <summary>
-			/// orig_cctor and hook_cctor are declared but no event in this class uses them.
-			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_cctor();
 
@@ -322,14 +315,22 @@ namespace Terraria.UI
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(On_ItemSorting.ItemSortingLayers.orig_cctor orig);
 
+			public static event On_ItemSorting.ItemSortingLayers.hook_cctor cctor
+			{
+				add
+				{
+					HookEndpointManager.Add<On_ItemSorting.ItemSortingLayers.hook_cctor>(typeof(ItemSorting.ItemSortingLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				}
+				remove
+				{
+					HookEndpointManager.Remove<On_ItemSorting.ItemSortingLayers.hook_cctor>(typeof(ItemSorting.ItemSortingLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				}
+			}
+
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On_ItemSorting.ItemSortingLayers.orig_ctor orig, object self);
 		}
 
-		/// <summary>
-		/// No event in On_ItemSorting attaches hook_cctor, so the static constructor cannot be
-		/// hooked through this class.
-		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 
@@ -386,6 +387,18 @@ namespace Terraria.UI
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(On_ItemSorting.orig_cctor orig);
+
+		public static event On_ItemSorting.hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<On_ItemSorting.hook_cctor>(typeof(ItemSorting).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<On_ItemSorting.hook_cctor>(typeof(ItemSorting).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+			}
+		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_SetupWhiteLists(On_ItemSorting.orig_SetupWhiteLists orig);

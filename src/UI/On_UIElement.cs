@@ -24,6 +24,15 @@ namespace Terraria.UI {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
 
+        public static event hook_cctor cctor {
+            add {
+                HookEndpointManager.Add<hook_cctor>(typeof(UIElement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_cctor>(typeof(UIElement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            }
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(UIElement self);
         [EditorBrowsable(EditorBrowsableState.Never)]

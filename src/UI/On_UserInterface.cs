@@ -88,13 +88,19 @@ namespace Terraria.UI
             }
         }
 
-        /// <summary>
-        /// Only the delegates exist for the static constructor; no event is exposed for it.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+
+        public static event hook_cctor cctor {
+            add {
+                HookEndpointManager.Add<hook_cctor>(typeof(UserInterface).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_cctor>(typeof(UserInterface).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            }
+        }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Use(UserInterface self);

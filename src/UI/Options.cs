@@ -21,17 +21,21 @@ using Terraria.Graphics.Light;
 namespace Terraria.UI {
     public static partial class On_ItemSlot {
         /// <summary>
-        /// Hooks for the nested ItemSlot.Options type. Only its parameterless instance constructor
-        /// can be subscribed to.
+        /// Hooks for the nested ItemSlot.Options type.
         /// </summary>
         public static class Options {
-            /// <summary>
-            /// The static initializer shape is declared, but no event attaches to it.
-            /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_cctor();
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(Terraria.UI.On_ItemSlot.Options.orig_cctor orig);
+            public static event Terraria.UI.On_ItemSlot.Options.hook_cctor cctor {
+                add {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Terraria.UI.On_ItemSlot.Options.hook_cctor>(typeof(Terraria.UI.ItemSlot.Options).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                }
+                remove {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Terraria.UI.On_ItemSlot.Options.hook_cctor>(typeof(Terraria.UI.ItemSlot.Options).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                }
+            }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.UI.ItemSlot.Options self);
             [EditorBrowsable(EditorBrowsableState.Never)]

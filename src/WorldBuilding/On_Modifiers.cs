@@ -409,6 +409,15 @@ namespace Terraria.WorldBuilding
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(orig_cctor orig);
 
+			public static event hook_cctor cctor {
+				add {
+					HookEndpointManager.Add<hook_cctor>(typeof(Modifiers.IsTouching).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+				}
+				remove {
+					HookEndpointManager.Remove<hook_cctor>(typeof(Modifiers.IsTouching).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+				}
+			}
+
 			/// <summary>
 			/// useDiagonals comes first, then tileIds. A null tileIds array is passed through to
 			/// orig as it is unless the handler replaces it.
@@ -447,6 +456,15 @@ namespace Terraria.WorldBuilding
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(orig_cctor orig);
 
+			public static event hook_cctor cctor {
+				add {
+					HookEndpointManager.Add<hook_cctor>(typeof(Modifiers.NotTouching).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+				}
+				remove {
+					HookEndpointManager.Remove<hook_cctor>(typeof(Modifiers.NotTouching).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+				}
+			}
+
 			/// <summary>
 			/// NotTouching has the same (bool, ushort[]) constructor as IsTouching but is a
 			/// separate detour with its own events.
@@ -484,6 +502,15 @@ namespace Terraria.WorldBuilding
 			public delegate void orig_cctor();
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(orig_cctor orig);
+
+			public static event hook_cctor cctor {
+				add {
+					HookEndpointManager.Add<hook_cctor>(typeof(Modifiers.IsTouchingAir).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+				}
+				remove {
+					HookEndpointManager.Remove<hook_cctor>(typeof(Modifiers.IsTouchingAir).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+				}
+			}
 
 			/// <summary>
 			/// IsTouchingAir's constructor takes only the bool, so its Type[] lists just

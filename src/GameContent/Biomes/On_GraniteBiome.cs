@@ -99,13 +99,14 @@ namespace Terraria.GameContent.Biomes
         public static event global::Terraria.GameContent.Biomes.On_GraniteBiome.hook_BuildMagmaMap BuildMagmaMap { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.Biomes.On_GraniteBiome.hook_BuildMagmaMap>(typeof(global::Terraria.GameContent.Biomes.GraniteBiome).GetMethod("BuildMagmaMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Microsoft.Xna.Framework.Point)}, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.Biomes.On_GraniteBiome.hook_BuildMagmaMap>(typeof(global::Terraria.GameContent.Biomes.GraniteBiome).GetMethod("BuildMagmaMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Microsoft.Xna.Framework.Point)}, null), value); }
 
         /// <summary>
-        /// These static constructor delegates have no matching event in this class, so nothing here
+        /// These static constructor delegates have a matching event in this class, so the event
         /// attaches a handler to them.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(global::Terraria.GameContent.Biomes.On_GraniteBiome.orig_cctor orig);
+        public static event global::Terraria.GameContent.Biomes.On_GraniteBiome.hook_cctor cctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.Biomes.On_GraniteBiome.hook_cctor>(typeof(global::Terraria.GameContent.Biomes.GraniteBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.Biomes.On_GraniteBiome.hook_cctor>(typeof(global::Terraria.GameContent.Biomes.GraniteBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value); }
 
         /// <summary>
         /// Hooks the parameterless instance constructor; the hook gets the object being built as

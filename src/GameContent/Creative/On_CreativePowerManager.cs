@@ -44,13 +44,14 @@ namespace Terraria.GameContent.Creative
         /// <summary>Allows for changing the functionality of <see cref="CreativePowerManager.ResetDataForNewPlayer" />.</summary>
         public static event hook_ResetDataForNewPlayer ResetDataForNewPlayer { add { HookEndpointManager.Add<hook_ResetDataForNewPlayer>(typeof(CreativePowerManager).GetMethod("ResetDataForNewPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { typeof(Player), }, default), value); } remove { HookEndpointManager.Remove<hook_ResetDataForNewPlayer>(typeof(CreativePowerManager).GetMethod("ResetDataForNewPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { typeof(Player), }, default), value); } }
         /// <summary>
-        /// The static constructor has delegate types but no matching event here, so a hook of this
-        /// shape cannot be attached through this class.
+        /// The static constructor has delegate types and a matching event here, so a hook of this
+        /// shape can be attached through this class.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor { add { HookEndpointManager.Add<hook_cctor>(typeof(CreativePowerManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, default, new Type[] { }, default), value); } remove { HookEndpointManager.Remove<hook_cctor>(typeof(CreativePowerManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, default, new Type[] { }, default), value); } }
 
         /// <summary>
         /// The instance constructor is looked up with an empty parameter list, so only the

@@ -199,7 +199,7 @@ namespace Terraria.GameContent.Creative
 			public delegate void orig_bottomText_OnClick(CreativePowers.SpawnRateSliderPerPlayerPower self, UIMouseEvent evt, UIElement listeningElement);
 
 			/// <summary>
-			/// The power's constructor has orig and hook delegates but no event in this class, so
+			/// The power's constructor has orig and hook delegates but no event in this file, so
 			/// nothing here attaches to it.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -211,7 +211,7 @@ namespace Terraria.GameContent.Creative
 			/// <summary>
 			/// GetShouldDisableSpawnsFor, ProvideSlider, RemapSliderValueToPowerValue and
 			/// UpdateInfoFromSliderValueCache likewise have delegate types declared here without a
-			/// matching event.
+			/// matching event in this file.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_GetShouldDisableSpawnsFor(CreativePowers.SpawnRateSliderPerPlayerPower self, int playerIndex);

@@ -126,8 +126,8 @@ namespace Terraria.GameContent.Creative {
 				}
 			}
 			/// <summary>
-			/// The delegates from here on are declared without a matching event in this class. A
-			/// mod can still build hooks of these types, but nothing in this class attaches them.
+			/// The delegates from here on are declared without a matching event in this file. A
+			/// mod can still build hooks of these types, but nothing in this file attaches them.
 			/// </summary>
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_DebugCall(CreativePowers.APerPlayerSliderPower self);
@@ -262,7 +262,7 @@ namespace Terraria.GameContent.Creative {
 		}
 		public static partial class ASharedTogglePower {
 			/// <summary>
-			/// These event types are not declared in this part of the class. Sibling nested classes
+			/// These event types are declared at the end of this part. Sibling nested classes
 			/// are not in scope for name lookup, so the names resolve to the delegates in
 			/// ASharedTogglePower's own declaration, not to the slider's or the button's types.
 			/// </summary>
@@ -318,6 +318,26 @@ namespace Terraria.GameContent.Creative {
 					HookEndpointManager.Remove<hook_SetPowerInfo>(typeof(CreativePowers.ASharedTogglePower).GetMethod("SetPowerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null), value);
 				}
 			}
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_DeserializeNetMessage(CreativePowers.ASharedTogglePower self, System.IO.BinaryReader reader, int userId);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, CreativePowers.ASharedTogglePower self, System.IO.BinaryReader reader, int userId);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_OnPlayerJoining(CreativePowers.ASharedTogglePower self, int playerIndex);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_OnPlayerJoining(orig_OnPlayerJoining orig, CreativePowers.ASharedTogglePower self, int playerIndex);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Reset(CreativePowers.ASharedTogglePower self);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Reset(orig_Reset orig, CreativePowers.ASharedTogglePower self);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_RequestUse(CreativePowers.ASharedTogglePower self);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_RequestUse(orig_RequestUse orig, CreativePowers.ASharedTogglePower self);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_SetPowerInfo(CreativePowers.ASharedTogglePower self, bool enabled);
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_SetPowerInfo(orig_SetPowerInfo orig, CreativePowers.ASharedTogglePower self, bool enabled);
 		}
 	}
 }

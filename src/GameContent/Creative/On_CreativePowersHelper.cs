@@ -238,13 +238,21 @@ namespace Terraria.GameContent.Creative {
             }
 
             /// <summary>
-            /// orig_cctor and hook_cctor describe the static constructor, but no event in this
+            /// orig_cctor and hook_cctor describe the static constructor, and an event in this
             /// class uses them.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_cctor();
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
+            public static event hook_cctor cctor {
+                add {
+                    HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                }
+                remove {
+                    HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                }
+            }
             /// <summary>
             /// orig_ctor takes the instance under construction. A hook_ctor handler should call
             /// orig(self) unless it means to skip the original constructor body.
@@ -342,13 +350,21 @@ namespace Terraria.GameContent.Creative {
         public delegate void hook_UpdateUseMouseInterface(orig_UpdateUseMouseInterface orig, UIElement affectedElement);
 
         /// <summary>
-        /// orig_cctor and hook_cctor here likewise describe a static constructor, and no event in
+        /// orig_cctor and hook_cctor here likewise describe a static constructor, and an event in
         /// this class refers to them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor {
+            add {
+                HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(CreativePowersHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(CreativePowersHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            }
+        }
 
         /// <summary>
         /// orig_ctor receives the CreativePowersHelper being constructed. hook_ctor must forward

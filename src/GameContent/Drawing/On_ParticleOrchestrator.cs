@@ -842,12 +842,27 @@ namespace Terraria.GameContent.Drawing
 			}
 		}
 		/// <summary>
-		/// The static constructor has delegate types declared here but no event in this class.
+		/// The static constructor has delegate types declared here and an event in this class.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+		public static event hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_cctor>(typeof(ParticleOrchestrator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
+				{
+				}, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_cctor>(typeof(ParticleOrchestrator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
+				{
+				}, null), value);
+			}
+		}
 		/// <summary>
 		/// An instance target gets its receiver as the first delegate parameter, so orig_ctor takes
 		/// the ParticleOrchestrator being built.

@@ -1449,12 +1449,27 @@ namespace Terraria.GameContent.Events
         }
 
         /// <summary>
-        /// This delegate pair is declared for the static constructor, but no event in this class
+        /// This delegate pair is declared for the static constructor, and an event in this class
         /// attaches it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add(typeof(DD2Event).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                {
+                }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove(typeof(DD2Event).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                {
+                }, null), value);
+            }
+        }
     }
 }

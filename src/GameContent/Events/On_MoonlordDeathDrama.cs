@@ -172,7 +172,7 @@ namespace Terraria.GameContent.Events
             {
                 // GetConstructor with Instance flags and no parameter types finds only the
                 // parameterless instance constructor. The static initializer is never matched
-                // here, so hook_cctor has no event in this class.
+                // here, so hook_cctor has its own event in this class.
                 HookEndpointManager.Add<On_MoonlordDeathDrama.hook_ctor>(typeof(MoonlordDeathDrama).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
 
@@ -181,6 +181,24 @@ namespace Terraria.GameContent.Events
             remove
             {
                 HookEndpointManager.Remove<On_MoonlordDeathDrama.hook_ctor>(typeof(MoonlordDeathDrama).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                {
+
+                }, null), value);
+            }
+        }
+
+        public static event On_MoonlordDeathDrama.hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<On_MoonlordDeathDrama.hook_cctor>(typeof(MoonlordDeathDrama).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                {
+
+                }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<On_MoonlordDeathDrama.hook_cctor>(typeof(MoonlordDeathDrama).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
 
                 }, null), value);
@@ -501,8 +519,8 @@ namespace Terraria.GameContent.Events
         }
 
         /// <summary>
-        /// The static initializer has orig and hook delegates but no event in this class, so these
-        /// types cannot be attached through it.
+        /// The static initializer has orig and hook delegates and an event in this class, so these
+        /// types can be attached through it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();

@@ -267,13 +267,31 @@ namespace Terraria.GameContent.Generation {
 
 
         /// <summary>
-        /// Only delegate types are declared for the static constructor. No event here attaches a
+        /// Delegate types are declared for the static constructor. The cctor event here attaches a
         /// handler to it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor {
+            add => HookEndpointManager.Add<hook_cctor>(
+                typeof(global::Terraria.GameContent.Generation.TrackGenerator).GetConstructor(
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    /* binder: */ null,
+                    /* types: */ new Type[] { },
+                    /* modifiers: */ null),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_cctor>(
+                typeof(global::Terraria.GameContent.Generation.TrackGenerator).GetConstructor(
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    /* binder: */ null,
+                    /* types: */ new Type[] { },
+                    /* modifiers: */ null),
+                value
+            );
+        }
 
         /// <summary>
         /// The instance constructor delegates take the new TrackGenerator as self. The handler runs

@@ -638,6 +638,18 @@ public static class On_GolfHelper
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(On_GolfHelper.orig_cctor orig);
 
+	public static event On_GolfHelper.hook_cctor cctor
+	{
+		add
+		{
+			HookEndpointManager.Add<On_GolfHelper.hook_cctor>(typeof(GolfHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<On_GolfHelper.hook_cctor>(typeof(GolfHelper).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+		}
+	}
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate Vector2 orig_FindVectorOnOval(Vector2 vector, Vector2 radius);
 

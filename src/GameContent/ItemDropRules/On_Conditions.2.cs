@@ -17,6 +17,35 @@ namespace Terraria.GameContent.ItemDropRules {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Conditions.DownedAllMechBosses self);
+            /// <summary>
+            /// Defines <c>public delegate void hook_ctor(orig_ctor orig, Conditions.DownedAllMechBosses self);</c>.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, Conditions.DownedAllMechBosses self);
+
+            /// <summary>
+            /// Add or remove a listener to be run when <c>public DownedAllMechBosses()</c> is created.
+            /// <para>The listener should conform to type <see cref="hook_ctor"/>.</para>
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    HookEndpointManager.Add<hook_ctor>(
+                        typeof(Conditions.DownedAllMechBosses).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
+                            new Type[]{}
+                        , null),
+                        value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(
+                        typeof(Conditions.DownedAllMechBosses).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
+                            new Type[]{}
+                        , null),
+                        value);
+                }
+            }
         }
         /// <summary>
         /// Hook surface for Conditions.DownedPlantera. Each event below resolves its target by

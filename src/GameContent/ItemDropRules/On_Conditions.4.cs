@@ -37,6 +37,7 @@ public static partial class On_Conditions
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_CanDrop(orig_CanDrop orig, Conditions.HalloweenWeapons self, DropAttemptInfo info);
+        public static event hook_CanDrop CanDrop { add => HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.HalloweenWeapons).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value); remove => HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.HalloweenWeapons).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanShowItemDropInUI(Conditions.HalloweenWeapons self);

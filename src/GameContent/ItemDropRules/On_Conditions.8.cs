@@ -133,8 +133,7 @@ namespace Terraria.GameContent.ItemDropRules {
 
 		public static partial class DrunkWorldIsNotUp {
 			/// <summary>
-			/// This part declares only the delegates; the events that use them come from the other
-			/// part of this partial class.
+			/// This part declares the delegates first; the events that use them come after them.
 			/// </summary>
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(Conditions.DrunkWorldIsNotUp self);
@@ -152,6 +151,25 @@ namespace Terraria.GameContent.ItemDropRules {
 			public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, Conditions.DrunkWorldIsNotUp self);
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, Conditions.DrunkWorldIsNotUp self);
+
+			private const BindingFlags Flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+			public static event hook_CanDrop CanDrop {
+				add => HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.DrunkWorldIsNotUp).GetMethod("CanDrop", Flags, null, new[] { typeof(DropAttemptInfo) }, null), value);
+				remove => HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.DrunkWorldIsNotUp).GetMethod("CanDrop", Flags, null, new[] { typeof(DropAttemptInfo) }, null), value);
+			}
+			public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
+				add => HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(Conditions.DrunkWorldIsNotUp).GetMethod("CanShowItemDropInUI", Flags, null, System.Type.EmptyTypes, null), value);
+				remove => HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(Conditions.DrunkWorldIsNotUp).GetMethod("CanShowItemDropInUI", Flags, null, System.Type.EmptyTypes, null), value);
+			}
+			public static event hook_GetConditionDescription GetConditionDescription {
+				add => HookEndpointManager.Add<hook_GetConditionDescription>(typeof(Conditions.DrunkWorldIsNotUp).GetMethod("GetConditionDescription", Flags, null, System.Type.EmptyTypes, null), value);
+				remove => HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(Conditions.DrunkWorldIsNotUp).GetMethod("GetConditionDescription", Flags, null, System.Type.EmptyTypes, null), value);
+			}
+			public static event hook_ctor ctor {
+				add => HookEndpointManager.Add<hook_ctor>(typeof(Conditions.DrunkWorldIsNotUp).GetConstructor(Flags, null, System.Type.EmptyTypes, null), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(Conditions.DrunkWorldIsNotUp).GetConstructor(Flags, null, System.Type.EmptyTypes, null), value);
+			}
 		}
 
 		/// <summary>

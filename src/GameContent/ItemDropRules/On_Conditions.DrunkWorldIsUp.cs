@@ -16,7 +16,7 @@ namespace Terraria.GameContent.ItemDropRules
         public static partial class DrunkWorldIsUp
         {
             /// <summary>
-            /// The delegate types for this class are declared in its other partial part; only the
+            /// The delegate types for this class are declared below the events; only the
             /// two events are defined here, and this class has no text or constructor events.
             /// </summary>
             public static event hook_CanDrop CanDrop
@@ -49,6 +49,14 @@ namespace Terraria.GameContent.ItemDropRules
                 }
             }
 
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_CanDrop(Conditions.DrunkWorldIsUp self, DropAttemptInfo info);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_CanDrop(orig_CanDrop orig, Conditions.DrunkWorldIsUp self, DropAttemptInfo info);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_CanShowItemDropInUI(Conditions.DrunkWorldIsUp self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, Conditions.DrunkWorldIsUp self);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Terraria.GameContent.ItemDropRules {
             public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeedEasymode self);
 
             /// <summary>
-            /// No hook_CanDrop delegate or event is declared beside this one in this class, so
+            /// No hook_CanDrop delegate or event is declared beside this one in this file, so
             /// CanDrop on this condition has only this orig signature here.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -383,6 +383,9 @@ namespace Terraria.GameContent.ItemDropRules {
         }
 
         public static partial class FrostMoonDropGateForTrophies {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool orig_CanDrop(Conditions.FrostMoonDropGateForTrophies self, DropAttemptInfo info);
+
             /// <summary>
             /// Hook signature for the CanDrop gate of FrostMoonDropGateForTrophies. The handler's
             /// return value replaces the original result.
@@ -402,6 +405,9 @@ namespace Terraria.GameContent.ItemDropRules {
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool orig_CanShowItemDropInUI(Conditions.FrostMoonDropGateForTrophies self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, Conditions.FrostMoonDropGateForTrophies self);
 
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
@@ -416,6 +422,9 @@ namespace Terraria.GameContent.ItemDropRules {
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate string orig_GetConditionDescription(Conditions.FrostMoonDropGateForTrophies self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, Conditions.FrostMoonDropGateForTrophies self);
 
             public static event hook_GetConditionDescription GetConditionDescription {
@@ -428,6 +437,9 @@ namespace Terraria.GameContent.ItemDropRules {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(Conditions.FrostMoonDropGateForTrophies self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, Conditions.FrostMoonDropGateForTrophies self);

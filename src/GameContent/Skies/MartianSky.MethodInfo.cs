@@ -254,6 +254,12 @@ namespace Terraria.GameContent.Skies
 				add => HookEndpointManager.Add(typeof(MartianSky.Ufo).GetMethod("AssignNewBehavior", Public|NonPublic|Instance, null, new Type[0], null), value);
 				remove => HookEndpointManager.Remove(typeof(MartianSky.Ufo).GetMethod("AssignNewBehavior", Public|NonPublic|Instance, null, new Type[0], null), value);
 			}
+
+			public static event hook_cctor cctor
+			{
+				add => HookEndpointManager.Add(typeof(MartianSky.Ufo).GetConstructor(Public|NonPublic|Static, null, new Type[0], null), value);
+				remove => HookEndpointManager.Remove(typeof(MartianSky.Ufo).GetConstructor(Public|NonPublic|Static, null, new Type[0], null), value);
+			}
 			#endregion
 			/// <summary>
 			/// The ref on self must be kept in both the hook and the orig delegate. Dropping it

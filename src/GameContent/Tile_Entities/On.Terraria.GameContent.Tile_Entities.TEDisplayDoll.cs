@@ -258,14 +258,22 @@ public static class On_TEDisplayDoll {
 	}
 
 	/// <summary>
-	/// orig_cctor and hook_cctor describe the static constructor, but no event in this class uses
-	/// them, so nothing here can attach to it.
+	/// orig_cctor and hook_cctor describe the static constructor, and an event in this class uses
+	/// them, so a hook here can attach to it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_cctor();
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(orig_cctor orig);
+	public static event hook_cctor cctor {
+		add {
+			HookEndpointManager.Add<hook_cctor>(typeof(TEDisplayDoll).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
+		}
+		remove {
+			HookEndpointManager.Remove<hook_cctor>(typeof(TEDisplayDoll).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(TEDisplayDoll self);

@@ -21,13 +21,18 @@ namespace Terraria.GameContent.Tile_Entities
     public static class On_TELogicSensor
     {
         /// <summary>
-        /// orig_cctor and hook_cctor have no matching event in this class, so nothing here attaches
+        /// orig_cctor and hook_cctor have a matching event in this class, so the event attaches
         /// a hook to the static constructor through them.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add => HookEndpointManager.Add<hook_cctor>(typeof(TELogicSensor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(typeof(TELogicSensor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(TELogicSensor self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

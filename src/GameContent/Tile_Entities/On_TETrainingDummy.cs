@@ -25,14 +25,25 @@ namespace Terraria.GameContent.Tile_Entities;
 public static class On_TETrainingDummy
 {
 	/// <summary>
-	/// orig_cctor and hook_cctor have no matching event here, so these delegate types alone attach
-	/// no hook to the static constructor.
+	/// orig_cctor and hook_cctor have a matching event here, so the cctor event can attach
+	/// a hook to the static constructor.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_cctor();
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(orig_cctor orig);
+	public static event hook_cctor cctor
+	{
+		add
+		{
+			HookEndpointManager.Add<hook_cctor>(typeof(TETrainingDummy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_cctor>(typeof(TETrainingDummy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
+		}
+	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(TETrainingDummy self);

@@ -130,6 +130,12 @@ namespace Terraria.GameContent.UI
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), (Delegate)value);
 		}
 
+		public static event hook_cctor cctor
+		{
+			add => HookEndpointManager.Add<hook_cctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+		}
+
 		#endregion Constructors
 
 		#region Methods

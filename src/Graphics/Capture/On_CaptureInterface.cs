@@ -916,8 +916,7 @@ namespace Terraria.Graphics.Capture
 		}
 
 		/// <summary>
-		/// Settings declares only the delegate types for a static constructor hook and exposes no
-		/// event. Subscribing needs a separate route.
+		/// Settings declares the delegate types and the event for a static constructor hook.
 		/// </summary>
 		public static class Settings
 		{
@@ -925,15 +924,33 @@ namespace Terraria.Graphics.Capture
 			public delegate void orig_cctor();
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_cctor(orig_cctor orig);
+			public static event hook_cctor cctor
+			{
+				add
+				{
+					HookEndpointManager.Add<hook_cctor>(typeof(CaptureInterface.Settings).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+				}
+				remove
+				{
+					HookEndpointManager.Remove<hook_cctor>(typeof(CaptureInterface.Settings).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+				}
+			}
 		}
 
-		/// <summary>
-		/// Like Settings above, these static constructor delegate types for CaptureInterface have
-		/// no matching event in this class.
-		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+		public static event hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_cctor>(typeof(CaptureInterface).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_cctor>(typeof(CaptureInterface).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+			}
+		}
 	}
 }

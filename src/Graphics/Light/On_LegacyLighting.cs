@@ -184,14 +184,16 @@ namespace Terraria.Graphics.Light
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_doColors_Mode3_Swipe(orig_doColors_Mode3_Swipe orig, LegacyLighting self, int outerLoopStart, int outerLoopEnd, object context);
 
-        /// <summary>
-        /// Only delegate types exist for the static constructor. No event is exposed, so it cannot
-        /// be hooked through this class.
-        /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+
+        public static event hook_cctor cctor
+        {
+            add => HookEndpointManager.Add<hook_cctor>(typeof(LegacyLighting).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_cctor>(typeof(LegacyLighting).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[0], null), value);
+        }
 
         /// <summary>
         /// RectArea is hooked through a ref self parameter. Writes the hook makes to self persist

@@ -86,15 +86,22 @@ namespace Terraria.Social.Steam
             }
         }
 
-        /// <summary>
-        /// Only the orig and hook delegate types are declared for the static constructor. No event
-        /// is paired with them here, so subscribing to them requires calling HookEndpointManager
-        /// directly.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+
+        public static event hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_cctor>(typeof(SteamedWraps).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_cctor>(typeof(SteamedWraps).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+        }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Initialize();

@@ -30,14 +30,15 @@ using Terraria.ModLoader.UI.DownloadManager;
 namespace Terraria.Social.Steam {
 	// Patch target: Terraria.Social.Steam.WorkshopBrowserModule
 	public static class On_WorkshopBrowserModule { 
-		/// <summary>
-		/// The static constructor gets only delegate types and no event, so hooks cannot attach to
-		/// it through this class.
-		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+
+		public static event hook_cctor cctor {
+			add => HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Social.Steam.WorkshopBrowserModule).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Social.Steam.WorkshopBrowserModule).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+		}
 
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(object self);

@@ -273,14 +273,23 @@ namespace Terraria.Social.Steam
 			}
 		}
 
-		/// <summary>
-		/// The static-constructor delegates have no matching event in this class.
-		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(On_WorkshopHelper.orig_cctor orig);
+
+		public static event hook_cctor cctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_cctor>(typeof(WorkshopHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_cctor>(typeof(WorkshopHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+		}
 
 		/// <summary>
 		/// The hook receives the mod as object, but the lookup below resolves the overload that

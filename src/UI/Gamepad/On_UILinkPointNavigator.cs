@@ -205,19 +205,26 @@ namespace Terraria.UI.Gamepad
                         }
                 }
 
-                /// <summary>
-                /// This orig/hook pair for the static constructor has delegates but no event, so
-                /// this class gives no way to attach a handler to it.
-                /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_cctor();
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
 
+                public static event hook_cctor cctor
+                {
+                        add
+                        {
+                                HookEndpointManager.Add<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                        }
+                        remove
+                        {
+                                HookEndpointManager.Remove<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                        }
+                }
+
                 /// <summary>
-                /// The nested class mirrors the nested Shortcuts type. It declares only delegates
-                /// for its static constructor and exposes no event.
+                /// The nested class mirrors the nested Shortcuts type.
                 /// </summary>
                 public static class Shortcuts
                 {
@@ -226,6 +233,17 @@ namespace Terraria.UI.Gamepad
 
                         [EditorBrowsable(EditorBrowsableState.Never)]
                         public delegate void hook_cctor(orig_cctor orig);
+                        public static event hook_cctor cctor
+                        {
+                                add
+                                {
+                                        HookEndpointManager.Add<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator.Shortcuts).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                }
+                                remove
+                                {
+                                        HookEndpointManager.Remove<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator.Shortcuts).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                }
+                        }
                 }
 
                 /// <summary>

@@ -12,6 +12,14 @@ namespace Terraria.GameContent.Biomes.CaveHouse {
 		public delegate void orig_cctor();
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+		public static event hook_cctor cctor {
+			add {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+			}
+			remove {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {  }, null), value);
+			}
+		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder self);

@@ -29,7 +29,7 @@ namespace Terraria.GameContent.Biomes.CaveHouse
     public static class On_HouseUtils
     {
         /// <summary>
-        /// The static constructor has delegate types but no event in this class, so nothing here
+        /// The static constructor has delegate types and an event in this class, so the event here
         /// can hook it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -37,6 +37,22 @@ namespace Terraria.GameContent.Biomes.CaveHouse
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+
+        public static event On_HouseUtils.hook_cctor cctor
+        {
+            add
+            {
+                HookEndpointManager.Add<On_HouseUtils.hook_cctor>(typeof(HouseUtils).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                {
+                }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<On_HouseUtils.hook_cctor>(typeof(HouseUtils).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                {
+                }, null), value);
+            }
+        }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate HouseBuilder orig_CreateBuilder(Point origin, StructureMap structures);

@@ -244,6 +244,11 @@ namespace Terraria.GameContent.UI.ResourceSets
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        public static event hook_cctor cctor
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
+        }
     }
 }
 #pragma warning restore CS0618

@@ -31,6 +31,18 @@ public static class On_UIVirtualKeyboard
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_cctor(orig_cctor orig);
 
+	public static event hook_cctor cctor
+	{
+		add
+		{
+			HookEndpointManager.Add<hook_cctor>(typeof(UIVirtualKeyboard).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_cctor>(typeof(UIVirtualKeyboard).GetConstructor(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+		}
+	}
+
 	/// <summary>
 	/// Parameter order must match the constructor exactly, with self first and then the six
 	/// constructor arguments in declaration order. A mismatch breaks the binding between the hook

@@ -244,6 +244,11 @@ namespace Terraria.GameContent.UI.States
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(UIWorkshopHub).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UIState) }, null), value);
 		}
 
+		public static event hook_cctor cctor {
+			add => HookEndpointManager.Add<hook_cctor>(typeof(UIWorkshopHub).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(UIWorkshopHub).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
+		}
+
 		public static event hook_EnterHub EnterHub {
 			// An empty type array matches only the overload that takes no parameters. Passing null
 			// here would mean no parameter filter instead.

@@ -1,0 +1,4 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.DataStructures;
+
+public class TileReachCheckSettings { }

@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.DataStructures;
+
+public class VanillaPlayerDrawLayer
+{
+	public class Condition { }
+	public class DrawFunc { }
+}

@@ -1,0 +1,9 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.GameContent.Golf;
+
+public class GolfHelper
+{
+	public struct ClubProperties { }
+	public class ContactListener { }
+	public struct ShotStrength { }
+}

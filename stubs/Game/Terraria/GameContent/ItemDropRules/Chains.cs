@@ -1,0 +1,9 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.GameContent.ItemDropRules;
+
+public class Chains
+{
+	public class TryIfDoesntFillConditions { }
+	public class TryIfFailedRandomRoll { }
+	public class TryIfSucceeded { }
+}

@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.GameContent.Skies.CreditsRoll;
+
+public class CreditsRollComposer
+{
+	public class AddNPCMethod { }
+	public class SimplifiedNPCInfo { }
+}

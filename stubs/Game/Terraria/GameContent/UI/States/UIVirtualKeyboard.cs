@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.GameContent.UI.States;
+
+public class UIVirtualKeyboard
+{
+	public class KeyState { }
+	public class KeyboardSubmitEvent { }
+}

@@ -1,0 +1,10 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.GameContent.UI;
+
+public class WiresUI
+{
+	public class Settings
+	{
+		public class MultiToolMode { }
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.ID;
+
+public class SoundID
+{
+	public class SoundStyleDefaults { }
+}

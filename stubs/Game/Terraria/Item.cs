@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria;
+
+public class Item
+{
+	public struct DisableCloneMethod { }
+	public class DisableNewItemMethod { }
+}

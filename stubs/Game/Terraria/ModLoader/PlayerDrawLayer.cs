@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.ModLoader;
+
+public class PlayerDrawLayer
+{
+	public class Position { }
+	public class Transformation { }
+}

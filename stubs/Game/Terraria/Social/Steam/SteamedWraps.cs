@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.Social.Steam;
+
+public class SteamedWraps
+{
+	public class ItemInstallInfo { }
+	public class ModDownloadInstance { }
+}

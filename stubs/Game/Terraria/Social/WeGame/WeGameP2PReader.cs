@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.Social.WeGame;
+
+public class WeGameP2PReader
+{
+	public class OnReadEvent { }
+	public class ReadResult { }
+}

@@ -1,0 +1,8 @@
+// Stand-in of the game for building and running the hooks: no game logic.
+namespace Terraria.UI;
+
+public class ItemSorting
+{
+	public class ItemSortingLayer { }
+	public class ItemSortingLayers { }
+}
