@@ -31,34 +31,43 @@ public static class HookEndpointManager
 }
 
 /// <summary>
-/// The hooks and manipulators of one method. The patched method starts with
-/// <c>d = Enter(id); if (d != null) return ((Entry)d)(args...);</c> followed by the edited body.
-/// <c>Enter</c> returns the newest hook, bound as a delegate of the first hook's orig type; each
-/// hook's <c>orig</c> is a delegate that calls the next older hook, and the oldest hook's
-/// <c>orig</c> calls the method itself after setting a per-thread flag that makes the next
-/// <c>Enter</c> return null, so that call runs the (edited) body. Arguments, including a struct's
-/// <c>this</c> and ref/out parameters, are passed by <c>ldarg</c> as they are, so writes through
-/// them reach the caller.
+/// The hooks and manipulators of one method. Harmony patches the method with one transpiler,
+/// <see cref="Transpile"/>: it runs the manipulators over the method's own IL in the order they
+/// were added and, while hooks exist, puts in front of the body
+/// <c>d = Enter(id); if (d != null) return ((Entry)d)(args...);</c>. Entry is a delegate type with
+/// exactly the method's parameters (a struct's <c>this</c> as <c>ref T</c>): the first hook's orig
+/// type, or one made at run time when that takes some of them as a base type or a box. So the
+/// arguments pass by <c>ldarg</c> as they are, and writes through ref/out/this reach the caller.
+/// <c>Enter</c> returns the newest hook bound as an Entry; each hook's <c>orig</c> calls the next
+/// older hook, and the oldest hook's <c>orig</c> calls the method itself after setting a per-thread
+/// flag that makes that call's <c>Enter</c> return null, so it runs the (edited) body.
+/// The hook and orig delegates may name a type of the method (self, parameter, ref/out parameter or
+/// return) by a view of it (see <see cref="Fits"/>): an enum as its underlying integer type, passed as
+/// it is; a struct as <c>object</c> or <c>ValueType</c>, boxed on the way to a hook and unboxed on the
+/// way back; a class as a base type, cast back on the way to the body. A by-ref taken as a box or base
+/// type goes as a ref to a copy, which is copied back to the caller's variable when the call returns.
 /// </summary>
 internal sealed class Endpoint
 {
 	static readonly object gate = new();
 	static readonly Harmony harmony = new("hooks.endpoint-manager");
 	static readonly HarmonyMethod transpiler = new(typeof(Endpoint).GetMethod(nameof(Transpile), BindingFlags.NonPublic | BindingFlags.Static));
-	static readonly ConcurrentDictionary<MethodBase, Endpoint> byMethod = new();
-	static readonly List<Endpoint> byId = [null];
-	static readonly ConcurrentDictionary<(Type hook, Type orig), DynamicMethod> layerCode = new();
+	static readonly ModuleBuilder entryTypes = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("HookEndpoints"), AssemblyBuilderAccess.Run).DefineDynamicModule("HookEndpoints");
+	static readonly ConcurrentDictionary<RuntimeMethodHandle, Endpoint> byMethod = new();
+	static Endpoint[] byId = [null];
 	[ThreadStatic] static int runBodyOf;
 
 	readonly int id;
 	readonly MethodBase method;
 	readonly Type returnType;
 	readonly Type[] argTypes;
-	readonly Dictionary<Type, Delegate> bodyCallers = new();
+	readonly bool[] isOut;
 	Type entryType;
+	Delegate bodyCaller;
 	Delegate[] hooks = [];
 	Delegate[] manipulators = [];
 	volatile Delegate head;
+	bool patched;
 
 	Endpoint(int id, MethodBase method)
 	{
@@ -67,9 +76,10 @@ internal sealed class Endpoint
 		returnType = method is MethodInfo mi ? mi.ReturnType : typeof(void);
 		var self = method.IsStatic ? [] : new[] { method.DeclaringType.IsValueType ? method.DeclaringType.MakeByRefType() : method.DeclaringType };
 		argTypes = self.Concat(method.GetParameters().Select(p => p.ParameterType)).ToArray();
+		isOut = self.Select(_ => false).Concat(method.GetParameters().Select(p => p.IsOut)).ToArray();
 	}
 
-	public static Endpoint Find(MethodBase method) => method != null && byMethod.TryGetValue(method, out var e) ? e : null;
+	public static Endpoint Find(MethodBase method) => method != null && byMethod.TryGetValue(method.MethodHandle, out var e) ? e : null;
 
 	public static Endpoint For(MethodBase method, string caller)
 	{
@@ -77,11 +87,11 @@ internal sealed class Endpoint
 			throw new ArgumentNullException(nameof(method), $"HookEndpointManager.{caller}: the method to hook is null; its reflection lookup found no such method or constructor.");
 		lock (gate)
 		{
-			if (!byMethod.TryGetValue(method, out var e))
+			if (!byMethod.TryGetValue(method.MethodHandle, out var e))
 			{
-				e = new Endpoint(byId.Count, method);
-				byId.Add(e);
-				byMethod[method] = e;
+				e = new Endpoint(byId.Length, method);
+				byId = [.. byId, e];
+				byMethod[method.MethodHandle] = e;
 			}
 			return e;
 		}
@@ -93,7 +103,12 @@ internal sealed class Endpoint
 		CheckFits(hook.GetType());
 		lock (gate)
 		{
-			entryType ??= OrigType(hook.GetType());
+			if (entryType == null)
+			{
+				var origType = OrigType(hook.GetType());
+				entryType = IsExact(origType) ? origType : DefineEntryType();
+				bodyCaller = BodyCaller();
+			}
 			Change(ref hooks, [.. hooks, hook]);
 		}
 	}
@@ -145,22 +160,23 @@ internal sealed class Endpoint
 
 	void Apply()
 	{
-		Delegate next = null;
-		for (int i = 0; i < hooks.Length; i++)
-		{
-			var origType = OrigType(hooks[i].GetType());
-			var asType = i + 1 < hooks.Length ? OrigType(hooks[i + 1].GetType()) : entryType;
-			next = Layer(hooks[i], next ?? BodyCaller(origType), asType);
-		}
+		Delegate next = hooks.Length > 0 ? bodyCaller : null;
+		foreach (var hook in hooks)
+			next = Layer(hook, Adapter(next, OrigType(hook.GetType())));
 		head = next;
-		harmony.Unpatch(method, HarmonyPatchType.Transpiler, harmony.Id);
+		if (patched)
+			harmony.Unpatch(method, HarmonyPatchType.Transpiler, harmony.Id);
+		patched = false;
 		if (hooks.Length > 0 || manipulators.Length > 0)
+		{
 			harmony.Patch(method, transpiler: transpiler);
+			patched = true;
+		}
 	}
 
 	static IEnumerable<CodeInstruction> Transpile(IEnumerable<CodeInstruction> instructions, ILGenerator generator, MethodBase original)
 	{
-		var e = byMethod[original];
+		var e = byMethod[original.MethodHandle];
 		var body = instructions.ToList();
 		foreach (ILContext.Manipulator m in e.manipulators)
 			m(new ILContext(original, body, generator));
@@ -168,7 +184,6 @@ internal sealed class Endpoint
 			return body;
 
 		var runBody = generator.DefineLabel();
-		var invoke = e.entryType.GetMethod("Invoke");
 		var dispatch = new List<CodeInstruction>
 		{
 			new(OpCodes.Ldc_I4, e.id),
@@ -179,7 +194,7 @@ internal sealed class Endpoint
 		};
 		for (int i = 0; i < e.argTypes.Length; i++)
 			dispatch.Add(CodeInstruction.LoadArgument(i));
-		dispatch.Add(new(OpCodes.Callvirt, invoke));
+		dispatch.Add(new(OpCodes.Callvirt, e.entryType.GetMethod("Invoke")));
 		dispatch.Add(new(OpCodes.Ret));
 		dispatch.Add(new(OpCodes.Pop) { labels = [runBody] });
 		return dispatch.Concat(body);
@@ -198,12 +213,28 @@ internal sealed class Endpoint
 
 	static void RunBodyNext(int id) => runBodyOf = id;
 
-	// The oldest hook's orig: calls the method itself (without virtual dispatch), which then runs its body.
-	Delegate BodyCaller(Type origType)
+	bool IsExact(Type delegateType)
 	{
-		if (bodyCallers.TryGetValue(origType, out var d))
-			return d;
-		var dm = new DynamicMethod($"orig<{method.Name}>", returnType, argTypes, typeof(Endpoint), skipVisibility: true);
+		var invoke = delegateType.GetMethod("Invoke");
+		return invoke.ReturnType == returnType && invoke.GetParameters().Select(p => p.ParameterType).SequenceEqual(argTypes);
+	}
+
+	// A delegate type whose Invoke has exactly the method's return and argument types, for when the
+	// first hook's orig type takes some of them as a base type or a box.
+	Type DefineEntryType()
+	{
+		var type = entryTypes.DefineType($"Entry{id}", TypeAttributes.Public | TypeAttributes.Sealed, typeof(MulticastDelegate));
+		type.DefineConstructor(MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.SpecialName | MethodAttributes.RTSpecialName, CallingConventions.Standard, [typeof(object), typeof(IntPtr)])
+			.SetImplementationFlags(MethodImplAttributes.Runtime);
+		type.DefineMethod("Invoke", MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Virtual, returnType, argTypes)
+			.SetImplementationFlags(MethodImplAttributes.Runtime);
+		return type.CreateType();
+	}
+
+	// The innermost Entry: calls the method itself (without virtual dispatch), which then runs its body.
+	Delegate BodyCaller()
+	{
+		var dm = new DynamicMethod($"body<{method.Name}>", returnType, argTypes, typeof(Endpoint), skipVisibility: true);
 		var il = dm.GetILGenerator();
 		il.Emit(OpCodes.Ldc_I4, id);
 		il.Emit(OpCodes.Call, typeof(Endpoint).GetMethod(nameof(RunBodyNext), BindingFlags.NonPublic | BindingFlags.Static));
@@ -214,7 +245,7 @@ internal sealed class Endpoint
 		else
 			il.Emit(OpCodes.Call, (MethodInfo)method);
 		il.Emit(OpCodes.Ret);
-		return bodyCallers[origType] = dm.CreateDelegate(origType);
+		return dm.CreateDelegate(entryType);
 	}
 
 	sealed class LayerData(Delegate hook, Delegate orig)
@@ -222,44 +253,122 @@ internal sealed class Endpoint
 		public readonly Delegate Hook = hook, Orig = orig;
 	}
 
-	// A delegate of type asType that calls hook(orig, args...).
-	Delegate Layer(Delegate hook, Delegate orig, Type asType)
+	// An Entry that calls hook(orig, args...), the arguments given as the hook takes them.
+	Delegate Layer(Delegate hook, Delegate orig)
 	{
-		var dm = layerCode.GetOrAdd((hook.GetType(), asType), key =>
+		var invoke = hook.GetType().GetMethod("Invoke");
+		var dm = new DynamicMethod($"hook<{method.Name}>", returnType, [typeof(LayerData), .. argTypes], typeof(Endpoint), skipVisibility: true);
+		var il = dm.GetILGenerator();
+		il.Emit(OpCodes.Ldarg_0);
+		il.Emit(OpCodes.Ldfld, typeof(LayerData).GetField(nameof(LayerData.Hook)));
+		il.Emit(OpCodes.Castclass, hook.GetType());
+		il.Emit(OpCodes.Ldarg_0);
+		il.Emit(OpCodes.Ldfld, typeof(LayerData).GetField(nameof(LayerData.Orig)));
+		il.Emit(OpCodes.Castclass, orig.GetType());
+		Forward(il, argTypes, invoke.GetParameters().Skip(1).Select(p => p.ParameterType).ToArray(), invoke, returnType);
+		return dm.CreateDelegate(entryType, new LayerData(hook, orig));
+	}
+
+	// A delegate of the hook's orig type that passes its arguments on to the Entry next.
+	Delegate Adapter(Delegate next, Type origType)
+	{
+		var origInvoke = origType.GetMethod("Invoke");
+		var views = origInvoke.GetParameters().Select(p => p.ParameterType).ToArray();
+		var dm = new DynamicMethod($"orig<{method.Name}>", origInvoke.ReturnType, [entryType, .. views], typeof(Endpoint), skipVisibility: true);
+		var il = dm.GetILGenerator();
+		il.Emit(OpCodes.Ldarg_0);
+		Forward(il, views, argTypes, entryType.GetMethod("Invoke"), origInvoke.ReturnType);
+		return dm.CreateDelegate(origType, next);
+	}
+
+	// Emits: invoke(arguments 1.., of the types given, as the types wanted), then returns its result as ret.
+	// A by-ref argument wanted as another type goes through a local, copied in (unless it is out) and back.
+	void Forward(ILGenerator il, Type[] given, Type[] wanted, MethodInfo invoke, Type ret)
+	{
+		var copyBacks = new List<Action>();
+		for (int i = 0; i < given.Length; i++)
 		{
-			var code = new DynamicMethod($"hook<{method.Name}>", returnType, [typeof(LayerData), .. argTypes], typeof(Endpoint), skipVisibility: true);
-			var il = code.GetILGenerator();
-			il.Emit(OpCodes.Ldarg_0);
-			il.Emit(OpCodes.Ldfld, typeof(LayerData).GetField(nameof(LayerData.Hook)));
-			il.Emit(OpCodes.Castclass, key.hook);
-			il.Emit(OpCodes.Ldarg_0);
-			il.Emit(OpCodes.Ldfld, typeof(LayerData).GetField(nameof(LayerData.Orig)));
-			il.Emit(OpCodes.Castclass, OrigType(key.hook));
-			for (int i = 1; i <= argTypes.Length; i++)
-				il.Emit(OpCodes.Ldarg, (short)i);
-			il.Emit(OpCodes.Callvirt, key.hook.GetMethod("Invoke"));
-			il.Emit(OpCodes.Ret);
-			return code;
-		});
-		return dm.CreateDelegate(asType, new LayerData(hook, orig));
+			short arg = (short)(i + 1);
+			if (ByCopy(given[i], wanted[i]))
+			{
+				Type g = given[i].GetElementType(), w = wanted[i].GetElementType();
+				var copy = il.DeclareLocal(w);
+				if (!isOut[i])
+				{
+					il.Emit(OpCodes.Ldarg, arg);
+					il.Emit(OpCodes.Ldobj, g);
+					Convert(il, g, w);
+					il.Emit(OpCodes.Stloc, copy);
+				}
+				il.Emit(OpCodes.Ldloca, copy);
+				copyBacks.Add(() =>
+				{
+					il.Emit(OpCodes.Ldarg, arg);
+					il.Emit(OpCodes.Ldloc, copy);
+					Convert(il, w, g);
+					il.Emit(OpCodes.Stobj, g);
+				});
+			}
+			else
+			{
+				il.Emit(OpCodes.Ldarg, arg);
+				Convert(il, given[i], wanted[i]);
+			}
+		}
+		il.Emit(OpCodes.Callvirt, invoke);
+		copyBacks.ForEach(emit => emit());
+		Convert(il, invoke.ReturnType, ret);
+		il.Emit(OpCodes.Ret);
+	}
+
+	// Converts the value on the stack between a type and a view of it that fits (see Fits). By-refs pass as they are here.
+	static void Convert(ILGenerator il, Type from, Type to)
+	{
+		if (from == to || from.IsByRef || from.IsValueType && to.IsValueType) // the same, or an enum and its integer
+			return;
+		if (from.IsValueType)
+			il.Emit(OpCodes.Box, from);
+		else if (to.IsValueType)
+			il.Emit(OpCodes.Unbox_Any, to);
+		else if (!to.IsAssignableFrom(from))
+			il.Emit(OpCodes.Castclass, to);
 	}
 
 	static Type OrigType(Type hookType) => hookType.GetMethod("Invoke").GetParameters()[0].ParameterType;
 
-	// A hook must be R hook(orig, args...) with orig being R orig(args...), args and R exactly those of the method.
+	// How a hook may take a value of the method's type: as it is; an enum as its underlying integer type;
+	// a struct as object or ValueType (boxed); a class as a base type; any of those by ref.
+	static bool Fits(Type view, Type type) =>
+		view == type
+		|| type.IsEnum && view == Enum.GetUnderlyingType(type)
+		|| type.IsValueType && !type.IsByRefLike && (view == typeof(object) || view == typeof(ValueType))
+		|| !type.IsValueType && !type.IsByRef && !type.IsPointer && view.IsAssignableFrom(type)
+		|| view.IsByRef && type.IsByRef && Fits(view.GetElementType(), type.GetElementType());
+
+	// Whether a by-ref fits only through a copy: one side's element is a box or a base type of the other's.
+	// (A by-ref of an enum and one of its integer type are the same in memory.)
+	static bool ByCopy(Type a, Type b) => a != b && a.IsByRef && !(a.GetElementType().IsValueType && b.GetElementType().IsValueType);
+
+	// A hook must be R hook(orig, args...) with orig being R orig(args...), R being the method's return type and
+	// args fitting the method's arguments (see Fits).
 	void CheckFits(Type hookType)
 	{
 		var invoke = hookType.GetMethod("Invoke");
 		var ps = invoke.GetParameters().Select(p => p.ParameterType).ToArray();
 		var orig = ps.Length > 0 && typeof(Delegate).IsAssignableFrom(ps[0]) ? ps[0].GetMethod("Invoke") : null;
-		bool fits = invoke.ReturnType == returnType && ps.Skip(1).SequenceEqual(argTypes)
-			&& orig != null && orig.ReturnType == returnType && orig.GetParameters().Select(p => p.ParameterType).SequenceEqual(argTypes);
+		var origPs = orig?.GetParameters().Select(p => p.ParameterType).ToArray();
+		bool fits = FitsReturn(invoke.ReturnType) && ps.Length == argTypes.Length + 1 && argTypes.Select((t, i) => Fits(ps[i + 1], t)).All(f => f)
+			&& orig != null && FitsReturn(orig.ReturnType) && origPs.Length == argTypes.Length && argTypes.Select((t, i) => Fits(origPs[i], t)).All(f => f);
 		if (!fits)
 		{
 			var sig = string.Join(", ", argTypes.Select(t => t.Name));
-			throw new ArgumentException($"Hook type {hookType} does not fit {Describe(method)}: expected {returnType.Name} hook(orig, {sig}) with orig being {returnType.Name} orig({sig}).", "hookDelegate");
+			var got = string.Join(", ", ps.Select(t => t.Name));
+			throw new ArgumentException($"Hook type {hookType} does not fit {Describe(method)}: expected {returnType.Name} hook(orig, {sig}) with orig being {returnType.Name} orig({sig}), got {invoke.ReturnType.Name} hook({got}).", "hookDelegate");
 		}
 	}
+
+	// A ref return cannot go through a copy.
+	bool FitsReturn(Type view) => Fits(view, returnType) && !ByCopy(view, returnType);
 
 	static string Describe(MethodBase m) => $"{m.DeclaringType?.FullName}.{m.Name}({string.Join(", ", m.GetParameters().Select(p => p.ParameterType.Name))})";
 }

@@ -12,13 +12,19 @@ public class BuildTests
 	[Fact]
 	public void EveryHookClassOfSrcIsBuilt()
 	{
-		var root = new DirectoryInfo(System.AppContext.BaseDirectory);
-		while (!File.Exists(Path.Combine(root.FullName, "Hooks.csproj"))) root = root.Parent;
-		var declared = Directory.GetFiles(Path.Combine(root.FullName, "src"), "*.cs", SearchOption.AllDirectories)
+		var declared = Directory.GetFiles(Path.Combine(RepoRoot(), "src"), "*.cs", SearchOption.AllDirectories)
 			.SelectMany(f => Regex.Matches(File.ReadAllText(f), @"\bclass\s+((?:On|IL)_\w+)").Select(m => m.Groups[1].Value))
 			.ToHashSet();
 		var built = typeof(Terraria.On_Main).Assembly.GetTypes().Select(t => t.Name).ToHashSet();
 		Assert.NotEmpty(declared);
 		Assert.Empty(declared.Except(built).OrderBy(n => n));
+	}
+
+	internal static string RepoRoot()
+	{
+		var dir = new DirectoryInfo(System.AppContext.BaseDirectory);
+		while (!File.Exists(Path.Combine(dir.FullName, "Hooks.csproj")))
+			dir = dir.Parent;
+		return dir.FullName;
 	}
 }

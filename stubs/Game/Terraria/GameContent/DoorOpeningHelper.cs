@@ -3,10 +3,34 @@ namespace Terraria.GameContent;
 
 public class DoorOpeningHelper
 {
-	public class CommonDoorOpeningInfoProvider { }
+	static DoorOpeningHelper() { }
+	public DoorOpeningHelper() { }
+	public void AllowOpeningDoorsByVelocityAloneForATime(int timeInFramesToAllow) { }
+	public static void CyclePreferences() { }
+	public global::System.ValueType GetPlayerInfoForClosingDoor(global::Terraria.Player player) { return default; }
+	public global::System.ValueType GetPlayerInfoForOpeningDoor(global::Terraria.Player player) { return default; }
+	public void LookForDoorsToClose(global::Terraria.Player player) { }
+	public void LookForDoorsToOpen(global::Terraria.Player player) { }
+	public bool ShouldTryOpeningDoors() { return default; }
+	public void TryAutoOpeningDoor(global::Microsoft.Xna.Framework.Point tileCoords, global::System.ValueType playerInfo) { }
+	public bool TryGetHandler(global::Microsoft.Xna.Framework.Point tileCoords, global::Terraria.GameContent.DoorOpeningHelper.DoorAutoHandler infoProvider) { return default; }
+	public void Update(global::Terraria.Player player) { }
+	public class CommonDoorOpeningInfoProvider
+	{
+		public CommonDoorOpeningInfoProvider() { }
+		public global::System.ValueType ProvideInfo(global::Microsoft.Xna.Framework.Point tileCoords) { return default; }
+		public int TryCloseDoor(global::System.ValueType info, global::System.ValueType playerInfo) { return default; }
+		public bool TryOpenDoor(global::System.ValueType doorInfo, global::System.ValueType playerInfo) { return default; }
+	}
 	public class DoorAutoHandler { }
 	public class DoorOpenCloseTogglingInfo { }
 	public class PlayerInfoForClosingDoors { }
 	public class PlayerInfoForOpeningDoors { }
-	public class TallGateOpeningInfoProvider { }
+	public class TallGateOpeningInfoProvider
+	{
+		public TallGateOpeningInfoProvider() { }
+		public global::System.ValueType ProvideInfo(global::Microsoft.Xna.Framework.Point tileCoords) { return default; }
+		public int TryCloseDoor(global::System.ValueType info, global::System.ValueType playerInfo) { return default; }
+		public bool TryOpenDoor(global::System.ValueType doorInfo, global::System.ValueType playerInfo) { return default; }
+	}
 }

@@ -3,59 +3,148 @@ namespace Terraria.ID;
 
 public class ArmorIDs
 {
+	public ArmorIDs() { }
 	public class Back
 	{
-		public class Sets { }
+		static Back() { }
+		public Back() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Balloon
 	{
-		public class Sets { }
+		static Balloon() { }
+		public Balloon() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Beard
 	{
-		public class Sets { }
+		static Beard() { }
+		public Beard() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Body
 	{
-		public class Sets { }
+		static Body() { }
+		public Body() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Face
 	{
-		public class Sets { }
+		static Face() { }
+		public Face() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Front
 	{
-		public class Sets { }
+		static Front() { }
+		public Front() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class HandOff
 	{
-		public class Sets { }
+		static HandOff() { }
+		public HandOff() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class HandOn
 	{
-		public class Sets { }
+		static HandOn() { }
+		public HandOn() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Head
 	{
-		public class Sets { }
+		static Head() { }
+		public Head() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Legs
 	{
-		public class Sets { }
+		static Legs() { }
+		public Legs() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
-	public class Neck { }
-	public class RocketBoots { }
-	public class Shield { }
+	public class Neck
+	{
+		static Neck() { }
+		public Neck() { }
+	}
+	public class RocketBoots
+	{
+		public RocketBoots() { }
+	}
+	public class Shield
+	{
+		static Shield() { }
+		public Shield() { }
+	}
 	public class Shoe
 	{
-		public class Sets { }
+		static Shoe() { }
+		public Shoe() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Waist
 	{
-		public class Sets { }
+		static Waist() { }
+		public Waist() { }
+		public class Sets
+		{
+			static Sets() { }
+			public Sets() { }
+		}
 	}
 	public class Wing
 	{
-		public class Sets { }
+		static Wing() { }
+		public Wing() { }
+		public class Sets
+		{
+			public Sets() { }
+		}
 	}
 }

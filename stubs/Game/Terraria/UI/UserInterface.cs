@@ -3,5 +3,38 @@ namespace Terraria.UI;
 
 public class UserInterface
 {
-	public class MouseElementEvent { }
+	static UserInterface() { }
+	public UserInterface() { }
+	public void AddToHistory(global::Terraria.UI.UIState state) { }
+	public void ClearPointers() { }
+	public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.GameTime time) { }
+	public void DrawDebugHitbox(global::Terraria.UI.BasicDebugDrawer drawer) { }
+	public void EscapeElements() { }
+	public global::Terraria.UI.CalculatedStyle GetDimensions() { return default; }
+	public void GetMousePosition() { }
+	public void GoBack() { }
+	public void HandleClick(global::Terraria.UI.UserInterface.InputPointerCache cache, global::Microsoft.Xna.Framework.GameTime time, bool isDown, global::Terraria.UI.UIElement mouseElement) { }
+	public void ImmediatelyUpdateInputPointers() { }
+	public bool IsElementUnderMouse() { return default; }
+	public void Recalculate() { }
+	public void RefreshState() { }
+	public void ResetLasts() { }
+	public void ResetState() { }
+	public void SetState(global::Terraria.UI.UIState state) { }
+	public void Update(global::Microsoft.Xna.Framework.GameTime time) { }
+	public void Update_End(global::Microsoft.Xna.Framework.GameTime time) { }
+	public void Update_Inner(global::Microsoft.Xna.Framework.GameTime time, global::Terraria.UI.UIElement uIElement, ref bool num) { }
+	public void Use() { }
+	public class InputPointerCache
+	{
+		public InputPointerCache() { }
+		public void Clear() { }
+	}
+	public class MouseElementEvent
+	{
+		public MouseElementEvent(object @object, nint method) { }
+		public global::System.IAsyncResult BeginInvoke(global::Terraria.UI.UIElement element, global::Terraria.UI.UIMouseEvent evt, global::System.AsyncCallback callback, object @object) { return default; }
+		public void EndInvoke(global::System.IAsyncResult result) { }
+		public void Invoke(global::Terraria.UI.UIElement element, global::Terraria.UI.UIMouseEvent evt) { }
+	}
 }

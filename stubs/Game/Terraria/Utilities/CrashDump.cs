@@ -3,7 +3,15 @@ namespace Terraria.Utilities;
 
 public class CrashDump
 {
-	public class ExceptionInfo { }
+	public static string CreateDumpName() { return default; }
+	public static uint GetCurrentThreadId() { return default; }
+	public static bool MiniDumpWriteDump(nint hProcess, uint processId, global::System.Runtime.InteropServices.SafeHandle hFile, uint dumpType, global::System.ValueType expParam, nint userStreamParam, nint callbackParam) { return default; }
+	public static bool MiniDumpWriteDump(nint hProcess, uint processId, global::System.Runtime.InteropServices.SafeHandle hFile, uint dumpType, nint expParam, nint userStreamParam, nint callbackParam) { return default; }
+	public static bool Write(global::System.Runtime.InteropServices.SafeHandle fileHandle, global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo) { return default; }
+	public static bool Write(global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo, string outputDirectory) { return default; }
+	public static bool Write(global::Terraria.Utilities.CrashDump.Options options, string outputDirectory) { return default; }
+	public static bool WriteException(global::Terraria.Utilities.CrashDump.Options options, string outputDirectory) { return default; }
+	public enum ExceptionInfo : int { }
 	public class MiniDumpExceptionInformation { }
 	public class Options { }
 }

@@ -3,7 +3,32 @@ namespace Terraria.GameContent.Biomes;
 
 public class MarbleBiome
 {
-	public class Slab { }
-	public class SlabState { }
-	public class SlabStates { }
+	public MarbleBiome() { }
+	public static bool IsGroupSolid(int x, int y, int scale) { return default; }
+	public bool Place(global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures) { return default; }
+	public void PlaceSlab(global::System.ValueType slab, int originX, int originY, int scale) { }
+	public void SmoothSlope(int x, int y) { }
+	public struct Slab
+	{
+		public Slab(global::Terraria.GameContent.Biomes.MarbleBiome.SlabState state, bool hasWall) { }
+		public static global::System.ValueType Create(global::Terraria.GameContent.Biomes.MarbleBiome.SlabState state, bool hasWall) { return default; }
+		public global::System.ValueType WithState(global::Terraria.GameContent.Biomes.MarbleBiome.SlabState state) { return default; }
+	}
+	public class SlabState
+	{
+		public SlabState(object @object, nint method) { }
+		public global::System.IAsyncResult BeginInvoke(int x, int y, int scale, global::System.AsyncCallback callback, object @object) { return default; }
+		public bool EndInvoke(global::System.IAsyncResult result) { return default; }
+		public bool Invoke(int x, int y, int scale) { return default; }
+	}
+	public class SlabStates
+	{
+		public static bool BottomLeftFilled(int x, int y, int scale) { return default; }
+		public static bool BottomRightFilled(int x, int y, int scale) { return default; }
+		public static bool Empty(int x, int y, int scale) { return default; }
+		public static bool HalfBrick(int x, int y, int scale) { return default; }
+		public static bool Solid(int x, int y, int scale) { return default; }
+		public static bool TopLeftFilled(int x, int y, int scale) { return default; }
+		public static bool TopRightFilled(int x, int y, int scale) { return default; }
+	}
 }

@@ -1,4 +1,9 @@
 // Stand-in of the game for building and running the hooks: no game logic.
 namespace Terraria.GameContent.RGB;
 
-public class PlanteraShader { }
+public class PlanteraShader
+{
+	public PlanteraShader(global::Microsoft.Xna.Framework.Color bulbColor, global::Microsoft.Xna.Framework.Color vineColor, global::Microsoft.Xna.Framework.Color backgroundColor) { }
+	public void ProcessHighDetail(global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time) { }
+	public void ProcessLowDetail(global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time) { }
+}

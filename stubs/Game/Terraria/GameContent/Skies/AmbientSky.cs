@@ -3,27 +3,178 @@ namespace Terraria.GameContent.Skies;
 
 public class AmbientSky
 {
-	public class AirBalloonSkyEntity { }
-	public class AirshipSkyEntity { }
-	public class BatsGroupSkyEntity { }
-	public class BirdsPackSkyEntity { }
-	public class BoneSerpentSkyEntity { }
-	public class ButterfliesSkyEntity { }
-	public class CrimeraSkyEntity { }
-	public class EOCSkyEntity { }
-	public class EOSSkyEntity { }
-	public class EntityFactoryMethod { }
-	public class FadingSkyEntity { }
-	public class GastropodGroupSkyEntity { }
-	public class HellBatsGoupSkyEntity { }
-	public class LostKiteSkyEntity { }
-	public class MeteorSkyEntity { }
-	public class NormalizedBackgroundLayerSpaceSkyEntity { }
-	public class PegasusSkyEntity { }
-	public class PixiePosseSkyEntity { }
-	public class SeagullsGroupSkyEntity { }
-	public class SkyEntity { }
-	public class SlimeBalloonGroupSkyEntity { }
-	public class VultureSkyEntity { }
-	public class WyvernSkyEntity { }
+	public AmbientSky() { }
+	public void Activate(global::Microsoft.Xna.Framework.Vector2 position, object[] args) { }
+	public bool AnActiveSkyConflictsWithAmbience() { return default; }
+	public void Deactivate(object[] args) { }
+	public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float minDepth, float maxDepth) { }
+	public bool IsActive() { return default; }
+	public void Reset() { }
+	public void Spawn(global::Terraria.Player player, global::Terraria.GameContent.Skies.SkyEntityType type, int seed) { }
+	public void Update(global::Microsoft.Xna.Framework.GameTime gameTime) { }
+	public class AirBalloonSkyEntity
+	{
+		public AirBalloonSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class AirshipSkyEntity
+	{
+		public AirshipSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class BatsGroupSkyEntity
+	{
+		public BatsGroupSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public static object CreateGroup(global::Terraria.Player player, global::Terraria.FastRandom random) { return default; }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public void SetMagnetization(global::Microsoft.Xna.Framework.Vector2 accelerations, global::Microsoft.Xna.Framework.Vector2 targetOffset) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class BirdsPackSkyEntity
+	{
+		public BirdsPackSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class BoneSerpentSkyEntity
+	{
+		public BoneSerpentSkyEntity() { }
+	}
+	public class ButterfliesSkyEntity
+	{
+		public ButterfliesSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class CrimeraSkyEntity
+	{
+		public CrimeraSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+	}
+	public class EOCSkyEntity
+	{
+		public EOCSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void BeginChasingPlayer(ref global::Terraria.FastRandom random, global::Terraria.GameContent.Skies.VirtualCamera camera) { }
+		public void BeginZigZag(ref global::Terraria.FastRandom random, global::Terraria.GameContent.Skies.VirtualCamera camera, int direction) { }
+		public void ChasePlayerTop(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+		public void ZigzagMove(int frameCount) { }
+	}
+	public class EOSSkyEntity
+	{
+		public EOSSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+	}
+	public class EntityFactoryMethod
+	{
+		public EntityFactoryMethod(object @object, nint method) { }
+		public global::System.IAsyncResult BeginInvoke(global::Terraria.Player player, int seed, global::System.AsyncCallback callback, object @object) { return default; }
+		public object EndInvoke(global::System.IAsyncResult result) { return default; }
+		public object Invoke(global::Terraria.Player player, int seed) { return default; }
+	}
+	public class FadingSkyEntity
+	{
+		public FadingSkyEntity() { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public global::Microsoft.Xna.Framework.Vector2 GetDrawPosition() { return default; }
+		public bool IsMovementDone(int frameCount) { return default; }
+		public void StartFadingOut(int currentFrameCount) { }
+		public void Update(int frameCount) { }
+		public void UpdateOpacity(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class GastropodGroupSkyEntity
+	{
+		public GastropodGroupSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public static object CreateGroup(global::Terraria.Player player, global::Terraria.FastRandom random) { return default; }
+		public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float depthScale, float minDepth, float maxDepth) { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public void SetMagnetization(global::Microsoft.Xna.Framework.Vector2 accelerations, global::Microsoft.Xna.Framework.Vector2 targetOffset) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class HellBatsGoupSkyEntity
+	{
+		public HellBatsGoupSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public static object CreateGroup(global::Terraria.Player player, global::Terraria.FastRandom random) { return default; }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public float Helper_GetOpacityWithAccountingForBackgroundsOff() { return default; }
+		public void SetMagnetization(global::Microsoft.Xna.Framework.Vector2 accelerations, global::Microsoft.Xna.Framework.Vector2 targetOffset) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class LostKiteSkyEntity
+	{
+		public LostKiteSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class MeteorSkyEntity
+	{
+		public MeteorSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+	}
+	public class NormalizedBackgroundLayerSpaceSkyEntity
+	{
+		public NormalizedBackgroundLayerSpaceSkyEntity() { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public global::Microsoft.Xna.Framework.Vector2 GetDrawPosition() { return default; }
+		public void Update(int frameCount) { }
+	}
+	public class PegasusSkyEntity
+	{
+		public PegasusSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class PixiePosseSkyEntity
+	{
+		public PixiePosseSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float depthScale, float minDepth, float maxDepth) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class SeagullsGroupSkyEntity
+	{
+		public SeagullsGroupSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public static object CreateGroup(global::Terraria.Player player, global::Terraria.FastRandom random) { return default; }
+		public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float depthScale, float minDepth, float maxDepth) { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public void SetMagnetization(global::Microsoft.Xna.Framework.Vector2 accelerations, global::Microsoft.Xna.Framework.Vector2 targetOffset) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class SkyEntity
+	{
+		public SkyEntity() { }
+		public void CommonDraw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float depthScale, float minDepth, float maxDepth) { }
+		public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float depthScale, float minDepth, float maxDepth) { }
+		public global::Microsoft.Xna.Framework.Vector2 GetDrawPositionByDepth() { return default; }
+		public float Helper_GetOpacityWithAccountingForOceanWaterLine() { return default; }
+		public void NextFrame() { }
+		public void SetPositionInWorldBasedOnScreenSpace(global::Microsoft.Xna.Framework.Vector2 actualWorldSpace) { }
+	}
+	public class SlimeBalloonGroupSkyEntity
+	{
+		public SlimeBalloonGroupSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public static object CreateGroup(global::Terraria.Player player, global::Terraria.FastRandom random) { return default; }
+		public void SetMagnetization(global::Microsoft.Xna.Framework.Vector2 accelerations, global::Microsoft.Xna.Framework.Vector2 targetOffset) { }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class VultureSkyEntity
+	{
+		public VultureSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
+		public void Update(int frameCount) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
+	public class WyvernSkyEntity
+	{
+		public WyvernSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
+		public void UpdateVelocity(int frameCount) { }
+	}
 }

@@ -3,8 +3,36 @@ namespace Terraria.GameContent.Skies;
 
 public class MartianSky
 {
-	public class HoverBehavior { }
-	public class IUfoController { }
-	public class Ufo { }
-	public class ZipBehavior { }
+	public MartianSky() { }
+	public void Activate(global::Microsoft.Xna.Framework.Vector2 position, object[] args) { }
+	public void Deactivate(object[] args) { }
+	public void Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float minDepth, float maxDepth) { }
+	public void GenerateUfos() { }
+	public bool IsActive() { return default; }
+	public void Reset() { }
+	public void Update(global::Microsoft.Xna.Framework.GameTime gameTime) { }
+	public class HoverBehavior
+	{
+		public HoverBehavior() { }
+		public void InitializeUfo(global::System.ValueType ufo) { }
+		public bool Update(global::System.ValueType ufo) { return default; }
+	}
+	public class IUfoController
+	{
+		public IUfoController() { }
+	}
+	public struct Ufo
+	{
+		static Ufo() { }
+		public Ufo(global::Microsoft.Xna.Framework.Graphics.Texture2D texture, float depth) { }
+		public void AssignNewBehavior() { }
+		public global::Microsoft.Xna.Framework.Rectangle GetSourceRectangle() { return default; }
+		public bool Update() { return default; }
+	}
+	public class ZipBehavior
+	{
+		public ZipBehavior() { }
+		public void InitializeUfo(global::System.ValueType ufo) { }
+		public bool Update(global::System.ValueType ufo) { return default; }
+	}
 }

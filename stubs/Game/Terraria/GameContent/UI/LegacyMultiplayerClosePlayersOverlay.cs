@@ -3,7 +3,8 @@ namespace Terraria.GameContent.UI;
 
 public class LegacyMultiplayerClosePlayersOverlay
 {
+	public LegacyMultiplayerClosePlayersOverlay() { }
 	public void Draw() { }
-	public void DrawPlayerName() { }
-	public void DrawPlayerName2() { }
+	public static void DrawPlayerName(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, string name, ref global::Microsoft.Xna.Framework.Vector2 position, ref global::Microsoft.Xna.Framework.Color color) { }
+	public static void DrawPlayerName2(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, ref global::Microsoft.Xna.Framework.Color color, string name, ref global::Microsoft.Xna.Framework.Vector2 position) { }
 }

@@ -3,17 +3,20 @@ namespace Terraria.GameContent.UI;
 
 public class NewMultiplayerClosePlayersOverlay
 {
+	public NewMultiplayerClosePlayersOverlay() { }
 	public void Draw() { }
-	public void GetDistance() { }
-	public class PlayerOffScreenCache
+	public static void GetDistance(int testWidth, int testHeight, global::Microsoft.Xna.Framework.Vector2 testPosition, global::Terraria.Player localPlayer, global::ReLogic.Graphics.DynamicSpriteFont font, global::Terraria.Player player, string nameToShow, out global::Microsoft.Xna.Framework.Vector2 namePlatePos, out float namePlateDist, out global::Microsoft.Xna.Framework.Vector2 measurement) { namePlatePos = default; namePlateDist = default; measurement = default; }
+	public struct PlayerOffScreenCache
 	{
+		public PlayerOffScreenCache(string name, global::Microsoft.Xna.Framework.Vector2 pos, global::Microsoft.Xna.Framework.Color color, global::Microsoft.Xna.Framework.Vector2 npDistPos, string npDist, global::Terraria.Player thePlayer, global::Microsoft.Xna.Framework.Vector2 theMeasurement) { }
 		public void DrawLifeBar() { }
-		public void DrawPlayerDistance() { }
+		public void DrawPlayerDistance(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch) { }
 		public void DrawPlayerHead() { }
-		public void DrawPlayerName() { }
+		public void DrawPlayerName(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch) { }
 	}
-	public class PlayerOnScreenCache
+	public struct PlayerOnScreenCache
 	{
-		public void DrawPlayerName_WhenPlayerIsOnScreen() { }
+		public PlayerOnScreenCache(string name, global::Microsoft.Xna.Framework.Vector2 pos, global::Microsoft.Xna.Framework.Color color) { }
+		public void DrawPlayerName_WhenPlayerIsOnScreen(global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch) { }
 	}
 }

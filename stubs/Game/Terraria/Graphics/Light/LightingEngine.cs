@@ -3,5 +3,21 @@ namespace Terraria.Graphics.Light;
 
 public class LightingEngine
 {
-	public class PerFrameLight { }
+	public LightingEngine() { }
+	public void AddLight(int x, int y, global::Microsoft.Xna.Framework.Vector3 color) { }
+	public void ApplyPerFrameLights() { }
+	public void Clear() { }
+	public void ExportToMiniMap() { }
+	public global::Microsoft.Xna.Framework.Vector3 GetColor(int x, int y) { return default; }
+	public void IncrementState() { }
+	public void Present() { }
+	public void ProcessArea(global::Microsoft.Xna.Framework.Rectangle area) { }
+	public void ProcessBlur() { }
+	public void ProcessScan(global::Microsoft.Xna.Framework.Rectangle area) { }
+	public void Rebuild() { }
+	public void UpdateLightDecay() { }
+	public struct PerFrameLight
+	{
+		public PerFrameLight(global::Microsoft.Xna.Framework.Point position, global::Microsoft.Xna.Framework.Vector3 color) { }
+	}
 }

@@ -3,5 +3,5 @@ namespace Terraria.Social.Steam;
 
 public class CallResult<T>
 {
-	public class APIDispatchDelegate { }
+	public delegate void APIDispatchDelegate();
 }

@@ -1,4 +1,7 @@
 // Stand-in of the game for building and running the hooks: no game logic.
 namespace Terraria.GameContent.UI.ResourceSets;
 
-public struct PlayerStatsSnapshot { }
+public struct PlayerStatsSnapshot
+{
+	public PlayerStatsSnapshot(global::Terraria.Player player) { }
+}
