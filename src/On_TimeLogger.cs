@@ -81,7 +81,7 @@ namespace Terraria
         }
 
         /// <summary>
-        /// The lookup names an array of the logger's nested TimeLogData type, int and double, in
+        /// The lookup names ValueType, int and double, in
         /// that order. GetMethod matches parameter types exactly, so these three types must stay in
         /// step with the target method's signature.
         /// </summary>
@@ -89,11 +89,11 @@ namespace Terraria
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_TimeLogger.hook_UpdateTime>(typeof(global::Terraria.TimeLogger).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[3] { typeof(global::Terraria.TimeLogger.TimeLogData[]), typeof(int), typeof(double) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_TimeLogger.hook_UpdateTime>(typeof(global::Terraria.TimeLogger).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[3] { typeof(ValueType), typeof(int), typeof(double) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_TimeLogger.hook_UpdateTime>(typeof(global::Terraria.TimeLogger).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[3] { typeof(global::Terraria.TimeLogger.TimeLogData[]), typeof(int), typeof(double) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_TimeLogger.hook_UpdateTime>(typeof(global::Terraria.TimeLogger).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[3] { typeof(ValueType), typeof(int), typeof(double) }, null), value);
             }
         }
 
@@ -414,8 +414,7 @@ namespace Terraria
         public delegate void hook_Start(global::Terraria.On_TimeLogger.orig_Start orig);
 
         /// <summary>
-        /// The first parameter is typed as ValueType, not as the array type named in the UpdateTime
-        /// lookup. A handler must pass the value it received on to orig unchanged rather than
+        /// The first parameter is typed as ValueType. A handler must pass the value it received on to orig unchanged rather than
         /// building a new one.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

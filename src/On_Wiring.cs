@@ -32,11 +32,6 @@ namespace Terraria
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// Unlike every other event here, this lookup passes no parameter type array. GetMethod
-        /// then matches by name and binding flags alone, and reflection throws
-        /// AmbiguousMatchException if more than one static method with that name is found.
-        /// </summary>
         public static event hook_cctor cctor
         {
             add
@@ -44,11 +39,11 @@ namespace Terraria
                 // The same name and flags must be used in add and remove. The manager can only
                 // take off a hook registered against the identical MethodBase, so the two lookups
                 // must resolve to the same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Wiring).GetMethod("cctor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Wiring).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Wiring).GetMethod("cctor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Wiring).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>

@@ -442,9 +442,9 @@ namespace Terraria.GameContent
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_TryAutoOpeningDoor(On_DoorOpeningHelper.orig_TryAutoOpeningDoor orig, DoorOpeningHelper self, Point tileCoords, ValueType playerInfo);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetHandler(DoorOpeningHelper self, Point tileCoords, [Out] object infoProvider);
+		public delegate bool orig_TryGetHandler(DoorOpeningHelper self, Point tileCoords, out object infoProvider);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetHandler(On_DoorOpeningHelper.orig_TryGetHandler orig, DoorOpeningHelper self, Point tileCoords, [Out] object infoProvider);
+		public delegate bool hook_TryGetHandler(On_DoorOpeningHelper.orig_TryGetHandler orig, DoorOpeningHelper self, Point tileCoords, out object infoProvider);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(DoorOpeningHelper self);
 		[EditorBrowsable(EditorBrowsableState.Never)]

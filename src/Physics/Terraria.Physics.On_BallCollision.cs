@@ -89,9 +89,9 @@ public static class On_BallCollision
     public static event hook_GetLeftOrRightEdge GetLeftOrRightEdge{add{HookEndpointManager.Add<hook_GetLeftOrRightEdge>(typeof(global::Terraria.Physics.BallCollision).GetMethod("GetLeftOrRightEdge", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]{typeof(Terraria.Physics.BallCollision.TileEdges), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.LineSegment).MakeByRefType()}, null), value);}remove{HookEndpointManager.Remove<hook_GetLeftOrRightEdge>(typeof(global::Terraria.Physics.BallCollision).GetMethod("GetLeftOrRightEdge", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]{typeof(Terraria.Physics.BallCollision.TileEdges), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.LineSegment).MakeByRefType()}, null), value);}}
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_GetSlopeEdge(uint edgesToTest, global::Terraria.Tile tile, Microsoft.Xna.Framework.Vector2 tilePosition, ref global::Terraria.DataStructures.LineSegment edge);
+    public delegate bool orig_GetSlopeEdge(ref uint edgesToTest, global::Terraria.Tile tile, Microsoft.Xna.Framework.Vector2 tilePosition, ref global::Terraria.DataStructures.LineSegment edge);
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_GetSlopeEdge(orig_GetSlopeEdge orig, uint edgesToTest, global::Terraria.Tile tile, Microsoft.Xna.Framework.Vector2 tilePosition, ref global::Terraria.DataStructures.LineSegment edge);
+    public delegate bool hook_GetSlopeEdge(orig_GetSlopeEdge orig, ref uint edgesToTest, global::Terraria.Tile tile, Microsoft.Xna.Framework.Vector2 tilePosition, ref global::Terraria.DataStructures.LineSegment edge);
     /// <summary>
     /// The reflected signature takes TileEdges by reference, whereas the delegate declares
     /// edgesToTest by value. Keep this lookup in step with the target method rather than with the

@@ -235,7 +235,7 @@ public static class On_CrashDump
 	/// boxed rather than by reference.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr orig, nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ValueType expParam, nint userStreamParam, nint callbackParam);
+	public delegate bool hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr orig, nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ref ValueType expParam, nint userStreamParam, nint callbackParam);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_WriteException(orig_WriteException orig, CrashDump.Options options, string outputDirectory);
@@ -263,7 +263,7 @@ public static class On_CrashDump
 	public delegate bool orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_IntPtr_IntPtr_IntPtr(nint hProcess, uint processId, SafeHandle hFile, uint dumpType, nint expParam, nint userStreamParam, nint callbackParam);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ValueType expParam, nint userStreamParam, nint callbackParam);
+	public delegate bool orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ref ValueType expParam, nint userStreamParam, nint callbackParam);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_WriteException(CrashDump.Options options, string outputDirectory);

@@ -166,23 +166,23 @@ namespace Terraria.GameContent.Skies
 			}
 			#endregion
 			/// <summary>
-			/// The ufo parameter is exposed as System.ValueType, although the target receives a Ufo
-			/// by reference. Handlers see it as ValueType and need a cast to read its fields.
+			/// The ufo parameter is exposed as System.ValueType, by reference. Handlers see it as
+			/// ValueType and need a cast to read its fields.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_InitializeUfo(global::Terraria.GameContent.Skies.On_MartianSky.ZipBehavior.orig_InitializeUfo orig, System.Object self, System.ValueType ufo);
+			public delegate void hook_InitializeUfo(global::Terraria.GameContent.Skies.On_MartianSky.ZipBehavior.orig_InitializeUfo orig, System.Object self, ref System.ValueType ufo);
 			/// <summary>
 			/// The bool result of Update is passed back to the caller in place of the original
 			/// result. A handler that skips orig decides that result itself.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Update(global::Terraria.GameContent.Skies.On_MartianSky.ZipBehavior.orig_Update orig, System.Object self, System.ValueType ufo);
+			public delegate bool hook_Update(global::Terraria.GameContent.Skies.On_MartianSky.ZipBehavior.orig_Update orig, System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::Terraria.GameContent.Skies.On_MartianSky.ZipBehavior.orig_ctor orig, System.Object self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_InitializeUfo(System.Object self, System.ValueType ufo);
+			public delegate void orig_InitializeUfo(System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Update(System.Object self, System.ValueType ufo);
+			public delegate bool orig_Update(System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(System.Object self);
 		}
@@ -209,15 +209,15 @@ namespace Terraria.GameContent.Skies
 			}
 			#endregion
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_InitializeUfo(global::Terraria.GameContent.Skies.On_MartianSky.HoverBehavior.orig_InitializeUfo orig, System.Object self, System.ValueType ufo);
+			public delegate void hook_InitializeUfo(global::Terraria.GameContent.Skies.On_MartianSky.HoverBehavior.orig_InitializeUfo orig, System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Update(global::Terraria.GameContent.Skies.On_MartianSky.HoverBehavior.orig_Update orig, System.Object self, System.ValueType ufo);
+			public delegate bool hook_Update(global::Terraria.GameContent.Skies.On_MartianSky.HoverBehavior.orig_Update orig, System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::Terraria.GameContent.Skies.On_MartianSky.HoverBehavior.orig_ctor orig, System.Object self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_InitializeUfo(System.Object self, System.ValueType ufo);
+			public delegate void orig_InitializeUfo(System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Update(System.Object self, System.ValueType ufo);
+			public delegate bool orig_Update(System.Object self, ref System.ValueType ufo);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(System.Object self);
 		}

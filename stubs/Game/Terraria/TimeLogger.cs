@@ -25,5 +25,4 @@ public class TimeLogger
 	public static void SplashDrawTime(double timeElapsed) { }
 	public static void Start() { }
 	public static void UpdateTime(global::System.ValueType times, int type, double time) { }
-	public class TimeLogData { }
 }

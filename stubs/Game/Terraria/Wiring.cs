@@ -3,6 +3,7 @@ namespace Terraria;
 
 public class Wiring
 {
+	static Wiring() { }
 	public static bool Actuate(int i, int j) { return default; }
 	public static void ActuateForced(int i, int j) { }
 	public static void CheckLogicGate(int lampX, int lampY) { }
@@ -42,5 +43,4 @@ public class Wiring
 	public static void TripWire(int left, int top, int width, int height) { }
 	public static void UpdateMech() { }
 	public static void XferWater() { }
-	public static void cctor() { }
 }

@@ -12,25 +12,25 @@ public class DoorOpeningHelper
 	public void LookForDoorsToClose(global::Terraria.Player player) { }
 	public void LookForDoorsToOpen(global::Terraria.Player player) { }
 	public bool ShouldTryOpeningDoors() { return default; }
-	public void TryAutoOpeningDoor(global::Microsoft.Xna.Framework.Point tileCoords, global::System.ValueType playerInfo) { }
-	public bool TryGetHandler(global::Microsoft.Xna.Framework.Point tileCoords, global::Terraria.GameContent.DoorOpeningHelper.DoorAutoHandler infoProvider) { return default; }
+	public void TryAutoOpeningDoor(global::Microsoft.Xna.Framework.Point tileCoords, global::Terraria.GameContent.DoorOpeningHelper.PlayerInfoForOpeningDoors playerInfo) { }
+	public bool TryGetHandler(global::Microsoft.Xna.Framework.Point tileCoords, out global::Terraria.GameContent.DoorOpeningHelper.DoorAutoHandler infoProvider) { infoProvider = default; return default; }
 	public void Update(global::Terraria.Player player) { }
 	public class CommonDoorOpeningInfoProvider
 	{
 		public CommonDoorOpeningInfoProvider() { }
 		public global::System.ValueType ProvideInfo(global::Microsoft.Xna.Framework.Point tileCoords) { return default; }
-		public int TryCloseDoor(global::System.ValueType info, global::System.ValueType playerInfo) { return default; }
-		public bool TryOpenDoor(global::System.ValueType doorInfo, global::System.ValueType playerInfo) { return default; }
+		public int TryCloseDoor(global::Terraria.GameContent.DoorOpeningHelper.DoorOpenCloseTogglingInfo info, global::Terraria.GameContent.DoorOpeningHelper.PlayerInfoForClosingDoors playerInfo) { return default; }
+		public bool TryOpenDoor(global::Terraria.GameContent.DoorOpeningHelper.DoorOpenCloseTogglingInfo doorInfo, global::Terraria.GameContent.DoorOpeningHelper.PlayerInfoForOpeningDoors playerInfo) { return default; }
 	}
 	public class DoorAutoHandler { }
-	public class DoorOpenCloseTogglingInfo { }
-	public class PlayerInfoForClosingDoors { }
-	public class PlayerInfoForOpeningDoors { }
+	public struct DoorOpenCloseTogglingInfo { }
+	public struct PlayerInfoForClosingDoors { }
+	public struct PlayerInfoForOpeningDoors { }
 	public class TallGateOpeningInfoProvider
 	{
 		public TallGateOpeningInfoProvider() { }
 		public global::System.ValueType ProvideInfo(global::Microsoft.Xna.Framework.Point tileCoords) { return default; }
-		public int TryCloseDoor(global::System.ValueType info, global::System.ValueType playerInfo) { return default; }
-		public bool TryOpenDoor(global::System.ValueType doorInfo, global::System.ValueType playerInfo) { return default; }
+		public int TryCloseDoor(global::Terraria.GameContent.DoorOpeningHelper.DoorOpenCloseTogglingInfo info, global::Terraria.GameContent.DoorOpeningHelper.PlayerInfoForClosingDoors playerInfo) { return default; }
+		public bool TryOpenDoor(global::Terraria.GameContent.DoorOpeningHelper.DoorOpenCloseTogglingInfo doorInfo, global::Terraria.GameContent.DoorOpeningHelper.PlayerInfoForOpeningDoors playerInfo) { return default; }
 	}
 }

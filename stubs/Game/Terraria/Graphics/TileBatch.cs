@@ -29,7 +29,7 @@ public class TileBatch
 	public class BatchDrawGroup
 	{
 		public BatchDrawGroup() { }
-		public void AddBatch(global::System.ValueType batch) { }
+		public void AddBatch(global::Terraria.Graphics.TileBatch.BatchDrawInfo batch) { }
 		public void Reset() { }
 	}
 	public struct BatchDrawInfo
@@ -42,6 +42,6 @@ public class TileBatch
 	{
 		static TextureComparer() { }
 		public TextureComparer() { }
-		public int Compare(global::System.ValueType info1, global::System.ValueType info2) { return default; }
+		public int Compare(global::Terraria.Graphics.TileBatch.BatchDrawInfo info1, global::Terraria.Graphics.TileBatch.BatchDrawInfo info2) { return default; }
 	}
 }

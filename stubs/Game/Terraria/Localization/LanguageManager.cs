@@ -43,7 +43,7 @@ public class LanguageManager
 	public struct TextBinding
 	{
 		public TextBinding(string key, object[] args) { }
-		public bool Equals(global::System.ValueType other) { return default; }
+		public bool Equals(global::Terraria.Localization.LanguageManager.TextBinding other) { return default; }
 		public override bool Equals(object obj) { return default; }
 		public override int GetHashCode() { return default; }
 	}

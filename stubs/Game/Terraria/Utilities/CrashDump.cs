@@ -5,13 +5,13 @@ public class CrashDump
 {
 	public static string CreateDumpName() { return default; }
 	public static uint GetCurrentThreadId() { return default; }
-	public static bool MiniDumpWriteDump(nint hProcess, uint processId, global::System.Runtime.InteropServices.SafeHandle hFile, uint dumpType, global::System.ValueType expParam, nint userStreamParam, nint callbackParam) { return default; }
+	public static bool MiniDumpWriteDump(nint hProcess, uint processId, global::System.Runtime.InteropServices.SafeHandle hFile, uint dumpType, ref global::Terraria.Utilities.CrashDump.MiniDumpExceptionInformation expParam, nint userStreamParam, nint callbackParam) { return default; }
 	public static bool MiniDumpWriteDump(nint hProcess, uint processId, global::System.Runtime.InteropServices.SafeHandle hFile, uint dumpType, nint expParam, nint userStreamParam, nint callbackParam) { return default; }
 	public static bool Write(global::System.Runtime.InteropServices.SafeHandle fileHandle, global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo) { return default; }
 	public static bool Write(global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo, string outputDirectory) { return default; }
 	public static bool Write(global::Terraria.Utilities.CrashDump.Options options, string outputDirectory) { return default; }
 	public static bool WriteException(global::Terraria.Utilities.CrashDump.Options options, string outputDirectory) { return default; }
 	public enum ExceptionInfo : int { }
-	public class MiniDumpExceptionInformation { }
+	public struct MiniDumpExceptionInformation { }
 	public class Options { }
 }

@@ -6,7 +6,7 @@ public class MarbleBiome
 	public MarbleBiome() { }
 	public static bool IsGroupSolid(int x, int y, int scale) { return default; }
 	public bool Place(global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures) { return default; }
-	public void PlaceSlab(global::System.ValueType slab, int originX, int originY, int scale) { }
+	public void PlaceSlab(global::Terraria.GameContent.Biomes.MarbleBiome.Slab slab, int originX, int originY, int scale) { }
 	public void SmoothSlope(int x, int y) { }
 	public struct Slab
 	{

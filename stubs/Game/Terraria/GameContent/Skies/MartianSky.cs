@@ -14,8 +14,8 @@ public class MartianSky
 	public class HoverBehavior
 	{
 		public HoverBehavior() { }
-		public void InitializeUfo(global::System.ValueType ufo) { }
-		public bool Update(global::System.ValueType ufo) { return default; }
+		public void InitializeUfo(ref global::Terraria.GameContent.Skies.MartianSky.Ufo ufo) { }
+		public bool Update(ref global::Terraria.GameContent.Skies.MartianSky.Ufo ufo) { return default; }
 	}
 	public class IUfoController
 	{
@@ -32,7 +32,7 @@ public class MartianSky
 	public class ZipBehavior
 	{
 		public ZipBehavior() { }
-		public void InitializeUfo(global::System.ValueType ufo) { }
-		public bool Update(global::System.ValueType ufo) { return default; }
+		public void InitializeUfo(ref global::Terraria.GameContent.Skies.MartianSky.Ufo ufo) { }
+		public bool Update(ref global::Terraria.GameContent.Skies.MartianSky.Ufo ufo) { return default; }
 	}
 }
