@@ -36,7 +36,7 @@ public static class HookEndpointManager
 /// were added and, while hooks exist, puts in front of the body
 /// <c>d = Enter(id); if (d != null) return ((Entry)d)(args...);</c>. Entry is a delegate type with
 /// exactly the method's parameters (a struct's <c>this</c> as <c>ref T</c>): the first hook's orig
-/// type, or one made at run time when that takes some of them as a base type or a box. So the
+/// type, or one made at run time when that takes some of them as a view (see below). So the
 /// arguments pass by <c>ldarg</c> as they are, and writes through ref/out/this reach the caller.
 /// <c>Enter</c> returns the newest hook bound as an Entry; each hook's <c>orig</c> calls the next
 /// older hook, and the oldest hook's <c>orig</c> calls the method itself after setting a per-thread
