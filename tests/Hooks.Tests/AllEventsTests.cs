@@ -16,7 +16,7 @@ public class AllEventsTests
 {
 	static class RefSink<T> { public static T Value; }
 
-	public static void Hit(StrongBox<int> count) => count.Value++;
+	static void Hit(StrongBox<int> count) => count.Value++;
 
 	// Walks every public static event of every On_/IL_ class: subscribes a handler, calls the member that the
 	// event's own delegates describe, checks that the handler ran, unsubscribes, calls again and checks that it
@@ -153,7 +153,7 @@ public class AllEventsTests
 		var dm = new DynamicMethod("handler", invoke.ReturnType, [typeof(StrongBox<int>), .. invoke.GetParameters().Select(p => p.ParameterType)], typeof(AllEventsTests), true);
 		var il = dm.GetILGenerator();
 		il.Emit(OpCodes.Ldarg_0);
-		il.Emit(OpCodes.Call, typeof(AllEventsTests).GetMethod(nameof(Hit)));
+		il.Emit(OpCodes.Call, typeof(AllEventsTests).GetMethod(nameof(Hit), BindingFlags.NonPublic | BindingFlags.Static));
 		if (invoke.ReturnType.IsByRef)
 			il.Emit(OpCodes.Ldsflda, typeof(RefSink<>).MakeGenericType(invoke.ReturnType.GetElementType()).GetField("Value"));
 		else if (invoke.ReturnType != typeof(void))
