@@ -7,6 +7,8 @@ using Microsoft.Xna.Framework;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using Terraria;
+using Terraria.GameContent;
+using Terraria.GameContent.Generation;
 using Xunit;
 
 namespace Hooks.Tests;
@@ -142,6 +144,27 @@ public class HookEngineTests
 		{
 			On_Chest.ctor -= ctor;
 			On_Chest.AddItemToShop -= add;
+		}
+	}
+
+	[Fact]
+	public void HookThatTakesAGameTypeAsItsIntegerOrBaseTypeGetsAndSetsTheValue()
+	{
+		var handler = new DoorOpeningHelper.DoorAutoHandler();
+		On_TrackGenerator.hook_CanSlopesTouch slopes = (orig, left, right) => left == -1 && right == 1; // enum as sbyte
+		On_DoorOpeningHelper.hook_TryGetHandler getHandler = (orig, self, tile, out provider) => { provider = handler; return true; }; // out class as out object
+		On_TrackGenerator.CanSlopesTouch += slopes;
+		On_DoorOpeningHelper.TryGetHandler += getHandler;
+		try
+		{
+			Assert.True(TrackGenerator.CanSlopesTouch((TrackGenerator.TrackSlope)(-1), (TrackGenerator.TrackSlope)1));
+			Assert.True(new DoorOpeningHelper().TryGetHandler(default, out var got));
+			Assert.Same(handler, got);
+		}
+		finally
+		{
+			On_TrackGenerator.CanSlopesTouch -= slopes;
+			On_DoorOpeningHelper.TryGetHandler -= getHandler;
 		}
 	}
 
