@@ -179,7 +179,7 @@ internal sealed class Endpoint
 		var e = byMethod[original.MethodHandle];
 		var body = instructions.ToList();
 		foreach (ILContext.Manipulator m in e.manipulators)
-			m(new ILContext(original, body, generator));
+			m(new ILContext(original, body));
 		if (e.hooks.Length == 0)
 			return body;
 

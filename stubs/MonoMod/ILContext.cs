@@ -1,7 +1,6 @@
 // Replaces MonoMod's ILContext, which no registry here serves.
 using System.Collections.Generic;
 using System.Reflection;
-using System.Reflection.Emit;
 using HarmonyLib;
 
 namespace MonoMod.Cil;
@@ -15,11 +14,10 @@ public class ILContext
 {
 	public delegate void Manipulator(ILContext il);
 
-	internal ILContext(MethodBase method, List<CodeInstruction> instrs, ILGenerator il)
+	internal ILContext(MethodBase method, List<CodeInstruction> instrs)
 	{
 		Method = method;
 		Instrs = instrs;
-		IL = il;
 	}
 
 	/// <summary>The method whose body is edited.</summary>
@@ -27,7 +25,4 @@ public class ILContext
 
 	/// <summary>The body's instructions; edit this list in place.</summary>
 	public List<CodeInstruction> Instrs { get; }
-
-	/// <summary>Defines the labels and locals that new instructions need.</summary>
-	public ILGenerator IL { get; }
 }
