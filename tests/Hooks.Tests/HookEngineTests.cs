@@ -8,6 +8,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using Terraria;
 using Terraria.GameContent;
+using Terraria.GameContent.Biomes;
 using Terraria.GameContent.Generation;
 using Xunit;
 
@@ -166,6 +167,19 @@ public class HookEngineTests
 			On_TrackGenerator.CanSlopesTouch -= slopes;
 			On_DoorOpeningHelper.TryGetHandler -= getHandler;
 		}
+	}
+
+	[Fact]
+	public void HookGetsTheGamesDelegateArgumentAsMulticastDelegateAndOrigTakesItBack()
+	{
+		MarbleBiome.SlabState solid = (x, y, scale) => x + y == scale;
+		MulticastDelegate got = null;
+		On_MarbleBiome.Slab.hook_Create hook = (orig, state, hasWall) => { got = state; return orig(state, hasWall); };
+		On_MarbleBiome.Slab.Create += hook;
+		try { MarbleBiome.Slab.Create(solid, true); }
+		finally { On_MarbleBiome.Slab.Create -= hook; }
+		Assert.Same(solid, got);
+		Assert.True(((MarbleBiome.SlabState)got)(1, 2, 3));
 	}
 
 	[Fact]

@@ -838,19 +838,7 @@ public class Player
 	}
 	public class SpecialToolUsageSettings
 	{
-		public class CanUseToolCondition
-		{
-			public CanUseToolCondition(object @object, nint method) { }
-			public global::System.IAsyncResult BeginInvoke(global::Terraria.Player user, global::Terraria.Item item, int targetX, int targetY, global::System.AsyncCallback callback, object @object) { return default; }
-			public bool EndInvoke(global::System.IAsyncResult result) { return default; }
-			public bool Invoke(global::Terraria.Player user, global::Terraria.Item item, int targetX, int targetY) { return default; }
-		}
-		public class UseToolAction
-		{
-			public UseToolAction(object @object, nint method) { }
-			public global::System.IAsyncResult BeginInvoke(global::Terraria.Player user, global::Terraria.Item item, int targetX, int targetY, global::System.AsyncCallback callback, object @object) { return default; }
-			public void EndInvoke(global::System.IAsyncResult result) { }
-			public void Invoke(global::Terraria.Player user, global::Terraria.Item item, int targetX, int targetY) { }
-		}
+		public delegate bool CanUseToolCondition(global::Terraria.Player user, global::Terraria.Item item, int targetX, int targetY);
+		public delegate void UseToolAction(global::Terraria.Player user, global::Terraria.Item item, int targetX, int targetY);
 	}
 }

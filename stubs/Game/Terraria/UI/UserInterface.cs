@@ -30,11 +30,5 @@ public class UserInterface
 		public InputPointerCache() { }
 		public void Clear() { }
 	}
-	public class MouseElementEvent
-	{
-		public MouseElementEvent(object @object, nint method) { }
-		public global::System.IAsyncResult BeginInvoke(global::Terraria.UI.UIElement element, global::Terraria.UI.UIMouseEvent evt, global::System.AsyncCallback callback, object @object) { return default; }
-		public void EndInvoke(global::System.IAsyncResult result) { }
-		public void Invoke(global::Terraria.UI.UIElement element, global::Terraria.UI.UIMouseEvent evt) { }
-	}
+	public delegate void MouseElementEvent(global::Terraria.UI.UIElement element, global::Terraria.UI.UIMouseEvent evt);
 }

@@ -14,13 +14,7 @@ public class MarbleBiome
 		public static global::System.ValueType Create(global::Terraria.GameContent.Biomes.MarbleBiome.SlabState state, bool hasWall) { return default; }
 		public global::System.ValueType WithState(global::Terraria.GameContent.Biomes.MarbleBiome.SlabState state) { return default; }
 	}
-	public class SlabState
-	{
-		public SlabState(object @object, nint method) { }
-		public global::System.IAsyncResult BeginInvoke(int x, int y, int scale, global::System.AsyncCallback callback, object @object) { return default; }
-		public bool EndInvoke(global::System.IAsyncResult result) { return default; }
-		public bool Invoke(int x, int y, int scale) { return default; }
-	}
+	public delegate bool SlabState(int x, int y, int scale);
 	public class SlabStates
 	{
 		public static bool BottomLeftFilled(int x, int y, int scale) { return default; }

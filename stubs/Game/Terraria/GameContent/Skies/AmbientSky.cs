@@ -68,13 +68,7 @@ public class AmbientSky
 		public EOSSkyEntity(global::Terraria.Player player, global::Terraria.FastRandom random) { }
 		public global::Microsoft.Xna.Framework.Color GetColor(global::Microsoft.Xna.Framework.Color backgroundColor) { return default; }
 	}
-	public class EntityFactoryMethod
-	{
-		public EntityFactoryMethod(object @object, nint method) { }
-		public global::System.IAsyncResult BeginInvoke(global::Terraria.Player player, int seed, global::System.AsyncCallback callback, object @object) { return default; }
-		public object EndInvoke(global::System.IAsyncResult result) { return default; }
-		public object Invoke(global::Terraria.Player player, int seed) { return default; }
-	}
+	public delegate object EntityFactoryMethod(global::Terraria.Player player, int seed);
 	public class FadingSkyEntity
 	{
 		public FadingSkyEntity() { }

@@ -16,11 +16,5 @@ public class SocialSocket : global::Terraria.Net.Sockets.ISocket
 	void Terraria.Net.Sockets.ISocket.SendQueuedPackets() { }
 	bool Terraria.Net.Sockets.ISocket.StartListening(global::Terraria.Net.Sockets.SocketConnectionAccepted callback) { return default; }
 	void Terraria.Net.Sockets.ISocket.StopListening() { }
-	public class InternalReadCallback
-	{
-		public InternalReadCallback(object @object, nint method) { }
-		public global::System.IAsyncResult BeginInvoke(byte[] data, int offset, int size, global::Terraria.Net.Sockets.SocketReceiveCallback callback, object state, global::System.AsyncCallback __callback, object @object) { return default; }
-		public void EndInvoke(global::System.IAsyncResult result) { }
-		public void Invoke(byte[] data, int offset, int size, global::Terraria.Net.Sockets.SocketReceiveCallback callback, object state) { }
-	}
+	public delegate void InternalReadCallback(byte[] data, int offset, int size, global::Terraria.Net.Sockets.SocketReceiveCallback callback, object state);
 }

@@ -27,13 +27,7 @@ public class CreditsRollComposer
 	public global::Terraria.GameContent.Animations.SegmentInforReport PlaySegment_SantaItemExample(int startTime, global::Microsoft.Xna.Framework.Vector2 sceneAnchorPosition) { return default; }
 	public global::Terraria.GameContent.Animations.SegmentInforReport PlaySegment_TextRoll(int startTime, string sourceCategory, global::Microsoft.Xna.Framework.Vector2 anchorOffset) { return default; }
 	public global::Terraria.GameContent.Animations.SegmentInforReport PlaySegment_TinkererAndMechanic(int startTime, global::Microsoft.Xna.Framework.Vector2 sceneAnchorPosition) { return default; }
-	public class AddNPCMethod
-	{
-		public AddNPCMethod(object @object, nint method) { }
-		public global::System.IAsyncResult BeginInvoke(int npcType, global::Microsoft.Xna.Framework.Vector2 sceneAnchoePosition, int lookDirection, int fromTime, int duration, int timeToJumpAt, global::System.AsyncCallback callback, object @object) { return default; }
-		public void EndInvoke(global::System.IAsyncResult result) { }
-		public void Invoke(int npcType, global::Microsoft.Xna.Framework.Vector2 sceneAnchoePosition, int lookDirection, int fromTime, int duration, int timeToJumpAt) { }
-	}
+	public delegate void AddNPCMethod(int npcType, global::Microsoft.Xna.Framework.Vector2 sceneAnchoePosition, int lookDirection, int fromTime, int duration, int timeToJumpAt);
 	public struct SimplifiedNPCInfo
 	{
 		public SimplifiedNPCInfo(int npcType, global::Microsoft.Xna.Framework.Vector2 simplifiedPosition) { }
