@@ -1327,8 +1327,8 @@ namespace Terraria.UI {
         }
 
         /// <summary>
-        /// These hooks wrap the UIElementAction delegate type. ExecuteRecursively on line 82 passes
-        /// instances of that type.
+        /// These hooks wrap the UIElementAction delegate type. ExecuteRecursively passes instances of
+        /// that type.
         /// </summary>
         public static class UIElementAction {
             [EditorBrowsable(EditorBrowsableState.Never)]
