@@ -22,18 +22,18 @@ namespace Terraria.GameContent.Achievements
 				// The target is found by name and exact parameter list on every add and remove,
 				// because two overloads share a name (NotifyItemPickup). If the game signature
 				// changes, GetMethod returns null and the detour cannot be applied.
-				var il = typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
 				// Handlers stack: each added hook wraps the ones before it, so a hook that skips
 				// orig also cuts out every hook registered before it.
-				HookEndpointManager.Add<hook_NotifyTileDestroyed>(il, value);
+				HookEndpointManager.Add<hook_NotifyTileDestroyed>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
 				// Removal must receive the same delegate instance that was added. A new lambda
 				// with the same body matches nothing and leaves the detour in place.
-				HookEndpointManager.Remove<hook_NotifyTileDestroyed>(il, value);
+				HookEndpointManager.Remove<hook_NotifyTileDestroyed>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -51,14 +51,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				// The parameter array [Player, Item] is what picks this overload. Dropping it
 				// would make GetMethod ambiguous between the two NotifyItemPickup methods.
-				var il = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]);
-				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]);
+				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]);
-				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]);
+				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -76,14 +76,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				// The trailing typeof(int) is the only thing separating this lookup from the
 				// two-argument overload above.
-				var il = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item_int>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
+				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item_int>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item_int>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
+				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item_int>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -95,14 +95,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]);
-				HookEndpointManager.Add<hook_NotifyItemCraft>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]);
+				HookEndpointManager.Add<hook_NotifyItemCraft>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]);
-				HookEndpointManager.Remove<hook_NotifyItemCraft>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]);
+				HookEndpointManager.Remove<hook_NotifyItemCraft>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -120,14 +120,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				// An empty parameter array still matters: it pins the lookup to the parameterless
 				// overload.
-				var il = typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_Initialize>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
+				HookEndpointManager.Add<hook_Initialize>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_Initialize>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
+				HookEndpointManager.Remove<hook_Initialize>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -143,14 +143,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]);
-				HookEndpointManager.Add<hook_OnPlayerEnteredWorld>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]);
+				HookEndpointManager.Add<hook_OnPlayerEnteredWorld>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]);
-				HookEndpointManager.Remove<hook_OnPlayerEnteredWorld>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]);
+				HookEndpointManager.Remove<hook_OnPlayerEnteredWorld>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -162,14 +162,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]);
-				HookEndpointManager.Add<hook_NotifyNPCKilled>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]);
+				HookEndpointManager.Add<hook_NotifyNPCKilled>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]);
-				HookEndpointManager.Remove<hook_NotifyNPCKilled>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]);
+				HookEndpointManager.Remove<hook_NotifyNPCKilled>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -185,14 +185,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Add<hook_NotifyNPCKilledDirect>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
+				HookEndpointManager.Add<hook_NotifyNPCKilledDirect>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Remove<hook_NotifyNPCKilledDirect>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
+				HookEndpointManager.Remove<hook_NotifyNPCKilledDirect>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -208,14 +208,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Add<hook_NotifyProgressionEvent>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
+				HookEndpointManager.Add<hook_NotifyProgressionEvent>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Remove<hook_NotifyProgressionEvent>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
+				HookEndpointManager.Remove<hook_NotifyProgressionEvent>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -231,14 +231,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Add<hook_HandleOnEquip>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
+				HookEndpointManager.Add<hook_HandleOnEquip>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Remove<hook_HandleOnEquip>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
+				HookEndpointManager.Remove<hook_HandleOnEquip>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -250,14 +250,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Add<hook_HandleSpecialEvent>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
+				HookEndpointManager.Add<hook_HandleSpecialEvent>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Remove<hook_HandleSpecialEvent>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
+				HookEndpointManager.Remove<hook_HandleSpecialEvent>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -272,14 +272,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Add<hook_HandleNurseService>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
+				HookEndpointManager.Add<hook_HandleNurseService>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Remove<hook_HandleNurseService>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
+				HookEndpointManager.Remove<hook_HandleNurseService>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -291,14 +291,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_HandleAnglerService>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
+				HookEndpointManager.Add<hook_HandleAnglerService>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_HandleAnglerService>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
+				HookEndpointManager.Remove<hook_HandleAnglerService>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -314,14 +314,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]);
-				HookEndpointManager.Add<hook_HandleRunning>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]);
+				HookEndpointManager.Add<hook_HandleRunning>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]);
-				HookEndpointManager.Remove<hook_HandleRunning>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]);
+				HookEndpointManager.Remove<hook_HandleRunning>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -333,14 +333,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_HandleMining>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
+				HookEndpointManager.Add<hook_HandleMining>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_HandleMining>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
+				HookEndpointManager.Remove<hook_HandleMining>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -355,14 +355,14 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var il = typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Add<hook_CheckMechaMayhem>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
+				HookEndpointManager.Add<hook_CheckMechaMayhem>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Remove<hook_CheckMechaMayhem>(il, value);
+				var method = typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
+				HookEndpointManager.Remove<hook_CheckMechaMayhem>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -380,14 +380,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				// Binding flags here are Instance rather than Static; copying the static lookups'
 				// flags would fail to find the constructor.
-				var il = typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_ctor>(il, value);
+				var method = typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []);
+				HookEndpointManager.Add<hook_ctor>(method, value);
 			}
 
 			remove
 			{
-				var il = typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_ctor>(il, value);
+				var method = typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []);
+				HookEndpointManager.Remove<hook_ctor>(method, value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -407,14 +407,14 @@ namespace Terraria.GameContent.Achievements
 				{
 					// BeginInvoke's parameter list is the delegate's own parameters followed by
 					// AsyncCallback and object; it must match them exactly or the lookup fails.
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
 				}
 			}
 
@@ -431,14 +431,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Add<hook_EndInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
 				}
 			}
 
@@ -453,14 +453,14 @@ namespace Terraria.GameContent.Achievements
 				{
 					// Hooking Invoke intercepts every call through any instance of this delegate
 					// type, not one subscriber. Skipping orig silences all of them for that call.
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
-					HookEndpointManager.Add<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
+					HookEndpointManager.Add<hook_Invoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
-					HookEndpointManager.Remove<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
+					HookEndpointManager.Remove<hook_Invoke>(method, value);
 				}
 			}
 
@@ -476,14 +476,14 @@ namespace Terraria.GameContent.Achievements
 					// A delegate constructor takes the target object and a native method pointer,
 					// hence [object, nint]. Hooking it fires whenever an instance of this delegate
 					// type is created.
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Add<hook_ctor>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Remove<hook_ctor>(method, value);
 				}
 			}
 
@@ -501,14 +501,14 @@ namespace Terraria.GameContent.Achievements
 				{
 					// The parameter types short and int must match ItemPickupEvent's Invoke
 					// signature plus the async pair; a widened itemId type would break the lookup.
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
 				}
 			}
 
@@ -521,14 +521,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Add<hook_EndInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
 				}
 			}
 
@@ -541,14 +541,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]);
-					HookEndpointManager.Add<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]);
+					HookEndpointManager.Add<hook_Invoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]);
-					HookEndpointManager.Remove<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]);
+					HookEndpointManager.Remove<hook_Invoke>(method, value);
 				}
 			}
 
@@ -561,14 +561,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Add<hook_ctor>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Remove<hook_ctor>(method, value);
 				}
 			}
 
@@ -586,14 +586,14 @@ namespace Terraria.GameContent.Achievements
 				{
 					// ItemCraftEvent has no Player parameter, so its BeginInvoke list starts
 					// directly with short itemId.
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
 				}
 			}
 
@@ -606,14 +606,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Add<hook_EndInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
 				}
 			}
 
@@ -626,14 +626,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]);
-					HookEndpointManager.Add<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]);
+					HookEndpointManager.Add<hook_Invoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]);
-					HookEndpointManager.Remove<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]);
+					HookEndpointManager.Remove<hook_Invoke>(method, value);
 				}
 			}
 
@@ -646,14 +646,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Add<hook_ctor>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Remove<hook_ctor>(method, value);
 				}
 			}
 
@@ -671,14 +671,14 @@ namespace Terraria.GameContent.Achievements
 				{
 					// npcId is a short here, while NotifyNPCKilledDirect above takes an int
 					// npcNetID; the two lookups are not interchangeable.
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
 				}
 			}
 
@@ -691,14 +691,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Add<hook_EndInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
 				}
 			}
 
@@ -711,14 +711,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]);
-					HookEndpointManager.Add<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]);
+					HookEndpointManager.Add<hook_Invoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]);
-					HookEndpointManager.Remove<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]);
+					HookEndpointManager.Remove<hook_Invoke>(method, value);
 				}
 			}
 
@@ -731,14 +731,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Add<hook_ctor>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Remove<hook_ctor>(method, value);
 				}
 			}
 
@@ -756,14 +756,14 @@ namespace Terraria.GameContent.Achievements
 				{
 					// ProgressionEventEvent carries only an int eventID, so BeginInvoke takes just
 					// that plus the async pair.
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]);
+					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
 				}
 			}
 
@@ -776,14 +776,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Add<hook_EndInvoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
+					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
 				}
 			}
 
@@ -796,14 +796,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]);
-					HookEndpointManager.Add<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]);
+					HookEndpointManager.Add<hook_Invoke>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]);
-					HookEndpointManager.Remove<hook_Invoke>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]);
+					HookEndpointManager.Remove<hook_Invoke>(method, value);
 				}
 			}
 
@@ -816,14 +816,14 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Add<hook_ctor>(method, value);
 				}
 
 				remove
 				{
-					var il = typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(il, value);
+					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
+					HookEndpointManager.Remove<hook_ctor>(method, value);
 				}
 			}
 
