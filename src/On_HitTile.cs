@@ -133,11 +133,11 @@ public static class On_HitTile
       // BindingFlags.Static instead of Instance. Its hook and orig delegates also take no self
       // parameter. If this were switched to Instance, the static method would not be matched.
       HookEndpointManager.Add<On_HitTile.hook_ClearAllTilesAtThisLocation>
-      ((MethodBase) typeof (HitTile).GetMethod("ClearAllTilesAtThisLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new Type[2]
+      (typeof (HitTile).GetMethod("ClearAllTilesAtThisLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
       {
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     // Removal only undoes an earlier add when the same delegate instance is passed. A fresh lambda
     // with the same body is a different delegate and leaves the original hook attached.
@@ -146,11 +146,11 @@ public static class On_HitTile
       // This must name the same static method as the add accessor. Otherwise a hook attached there
       // cannot be found and detached here.
       HookEndpointManager.Remove<On_HitTile.hook_ClearAllTilesAtThisLocation>
-      ((MethodBase) typeof (HitTile).GetMethod("ClearAllTilesAtThisLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new Type[2]
+      (typeof (HitTile).GetMethod("ClearAllTilesAtThisLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
       {
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -168,22 +168,22 @@ public static class On_HitTile
       // ClearThisTile is looked up by instance flags and an exact (int, int) parameter list. The
       // hook's x and y map onto those two ints in that order after self.
       HookEndpointManager.Add<On_HitTile.hook_ClearThisTile>
-      ((MethodBase) typeof (HitTile).GetMethod("ClearThisTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      (typeof (HitTile).GetMethod("ClearThisTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
       {
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup repeats the add lookup word for word. Both must resolve to the same
       // MethodBase for detaching to pair with attaching.
       HookEndpointManager.Remove<On_HitTile.hook_ClearThisTile>
-      ((MethodBase) typeof (HitTile).GetMethod("ClearThisTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+      (typeof (HitTile).GetMethod("ClearThisTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
       {
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -192,12 +192,12 @@ public static class On_HitTile
     add
     {
       HookEndpointManager.Add<On_HitTile.hook_cctor>
-      ((MethodBase) typeof (HitTile).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      (typeof (HitTile).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
     remove
     {
       HookEndpointManager.Remove<On_HitTile.hook_cctor>
-      ((MethodBase) typeof (HitTile).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      (typeof (HitTile).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
   }
 
@@ -212,14 +212,14 @@ public static class On_HitTile
       // object construction, so self exists but its fields may not yet be set until orig is
       // called.
       HookEndpointManager.Add<On_HitTile.hook_ctor>
-      ((MethodBase) typeof (HitTile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      (typeof (HitTile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
     remove
     {
       // The same parameterless constructor must be resolved here as in add, or the hook stays
       // attached.
       HookEndpointManager.Remove<On_HitTile.hook_ctor>
-      ((MethodBase) typeof (HitTile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      (typeof (HitTile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
   }
 
@@ -238,24 +238,24 @@ public static class On_HitTile
       // TryClearingAndPruning and UpdatePosition share this same int, int, int shape, so the
       // method name alone tells them apart.
       HookEndpointManager.Add<On_HitTile.hook_TryFinding>
-      ((MethodBase) typeof (HitTile).GetMethod("TryFinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("TryFinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The name and the three-int signature must match the add accessor exactly for removal to
       // pair with it.
       HookEndpointManager.Remove<On_HitTile.hook_TryFinding>
-      ((MethodBase) typeof (HitTile).GetMethod("TryFinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("TryFinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -273,23 +273,23 @@ public static class On_HitTile
       // hook delegate's return type follows the target method, so a wrapper must not invent a
       // result here.
       HookEndpointManager.Add<On_HitTile.hook_TryClearingAndPruning>
-      ((MethodBase) typeof (HitTile).GetMethod("TryClearingAndPruning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("TryClearingAndPruning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup uses the same name, flags and parameter types as add.
       HookEndpointManager.Remove<On_HitTile.hook_TryClearingAndPruning>
-      ((MethodBase) typeof (HitTile).GetMethod("TryClearingAndPruning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("TryClearingAndPruning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -306,23 +306,23 @@ public static class On_HitTile
       // HitObject returns an int. A wrapping hook should pass back orig's value unless it means to
       // replace the result seen by callers.
       HookEndpointManager.Add<On_HitTile.hook_HitObject>
-      ((MethodBase) typeof (HitTile).GetMethod("HitObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("HitObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup mirrors the add lookup for HitObject.
       HookEndpointManager.Remove<On_HitTile.hook_HitObject>
-      ((MethodBase) typeof (HitTile).GetMethod("HitObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("HitObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -340,23 +340,23 @@ public static class On_HitTile
       // hook delegate is not checked by type, and swapping them would compile but pass wrong
       // values.
       HookEndpointManager.Add<On_HitTile.hook_UpdatePosition>
-      ((MethodBase) typeof (HitTile).GetMethod("UpdatePosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("UpdatePosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup mirrors the add lookup for UpdatePosition.
       HookEndpointManager.Remove<On_HitTile.hook_UpdatePosition>
-      ((MethodBase) typeof (HitTile).GetMethod("UpdatePosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("UpdatePosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -373,23 +373,23 @@ public static class On_HitTile
       // AddDamage is the one target with a bool parameter, so the Type array ends in typeof(bool).
       // The int it returns comes from orig unless the hook overrides it.
       HookEndpointManager.Add<On_HitTile.hook_AddDamage>
-      ((MethodBase) typeof (HitTile).GetMethod("AddDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("AddDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (bool)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup uses the same (int, int, bool) signature as add.
       HookEndpointManager.Remove<On_HitTile.hook_AddDamage>
-      ((MethodBase) typeof (HitTile).GetMethod("AddDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+      (typeof (HitTile).GetMethod("AddDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
       {
         typeof (int),
         typeof (int),
         typeof (bool)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -404,19 +404,19 @@ public static class On_HitTile
       // SortSlots takes a single int tileId. The Type array of length one keeps this lookup from
       // matching any other overload.
       HookEndpointManager.Add<On_HitTile.hook_SortSlots>
-      ((MethodBase) typeof (HitTile).GetMethod("SortSlots", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      (typeof (HitTile).GetMethod("SortSlots", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup mirrors the add lookup for SortSlots.
       HookEndpointManager.Remove<On_HitTile.hook_SortSlots>
-      ((MethodBase) typeof (HitTile).GetMethod("SortSlots", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      (typeof (HitTile).GetMethod("SortSlots", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -431,20 +431,20 @@ public static class On_HitTile
       // This binds HitTile.Clear(int). HitTileObject.Clear takes no parameters and is hooked
       // separately, so the int in this Type array is what keeps the two apart.
       HookEndpointManager.Add<On_HitTile.hook_Clear>
-      ((MethodBase) typeof (HitTile).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      (typeof (HitTile).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup must keep the int parameter so that it resolves the same overload as
       // add.
       HookEndpointManager.Remove<On_HitTile.hook_Clear>
-      ((MethodBase) typeof (HitTile).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      (typeof (HitTile).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (int)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -458,13 +458,13 @@ public static class On_HitTile
       // An empty Type array selects the parameterless Prune. Adding a parameter to this lookup
       // would stop it from matching.
       HookEndpointManager.Add<On_HitTile.hook_Prune>
-      ((MethodBase) typeof (HitTile).GetMethod("Prune", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      (typeof (HitTile).GetMethod("Prune", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
     remove
     {
       // The remove lookup mirrors the add lookup for Prune.
       HookEndpointManager.Remove<On_HitTile.hook_Prune>
-      ((MethodBase) typeof (HitTile).GetMethod("Prune", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      (typeof (HitTile).GetMethod("Prune", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
   }
 
@@ -479,19 +479,19 @@ public static class On_HitTile
       // The parameter type is the FNA SpriteBatch from Microsoft.Xna.Framework.Graphics. The
       // lookup matches only if the game method uses that exact type.
       HookEndpointManager.Add<On_HitTile.hook_DrawFreshAnimations>
-      ((MethodBase) typeof (HitTile).GetMethod("DrawFreshAnimations", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      (typeof (HitTile).GetMethod("DrawFreshAnimations", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (SpriteBatch)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
     remove
     {
       // The remove lookup uses the same SpriteBatch signature as add.
       HookEndpointManager.Remove<On_HitTile.hook_DrawFreshAnimations>
-      ((MethodBase) typeof (HitTile).GetMethod("DrawFreshAnimations", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      (typeof (HitTile).GetMethod("DrawFreshAnimations", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (SpriteBatch)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
   }
 
@@ -524,13 +524,13 @@ public static class On_HitTile
         // The lookup runs against the nested type HitTile.HitTileObject, not HitTile. Hooks here
         // see each tracked entry object rather than the tracker.
         HookEndpointManager.Add<On_HitTile.HitTileObject.hook_ctor>
-        ((MethodBase) typeof (HitTile.HitTileObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        (typeof (HitTile.HitTileObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
         // The remove lookup targets the same nested-type constructor as add.
         HookEndpointManager.Remove<On_HitTile.HitTileObject.hook_ctor>
-        ((MethodBase) typeof (HitTile.HitTileObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        (typeof (HitTile.HitTileObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -544,13 +544,13 @@ public static class On_HitTile
         // This is the parameterless Clear on the nested HitTileObject. It is separate from
         // HitTile.Clear(int), so attaching to one never affects the other.
         HookEndpointManager.Add<On_HitTile.HitTileObject.hook_Clear>
-        ((MethodBase) typeof (HitTile.HitTileObject).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        (typeof (HitTile.HitTileObject).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
         // The remove lookup mirrors the add lookup for HitTileObject.Clear.
         HookEndpointManager.Remove<On_HitTile.HitTileObject.hook_Clear>
-        ((MethodBase) typeof (HitTile.HitTileObject).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        (typeof (HitTile.HitTileObject).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
   }

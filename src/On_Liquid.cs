@@ -31,13 +31,13 @@ namespace Terraria {
                 // An empty Type array selects the parameterless constructor. Instance is required
                 // because constructors are instance members, and NonPublic keeps the lookup
                 // working whether the constructor is public or not.
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof (Liquid).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof (Liquid).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
                 // Remove repeats the exact lookup from add. Both accessors resolve the target
                 // independently, so any change to the flags or types has to be made in both
                 // places.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof (Liquid).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof (Liquid).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -50,10 +50,10 @@ namespace Terraria {
         public delegate void hook_cctor(orig_cctor orig);
         public static event hook_cctor cctor {
             add {
-                HookEndpointManager.Add<hook_cctor>((MethodBase) typeof (Liquid).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_cctor>(typeof (Liquid).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_cctor>((MethodBase) typeof (Liquid).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_cctor>(typeof (Liquid).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -77,10 +77,10 @@ namespace Terraria {
                 // nameof(Update) resolves to this event's own name, not to the game method. The
                 // event name must therefore stay equal to the Liquid method name, or reflection
                 // looks up a method that does not exist.
-                HookEndpointManager.Add<hook_Update>((MethodBase) typeof (Liquid).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_Update>(typeof (Liquid).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase) typeof (Liquid).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Update>(typeof (Liquid).GetMethod(nameof (Update), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -95,10 +95,10 @@ namespace Terraria {
             add {
                 // An empty Type array restricts the match to the overload with no parameters, even
                 // if other overloads of the same name exist.
-                HookEndpointManager.Add<hook_UpdateLiquid>((MethodBase) typeof (Liquid).GetMethod(nameof (UpdateLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_UpdateLiquid>(typeof (Liquid).GetMethod(nameof (UpdateLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UpdateLiquid>((MethodBase) typeof (Liquid).GetMethod(nameof (UpdateLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_UpdateLiquid>(typeof (Liquid).GetMethod(nameof (UpdateLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -111,12 +111,12 @@ namespace Terraria {
             add {
                 // Static with no parameters, like UpdateLiquid. Not calling orig inside the hook
                 // means the original reinitialisation does not run.
-                HookEndpointManager.Add<hook_ReInit>((MethodBase) typeof (Liquid).GetMethod(nameof (ReInit), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_ReInit>(typeof (Liquid).GetMethod(nameof (ReInit), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
                 // Remove repeats the static lookup from add so that it finds the hook registered
                 // there.
-                HookEndpointManager.Remove<hook_ReInit>((MethodBase) typeof (Liquid).GetMethod(nameof (ReInit), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ReInit>(typeof (Liquid).GetMethod(nameof (ReInit), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -130,11 +130,11 @@ namespace Terraria {
                 // The parameter types are listed exactly and in order. GetMethod with these types
                 // matches only an overload taking (int, int), so changing the game signature
                 // breaks the lookup rather than silently binding another overload.
-                HookEndpointManager.Add<hook_NetSendLiquid>((MethodBase) typeof (Liquid).GetMethod(nameof (NetSendLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_NetSendLiquid>(typeof (Liquid).GetMethod(nameof (NetSendLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
                 // Kept identical to add so that Remove targets the same method.
-                HookEndpointManager.Remove<hook_NetSendLiquid>((MethodBase) typeof (Liquid).GetMethod(nameof (NetSendLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_NetSendLiquid>(typeof (Liquid).GetMethod(nameof (NetSendLiquid), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -146,11 +146,11 @@ namespace Terraria {
         public static event hook_tilesIgnoreWater tilesIgnoreWater {
             add {
                 // A single bool entry pins the overload taking one bool.
-                HookEndpointManager.Add<hook_tilesIgnoreWater>((MethodBase) typeof (Liquid).GetMethod(nameof (tilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]{ typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_tilesIgnoreWater>(typeof (Liquid).GetMethod(nameof (tilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]{ typeof (bool) }, null), value);
             }
             remove {
                 // Kept identical to add so that Remove targets the same method.
-                HookEndpointManager.Remove<hook_tilesIgnoreWater>((MethodBase) typeof (Liquid).GetMethod(nameof (tilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]{ typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_tilesIgnoreWater>(typeof (Liquid).GetMethod(nameof (tilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]{ typeof (bool) }, null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace Terraria {
             add {
                 // The same single-bool shape as tilesIgnoreWater, but it targets a distinct method
                 // through its own name.
-                HookEndpointManager.Add<hook_worldGenTilesIgnoreWater>((MethodBase) typeof (Liquid).GetMethod(nameof (worldGenTilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]{ typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_worldGenTilesIgnoreWater>(typeof (Liquid).GetMethod(nameof (worldGenTilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]{ typeof (bool) }, null), value);
             }
             remove {
                 // Kept identical to add so that Remove targets the same method.
-                HookEndpointManager.Remove<hook_worldGenTilesIgnoreWater>((MethodBase) typeof (Liquid).GetMethod(nameof (worldGenTilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]{ typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_worldGenTilesIgnoreWater>(typeof (Liquid).GetMethod(nameof (worldGenTilesIgnoreWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]{ typeof (bool) }, null), value);
             }
         }
 
@@ -180,11 +180,11 @@ namespace Terraria {
             add {
                 // The four ints are matched by position only. Parameter names play no part in the
                 // lookup, so reordering the names in the delegates would not be caught.
-                HookEndpointManager.Add<hook_UpdateProgressDisplay>((MethodBase) typeof (Liquid).GetMethod(nameof (UpdateProgressDisplay), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]{ typeof (int), typeof (int), typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_UpdateProgressDisplay>(typeof (Liquid).GetMethod(nameof (UpdateProgressDisplay), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]{ typeof (int), typeof (int), typeof (int), typeof (int) }, null), value);
             }
             remove {
                 // Kept identical to add so that Remove targets the same method.
-                HookEndpointManager.Remove<hook_UpdateProgressDisplay>((MethodBase) typeof (Liquid).GetMethod(nameof (UpdateProgressDisplay), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]{ typeof (int), typeof (int), typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_UpdateProgressDisplay>(typeof (Liquid).GetMethod(nameof (UpdateProgressDisplay), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]{ typeof (int), typeof (int), typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -196,11 +196,11 @@ namespace Terraria {
         public static event hook_QuickWater QuickWater {
             add {
                 // Three ints select the QuickWater overload with exactly three int parameters.
-                HookEndpointManager.Add<hook_QuickWater>((MethodBase) typeof (Liquid).GetMethod(nameof (QuickWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_QuickWater>(typeof (Liquid).GetMethod(nameof (QuickWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, null), value);
             }
             remove {
                 // Kept identical to add so that Remove targets the same method.
-                HookEndpointManager.Remove<hook_QuickWater>((MethodBase) typeof (Liquid).GetMethod(nameof (QuickWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_QuickWater>(typeof (Liquid).GetMethod(nameof (QuickWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -213,10 +213,10 @@ namespace Terraria {
             add {
                 // The same (int, int) shape as NetSendLiquid. Both events differ only by the name
                 // passed to GetMethod.
-                HookEndpointManager.Add<hook_SettleWaterAt>((MethodBase) typeof (Liquid).GetMethod(nameof (SettleWaterAt), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_SettleWaterAt>(typeof (Liquid).GetMethod(nameof (SettleWaterAt), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SettleWaterAt>((MethodBase) typeof (Liquid).GetMethod(nameof (SettleWaterAt), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_SettleWaterAt>(typeof (Liquid).GetMethod(nameof (SettleWaterAt), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -229,10 +229,10 @@ namespace Terraria {
             add {
                 // Static, no parameters. The hook can suppress the original call simply by not
                 // invoking orig.
-                HookEndpointManager.Add<hook_StartPanic>((MethodBase) typeof (Liquid).GetMethod(nameof (StartPanic), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_StartPanic>(typeof (Liquid).GetMethod(nameof (StartPanic), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_StartPanic>((MethodBase) typeof (Liquid).GetMethod(nameof (StartPanic), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_StartPanic>(typeof (Liquid).GetMethod(nameof (StartPanic), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -246,12 +246,12 @@ namespace Terraria {
                 // This name is a string literal, not nameof, so renaming this event leaves the
                 // lookup unchanged. Renaming the game method, however, makes the lookup return
                 // null, and the compiler will not report it.
-                HookEndpointManager.Add<hook_AttemptToMoveHoney>((MethodBase) typeof (Liquid).GetMethod("AttemptToMoveHoney", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_AttemptToMoveHoney>(typeof (Liquid).GetMethod("AttemptToMoveHoney", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, null), value);
             }
             remove {
                 // The literal here must match the one in add character for character, or removal
                 // targets a different or missing method.
-                HookEndpointManager.Remove<hook_AttemptToMoveHoney>((MethodBase) typeof (Liquid).GetMethod("AttemptToMoveHoney", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_AttemptToMoveHoney>(typeof (Liquid).GetMethod("AttemptToMoveHoney", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, null), value);
             }
         }
 
@@ -264,10 +264,10 @@ namespace Terraria {
             add {
                 // The bool in third position is part of the match, so an overload of (int, int)
                 // alone would not be picked.
-                HookEndpointManager.Add<hook_AttemptToMoveLava>((MethodBase) typeof (Liquid).GetMethod(nameof (AttemptToMoveLava), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_AttemptToMoveLava>(typeof (Liquid).GetMethod(nameof (AttemptToMoveLava), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AttemptToMoveLava>((MethodBase) typeof (Liquid).GetMethod(nameof (AttemptToMoveLava), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_AttemptToMoveLava>(typeof (Liquid).GetMethod(nameof (AttemptToMoveLava), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, null), value);
             }
         }
 
@@ -280,10 +280,10 @@ namespace Terraria {
             add {
                 // The lookup follows the same pattern as the lava and honey events. Each of the
                 // three is detoured separately, and hooking one does not affect the others.
-                HookEndpointManager.Add<hook_AttemptToMoveShimmer>((MethodBase) typeof (Liquid).GetMethod(nameof (AttemptToMoveShimmer), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_AttemptToMoveShimmer>(typeof (Liquid).GetMethod(nameof (AttemptToMoveShimmer), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AttemptToMoveShimmer>((MethodBase) typeof (Liquid).GetMethod(nameof (AttemptToMoveShimmer), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_AttemptToMoveShimmer>(typeof (Liquid).GetMethod(nameof (AttemptToMoveShimmer), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (bool) }, null), value);
             }
         }
 
@@ -296,12 +296,12 @@ namespace Terraria {
             add {
                 // Each add registers one more hook on the same method. Adding the same delegate
                 // twice registers it twice, so it runs twice unless it is removed twice.
-                HookEndpointManager.Add<hook_AddWater>((MethodBase) typeof (Liquid).GetMethod(nameof (AddWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_AddWater>(typeof (Liquid).GetMethod(nameof (AddWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
                 // Removal has to pass the same delegate instance, or an equal one, that was added.
                 // A new lambda with the same body is a different delegate and is not matched.
-                HookEndpointManager.Remove<hook_AddWater>((MethodBase) typeof (Liquid).GetMethod(nameof (AddWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_AddWater>(typeof (Liquid).GetMethod(nameof (AddWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -322,10 +322,10 @@ namespace Terraria {
             add {
                 // The return type is not part of the GetMethod match, only the name, binding flags
                 // and parameter types are.
-                HookEndpointManager.Add<hook_UndergroundDesertCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (UndergroundDesertCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_UndergroundDesertCheck>(typeof (Liquid).GetMethod(nameof (UndergroundDesertCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UndergroundDesertCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (UndergroundDesertCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_UndergroundDesertCheck>(typeof (Liquid).GetMethod(nameof (UndergroundDesertCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -338,10 +338,10 @@ namespace Terraria {
             add {
                 // The third parameter is an int, not a bool, so it must stay typeof(int) here to
                 // match.
-                HookEndpointManager.Add<hook_LiquidCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (LiquidCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_LiquidCheck>(typeof (Liquid).GetMethod(nameof (LiquidCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LiquidCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (LiquidCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_LiquidCheck>(typeof (Liquid).GetMethod(nameof (LiquidCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]{ typeof (int), typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -359,12 +359,12 @@ namespace Terraria {
                 // Out parameters are matched by reflection as by-ref types, which is why the
                 // second and third entries use MakeByRefType. Plain typeof(int) there would match
                 // no overload and hand a null method to the endpoint manager.
-                HookEndpointManager.Add<hook_GetLiquidMergeTypes>((MethodBase) typeof (Liquid).GetMethod(nameof (GetLiquidMergeTypes), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[7]{ typeof (int), typeof (int).MakeByRefType(), typeof (int).MakeByRefType(), typeof (bool), typeof (bool), typeof (bool), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_GetLiquidMergeTypes>(typeof (Liquid).GetMethod(nameof (GetLiquidMergeTypes), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[7]{ typeof (int), typeof (int).MakeByRefType(), typeof (int).MakeByRefType(), typeof (bool), typeof (bool), typeof (bool), typeof (bool) }, null), value);
             }
             remove {
                 // This lookup must stay identical to the one in add, including the by-ref entries,
                 // so that Remove resolves the same method and finds the hook registered earlier.
-                HookEndpointManager.Remove<hook_GetLiquidMergeTypes>((MethodBase) typeof (Liquid).GetMethod(nameof (GetLiquidMergeTypes), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[7]{ typeof (int), typeof (int).MakeByRefType(), typeof (int).MakeByRefType(), typeof (bool), typeof (bool), typeof (bool), typeof (bool) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_GetLiquidMergeTypes>(typeof (Liquid).GetMethod(nameof (GetLiquidMergeTypes), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[7]{ typeof (int), typeof (int).MakeByRefType(), typeof (int).MakeByRefType(), typeof (bool), typeof (bool), typeof (bool), typeof (bool) }, null), value);
             }
         }
 
@@ -377,10 +377,10 @@ namespace Terraria {
             add {
                 // LavaCheck, HoneyCheck and ShimmerCheck share this (int, int) static shape and
                 // differ only in the method name.
-                HookEndpointManager.Add<hook_LavaCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (LavaCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_LavaCheck>(typeof (Liquid).GetMethod(nameof (LavaCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LavaCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (LavaCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_LavaCheck>(typeof (Liquid).GetMethod(nameof (LavaCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -393,10 +393,10 @@ namespace Terraria {
             add {
                 // The lookup is the same as LavaCheck's apart from the name, so the two are
                 // independent hooks on different methods.
-                HookEndpointManager.Add<hook_HoneyCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (HoneyCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_HoneyCheck>(typeof (Liquid).GetMethod(nameof (HoneyCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_HoneyCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (HoneyCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_HoneyCheck>(typeof (Liquid).GetMethod(nameof (HoneyCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -409,10 +409,10 @@ namespace Terraria {
             add {
                 // The lookup is the same as LavaCheck's apart from the name, so it is an
                 // independent hook on its own method.
-                HookEndpointManager.Add<hook_ShimmerCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (ShimmerCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_ShimmerCheck>(typeof (Liquid).GetMethod(nameof (ShimmerCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ShimmerCheck>((MethodBase) typeof (Liquid).GetMethod(nameof (ShimmerCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]{ typeof (int), typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ShimmerCheck>(typeof (Liquid).GetMethod(nameof (ShimmerCheck), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]{ typeof (int), typeof (int) }, null), value);
             }
         }
 
@@ -425,12 +425,12 @@ namespace Terraria {
             add {
                 // A single int parameter. The lookup matches the DelWater overload with exactly
                 // one int.
-                HookEndpointManager.Add<hook_DelWater>((MethodBase) typeof (Liquid).GetMethod(nameof (DelWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]{ typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Add<hook_DelWater>(typeof (Liquid).GetMethod(nameof (DelWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]{ typeof (int) }, null), value);
             }
             remove {
                 // Removal mirrors add exactly, so the same method is resolved and the previously
                 // added hook can be found.
-                HookEndpointManager.Remove<hook_DelWater>((MethodBase) typeof (Liquid).GetMethod(nameof (DelWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]{ typeof (int) }, (ParameterModifier[]) null), (Delegate) value);
+                HookEndpointManager.Remove<hook_DelWater>(typeof (Liquid).GetMethod(nameof (DelWater), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]{ typeof (int) }, null), value);
             }
         }
     }

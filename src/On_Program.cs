@@ -22,13 +22,13 @@ namespace Terraria
 				// parameter types. The flags cover public and non-public statics, so a method's
 				// visibility may change without breaking the lookup, but a change to its name or
 				// signature will. An empty type array matches only the parameterless overload.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_StartForceLoad>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("StartForceLoad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_StartForceLoad>(typeof(global::Terraria.Program).GetMethod("StartForceLoad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
 				// Remove must resolve the same MethodBase that Add did, or the handler is not
 				// found.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_StartForceLoad>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("StartForceLoad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_StartForceLoad>(typeof(global::Terraria.Program).GetMethod("StartForceLoad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -44,11 +44,11 @@ namespace Terraria
 			{
 				// The parameter is typed object, so the lookup needs typeof(object) even though
 				// callers may pass a more specific context.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceLoadThread>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceLoadThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceLoadThread>(typeof(global::Terraria.Program).GetMethod("ForceLoadThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceLoadThread>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceLoadThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceLoadThread>(typeof(global::Terraria.Program).GetMethod("ForceLoadThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace Terraria
 			{
 				// The parameter type must be exactly IEnumerable<Type>; a method declared with a
 				// derived collection type would not match.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceJITOnAssembly>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceJITOnAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceJITOnAssembly>(typeof(global::Terraria.Program).GetMethod("ForceJITOnAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceJITOnAssembly>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceJITOnAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceJITOnAssembly>(typeof(global::Terraria.Program).GetMethod("ForceJITOnAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), value);
 			}
 		}
 
@@ -85,11 +85,11 @@ namespace Terraria
 				// Two Program methods share the name ForceStaticInitializers; the single-Assembly
 				// parameter array is what selects this overload. The suffix "_Assembly" on the
 				// event exists only to tell it apart from ForceStaticInitializers_TypeArray.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceStaticInitializers_Assembly>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceStaticInitializers_Assembly>(typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceStaticInitializers_Assembly>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceStaticInitializers_Assembly>(typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly) }, null), value);
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace Terraria
 			{
 				// ForceLoadAssembly is overloaded on its first parameter, so both types are listed
 				// to pick the (Assembly, bool) version.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceLoadAssembly_Assembly_bool>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceLoadAssembly_Assembly_bool>(typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceLoadAssembly_Assembly_bool>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceLoadAssembly_Assembly_bool>(typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.Assembly), typeof(bool) }, null), value);
 			}
 		}
 
@@ -125,11 +125,11 @@ namespace Terraria
 			{
 				// Picks the (string, bool) overload of ForceLoadAssembly rather than the Assembly
 				// one.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceLoadAssembly_string_bool>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceLoadAssembly_string_bool>(typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceLoadAssembly_string_bool>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceLoadAssembly_string_bool>(typeof(global::Terraria.Program).GetMethod("ForceLoadAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 			}
 		}
 
@@ -143,11 +143,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_SetupLogging>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("SetupLogging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_SetupLogging>(typeof(global::Terraria.Program).GetMethod("SetupLogging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_SetupLogging>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("SetupLogging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_SetupLogging>(typeof(global::Terraria.Program).GetMethod("SetupLogging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -161,11 +161,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_InitializeConsoleOutput>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("InitializeConsoleOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_InitializeConsoleOutput>(typeof(global::Terraria.Program).GetMethod("InitializeConsoleOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_InitializeConsoleOutput>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("InitializeConsoleOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_InitializeConsoleOutput>(typeof(global::Terraria.Program).GetMethod("InitializeConsoleOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -181,11 +181,11 @@ namespace Terraria
 			{
 				// Two methods use the LaunchGame name: this one takes (string[], bool). The other
 				// is LaunchGame_, which is looked up separately under that literal name.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_LaunchGame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("LaunchGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_LaunchGame>(typeof(global::Terraria.Program).GetMethod("LaunchGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_LaunchGame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("LaunchGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_LaunchGame>(typeof(global::Terraria.Program).GetMethod("LaunchGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool) }, null), value);
 			}
 		}
 
@@ -201,11 +201,11 @@ namespace Terraria
 			{
 				// LaunchGame_ is the actual method name, including the trailing underscore, and is
 				// not a renamed overload.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_LaunchGame_>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("LaunchGame_", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_LaunchGame_>(typeof(global::Terraria.Program).GetMethod("LaunchGame_", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_LaunchGame_>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("LaunchGame_", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_LaunchGame_>(typeof(global::Terraria.Program).GetMethod("LaunchGame_", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -219,11 +219,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_RunGame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("RunGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_RunGame>(typeof(global::Terraria.Program).GetMethod("RunGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_RunGame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("RunGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_RunGame>(typeof(global::Terraria.Program).GetMethod("RunGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -255,11 +255,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_GetAllMethods>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("GetAllMethods", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_GetAllMethods>(typeof(global::Terraria.Program).GetMethod("GetAllMethods", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_GetAllMethods>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("GetAllMethods", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_GetAllMethods>(typeof(global::Terraria.Program).GetMethod("GetAllMethods", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type) }, null), value);
 			}
 		}
 
@@ -273,11 +273,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_CollectMethodsToJIT>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("CollectMethodsToJIT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_CollectMethodsToJIT>(typeof(global::Terraria.Program).GetMethod("CollectMethodsToJIT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_CollectMethodsToJIT>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("CollectMethodsToJIT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_CollectMethodsToJIT>(typeof(global::Terraria.Program).GetMethod("CollectMethodsToJIT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::System.Type>) }, null), value);
 			}
 		}
 
@@ -291,11 +291,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceJITOnMethod>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceJITOnMethod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.MethodInfo) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceJITOnMethod>(typeof(global::Terraria.Program).GetMethod("ForceJITOnMethod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.MethodInfo) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceJITOnMethod>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceJITOnMethod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.MethodInfo) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceJITOnMethod>(typeof(global::Terraria.Program).GetMethod("ForceJITOnMethod", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Reflection.MethodInfo) }, null), value);
 			}
 		}
 
@@ -311,11 +311,11 @@ namespace Terraria
 			{
 				// Selects the Type[] overload of ForceStaticInitializers; the Assembly overload is
 				// hooked separately.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceStaticInitializers_TypeArray>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type[]) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ForceStaticInitializers_TypeArray>(typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type[]) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceStaticInitializers_TypeArray>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type[]) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ForceStaticInitializers_TypeArray>(typeof(global::Terraria.Program).GetMethod("ForceStaticInitializers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type[]) }, null), value);
 			}
 		}
 
@@ -333,11 +333,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_cctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_cctor>(typeof(global::Terraria.Program).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_cctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_cctor>(typeof(global::Terraria.Program).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -355,11 +355,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortOldSaveDirectories>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortOldSaveDirectories", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortOldSaveDirectories>(typeof(global::Terraria.Program).GetMethod("PortOldSaveDirectories", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortOldSaveDirectories>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortOldSaveDirectories", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortOldSaveDirectories>(typeof(global::Terraria.Program).GetMethod("PortOldSaveDirectories", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 		}
 
@@ -373,11 +373,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortCommonFilesToStagingBranches>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortCommonFilesToStagingBranches", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortCommonFilesToStagingBranches>(typeof(global::Terraria.Program).GetMethod("PortCommonFilesToStagingBranches", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortCommonFilesToStagingBranches>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortCommonFilesToStagingBranches", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortCommonFilesToStagingBranches>(typeof(global::Terraria.Program).GetMethod("PortCommonFilesToStagingBranches", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 		}
 
@@ -398,11 +398,11 @@ namespace Terraria
 			{
 				// The type array follows the delegate's parameter order; reordering one without
 				// the other makes the lookup fail or bind to the wrong method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortFilesFromXtoY>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortFilesFromXtoY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(bool), typeof(global::System.DateTime) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortFilesFromXtoY>(typeof(global::Terraria.Program).GetMethod("PortFilesFromXtoY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(bool), typeof(global::System.DateTime) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortFilesFromXtoY>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortFilesFromXtoY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(bool), typeof(global::System.DateTime) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortFilesFromXtoY>(typeof(global::Terraria.Program).GetMethod("PortFilesFromXtoY", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(bool), typeof(global::System.DateTime) }, null), value);
 			}
 		}
 
@@ -419,11 +419,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortFilesMaster>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortFilesMaster", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PortFilesMaster>(typeof(global::Terraria.Program).GetMethod("PortFilesMaster", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortFilesMaster>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("PortFilesMaster", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PortFilesMaster>(typeof(global::Terraria.Program).GetMethod("PortFilesMaster", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
 			}
 		}
 
@@ -437,11 +437,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_SetSavePath>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("SetSavePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_SetSavePath>(typeof(global::Terraria.Program).GetMethod("SetSavePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_SetSavePath>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("SetSavePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_SetSavePath>(typeof(global::Terraria.Program).GetMethod("SetSavePath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -458,11 +458,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_StartupSequenceTml>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("StartupSequenceTml", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_StartupSequenceTml>(typeof(global::Terraria.Program).GetMethod("StartupSequenceTml", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_StartupSequenceTml>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("StartupSequenceTml", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_StartupSequenceTml>(typeof(global::Terraria.Program).GetMethod("StartupSequenceTml", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -487,11 +487,11 @@ namespace Terraria
 				// The third parameter is an out bool, which reflection sees as a by-ref type;
 				// without MakeByRefType the lookup would search for a plain bool parameter and
 				// find no match.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ProcessLaunchArgs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ProcessLaunchArgs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool), typeof(bool).MakeByRefType() }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_ProcessLaunchArgs>(typeof(global::Terraria.Program).GetMethod("ProcessLaunchArgs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool), typeof(bool).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ProcessLaunchArgs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("ProcessLaunchArgs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool), typeof(bool).MakeByRefType() }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_ProcessLaunchArgs>(typeof(global::Terraria.Program).GetMethod("ProcessLaunchArgs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string[]), typeof(bool), typeof(bool).MakeByRefType() }, null), value);
 			}
 		}
 
@@ -509,11 +509,11 @@ namespace Terraria
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_AttemptSupportHighDPI>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("AttemptSupportHighDPI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_AttemptSupportHighDPI>(typeof(global::Terraria.Program).GetMethod("AttemptSupportHighDPI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_AttemptSupportHighDPI>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("AttemptSupportHighDPI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_AttemptSupportHighDPI>(typeof(global::Terraria.Program).GetMethod("AttemptSupportHighDPI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -528,11 +528,11 @@ namespace Terraria
 				// AttemptSupportHighDPI. The "|51_0" suffix depends on the order of methods and
 				// lambdas in the compiled Program class, so reordering or adding members there can
 				// rename it and leave GetMethod returning null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_SetProcessDPIAware>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("<AttemptSupportHighDPI>g__SetProcessDPIAware|51_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_SetProcessDPIAware>(typeof(global::Terraria.Program).GetMethod("<AttemptSupportHighDPI>g__SetProcessDPIAware|51_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_SetProcessDPIAware>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("<AttemptSupportHighDPI>g__SetProcessDPIAware|51_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_SetProcessDPIAware>(typeof(global::Terraria.Program).GetMethod("<AttemptSupportHighDPI>g__SetProcessDPIAware|51_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -552,11 +552,11 @@ namespace Terraria
 				// shifts whenever the enclosing class or method changes. If it no longer matches,
 				// GetMethod returns null and the hook cannot be attached, so this string must be
 				// kept in step with the compiled Program class.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PromptUserForNewestTMLVersionLaunched>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("<PortFilesFromXtoY>g__PromptUserForNewestTMLVersionLaunched|45_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string).MakeByRefType() }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.On_Program.hook_PromptUserForNewestTMLVersionLaunched>(typeof(global::Terraria.Program).GetMethod("<PortFilesFromXtoY>g__PromptUserForNewestTMLVersionLaunched|45_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PromptUserForNewestTMLVersionLaunched>((global::System.Reflection.MethodBase)typeof(global::Terraria.Program).GetMethod("<PortFilesFromXtoY>g__PromptUserForNewestTMLVersionLaunched|45_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string).MakeByRefType() }, null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.On_Program.hook_PromptUserForNewestTMLVersionLaunched>(typeof(global::Terraria.Program).GetMethod("<PortFilesFromXtoY>g__PromptUserForNewestTMLVersionLaunched|45_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string).MakeByRefType() }, null), value);
 			}
 		}
 	}

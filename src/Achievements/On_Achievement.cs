@@ -45,7 +45,7 @@ namespace Terraria.Achievements
                 {
                     // The binding flags cover both public and non-public instance members, so the
                     // lookup does not depend on the constructor's access level.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_ctor>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_ctor>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null)), value);
                 }
 
                 // Removal repeats the same lookup and must receive the same delegate instance that
@@ -56,7 +56,7 @@ namespace Terraria.Achievements
                     // The constructor lookup here must stay identical to the one in add. If the
                     // two differ, remove targets a different method and the original hook stays in
                     // place.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_ctor>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_ctor>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null)), value);
                 }
             }
 
@@ -86,14 +86,14 @@ namespace Terraria.Achievements
                 {
                     // The type array picks the exact overload, so only Invoke(Achievement) is
                     // targeted.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_Invoke>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_Invoke>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement) }, null)), value);
                 }
 
                 // The removal lookup must match the add lookup exactly, down to the parameter
                 // list, or the hook is not detached.
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_Invoke>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_Invoke>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement) }, null)), value);
                 }
             }
 
@@ -120,14 +120,14 @@ namespace Terraria.Achievements
                 {
                     // All three parameter types must match in that order for the lookup to find
                     // BeginInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_BeginInvoke>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement), typeof(System.AsyncCallback), typeof(object) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_BeginInvoke>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement), typeof(System.AsyncCallback), typeof(object) }, null)), value);
                 }
 
                 // Detaching needs the same delegate instance and the same three-parameter lookup
                 // used in add.
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_BeginInvoke>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement), typeof(System.AsyncCallback), typeof(object) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_BeginInvoke>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.Achievement), typeof(System.AsyncCallback), typeof(object) }, null)), value);
                 }
             }
 
@@ -153,13 +153,13 @@ namespace Terraria.Achievements
                 {
                     // The lookup is keyed on the IAsyncResult parameter type, so only that
                     // signature is targeted.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_EndInvoke>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.AchievementCompleted.hook_EndInvoke>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
                 }
 
                 // The removal mirrors add and must pass the very delegate that was attached.
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_EndInvoke>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.AchievementCompleted.hook_EndInvoke>((typeof(Terraria.Achievements.Achievement.AchievementCompleted).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
                 }
             }
         }
@@ -187,13 +187,13 @@ namespace Terraria.Achievements
             {
                 // This selects the constructor that takes a single string, since the lookup is
                 // done by parameter type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_ctor>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_ctor>((typeof(Terraria.Achievements.Achievement).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
 
             // Removal repeats the same string-parameter lookup used in add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_ctor>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_ctor>((typeof(Terraria.Achievements.Achievement).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
         }
 
@@ -219,13 +219,13 @@ namespace Terraria.Achievements
             add
             {
                 // An empty Type[] here means "no parameters". It does not mean "any parameters".
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_ClearProgress>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("ClearProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_ClearProgress>((typeof(Terraria.Achievements.Achievement).GetMethod("ClearProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
 
             // The removal uses the same parameterless lookup as add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_ClearProgress>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("ClearProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_ClearProgress>((typeof(Terraria.Achievements.Achievement).GetMethod("ClearProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
         }
 
@@ -252,13 +252,13 @@ namespace Terraria.Achievements
             {
                 // The full generic type is needed in the type array because reflection compares
                 // closed generic types exactly.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_Load>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Collections.Generic.Dictionary<string, Newtonsoft.Json.Linq.JObject>) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_Load>((typeof(Terraria.Achievements.Achievement).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Collections.Generic.Dictionary<string, Newtonsoft.Json.Linq.JObject>) }, null)), value);
             }
 
             // Detaching resolves the same generic signature used in add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_Load>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Collections.Generic.Dictionary<string, Newtonsoft.Json.Linq.JObject>) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_Load>((typeof(Terraria.Achievements.Achievement).GetMethod("Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Collections.Generic.Dictionary<string, Newtonsoft.Json.Linq.JObject>) }, null)), value);
             }
         }
 
@@ -285,13 +285,13 @@ namespace Terraria.Achievements
             {
                 // The lookup is keyed on an AchievementCondition parameter, which keeps it
                 // distinct from AddConditions(AchievementCondition[]).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_AddCondition>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("AddCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_AddCondition>((typeof(Terraria.Achievements.Achievement).GetMethod("AddCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
             }
 
             // The removal lookup must match the add lookup exactly.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_AddCondition>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("AddCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_AddCondition>((typeof(Terraria.Achievements.Achievement).GetMethod("AddCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
             }
         }
 
@@ -318,13 +318,13 @@ namespace Terraria.Achievements
             {
                 // The binding flags include NonPublic, so the hook can reach this method even if
                 // it is not public.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_OnConditionComplete>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("OnConditionComplete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_OnConditionComplete>((typeof(Terraria.Achievements.Achievement).GetMethod("OnConditionComplete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
             }
 
             // Detach with the same delegate instance that was used in add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_OnConditionComplete>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("OnConditionComplete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_OnConditionComplete>((typeof(Terraria.Achievements.Achievement).GetMethod("OnConditionComplete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition) }, null)), value);
             }
         }
 
@@ -350,13 +350,13 @@ namespace Terraria.Achievements
             {
                 // The type array holds the interface type, so a method declared with a concrete
                 // tracker type would not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.IAchievementTracker) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("UseTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.IAchievementTracker) }, null)), value);
             }
 
             // The removal mirrors add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.IAchievementTracker) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("UseTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.IAchievementTracker) }, null)), value);
             }
         }
 
@@ -383,13 +383,13 @@ namespace Terraria.Achievements
             {
                 // The lookup uses both the name UseTrackerFromCondition and a single string
                 // parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseTrackerFromCondition>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseTrackerFromCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseTrackerFromCondition>((typeof(Terraria.Achievements.Achievement).GetMethod("UseTrackerFromCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
 
             // The removal repeats the same name and parameter lookup.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseTrackerFromCondition>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseTrackerFromCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseTrackerFromCondition>((typeof(Terraria.Achievements.Achievement).GetMethod("UseTrackerFromCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
         }
 
@@ -414,13 +414,13 @@ namespace Terraria.Achievements
             add
             {
                 // The empty type array limits this hook to the overload with no parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseConditionsCompletedTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseConditionsCompletedTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
 
             // Removal must use the same empty type array, or it resolves to the other overload.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseConditionsCompletedTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseConditionsCompletedTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
         }
 
@@ -447,14 +447,14 @@ namespace Terraria.Achievements
             {
                 // The lookup uses the real method name with typeof(string[]) to pick the array
                 // overload. The suffix is not part of the lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseConditionsCompletedTracker_StringArray>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string[]) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_UseConditionsCompletedTracker_StringArray>((typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string[]) }, null)), value);
             }
 
             // Detaching must also pass typeof(string[]), or it would target the parameterless
             // overload.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseConditionsCompletedTracker_StringArray>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string[]) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_UseConditionsCompletedTracker_StringArray>((typeof(Terraria.Achievements.Achievement).GetMethod("UseConditionsCompletedTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string[]) }, null)), value);
             }
         }
 
@@ -479,13 +479,13 @@ namespace Terraria.Achievements
             add
             {
                 // The empty type array restricts the match to the no-argument signature.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_ClearTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("ClearTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_ClearTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("ClearTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
 
             // The removal mirrors add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_ClearTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("ClearTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_ClearTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("ClearTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
         }
 
@@ -510,13 +510,13 @@ namespace Terraria.Achievements
             add
             {
                 // The lookup is by name with no parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_GetTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("GetTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_GetTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("GetTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
 
             // Detach with the same delegate instance used in add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_GetTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("GetTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_GetTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("GetTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)), value);
             }
         }
 
@@ -541,13 +541,13 @@ namespace Terraria.Achievements
             add
             {
                 // The lookup is by name plus one string parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_GetConditionTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("GetConditionTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_GetConditionTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("GetConditionTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
 
             // The removal repeats the same lookup as add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_GetConditionTracker>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("GetConditionTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_GetConditionTracker>((typeof(Terraria.Achievements.Achievement).GetMethod("GetConditionTracker", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
         }
 
@@ -573,13 +573,13 @@ namespace Terraria.Achievements
             {
                 // The array type in the lookup keeps this distinct from the single-condition
                 // AddCondition.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_AddConditions>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("AddConditions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition[]) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_AddConditions>((typeof(Terraria.Achievements.Achievement).GetMethod("AddConditions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition[]) }, null)), value);
             }
 
             // Detaching must use the same array-typed lookup.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_AddConditions>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("AddConditions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition[]) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_AddConditions>((typeof(Terraria.Achievements.Achievement).GetMethod("AddConditions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCondition[]) }, null)), value);
             }
         }
 
@@ -604,13 +604,13 @@ namespace Terraria.Achievements
             add
             {
                 // The lookup is by name plus one string parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_GetCondition>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("GetCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_GetCondition>((typeof(Terraria.Achievements.Achievement).GetMethod("GetCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
 
             // The removal mirrors add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_GetCondition>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("GetCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_GetCondition>((typeof(Terraria.Achievements.Achievement).GetMethod("GetCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null)), value);
             }
         }
 
@@ -635,13 +635,13 @@ namespace Terraria.Achievements
             add
             {
                 // The type array must name AchievementCategory exactly for the method to be found.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_SetCategory>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("SetCategory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCategory) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_Achievement.hook_SetCategory>((typeof(Terraria.Achievements.Achievement).GetMethod("SetCategory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCategory) }, null)), value);
             }
 
             // Detach with the same delegate instance and the same lookup used in add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_SetCategory>(((System.Reflection.MethodBase)typeof(Terraria.Achievements.Achievement).GetMethod("SetCategory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCategory) }, null)), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_Achievement.hook_SetCategory>((typeof(Terraria.Achievements.Achievement).GetMethod("SetCategory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.Achievements.AchievementCategory) }, null)), value);
             }
         }
     }

@@ -319,11 +319,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(PlayerDrawLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			HookEndpointManager.Add<hook_cctor>(typeof(PlayerDrawLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(PlayerDrawLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			HookEndpointManager.Remove<hook_cctor>(typeof(PlayerDrawLayers).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -605,13 +605,13 @@ public static class On_PlayerDrawLayers
 			// found as well. The Type[] picks the overload. PlayerDrawSet is passed by ref in the
 			// original, so the lookup needs MakeByRefType(); plain typeof(PlayerDrawSet) would not
 			// match and GetMethod would return null.
-			HookEndpointManager.Add<hook_DrawPlayer_extra_TorsoPlus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_extra_TorsoPlus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
 			// The lookup must be identical to the one in add. If the two ever differ, remove would
 			// name a different method, or none, than the one add detoured.
-			HookEndpointManager.Remove<hook_DrawPlayer_extra_TorsoPlus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_extra_TorsoPlus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -619,11 +619,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_extra_TorsoMinus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_extra_TorsoMinus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_extra_TorsoMinus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_extra_TorsoMinus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_TorsoMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -631,11 +631,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_extra_MountPlus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_extra_MountPlus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_extra_MountPlus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_extra_MountPlus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountPlus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -643,11 +643,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_extra_MountMinus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_extra_MountMinus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_extra_MountMinus>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_extra_MountMinus>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_extra_MountMinus", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -657,7 +657,7 @@ public static class On_PlayerDrawLayers
 		{
 			// With three parameters, only the first is by ref. CompositePlayerDrawContext and
 			// DrawData are passed by value, so they are listed with plain typeof.
-			HookEndpointManager.Add<hook_DrawCompositeArmorPiece>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawCompositeArmorPiece", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Add<hook_DrawCompositeArmorPiece>(typeof(PlayerDrawLayers).GetMethod("DrawCompositeArmorPiece", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(CompositePlayerDrawContext),
@@ -667,7 +667,7 @@ public static class On_PlayerDrawLayers
 		// Repeats the add lookup element by element; both arrays must change together.
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawCompositeArmorPiece>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawCompositeArmorPiece", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Remove<hook_DrawCompositeArmorPiece>(typeof(PlayerDrawLayers).GetMethod("DrawCompositeArmorPiece", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(CompositePlayerDrawContext),
@@ -684,11 +684,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_01_BackHair>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_BackHair", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_01_BackHair>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_BackHair", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_01_BackHair>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_BackHair", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_01_BackHair>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_BackHair", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -696,11 +696,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_02_MountBehindPlayer>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_02_MountBehindPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_02_MountBehindPlayer>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_02_MountBehindPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_02_MountBehindPlayer>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_02_MountBehindPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_02_MountBehindPlayer>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_02_MountBehindPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -708,11 +708,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_03_Carpet>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_Carpet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_03_Carpet>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_Carpet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_03_Carpet>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_Carpet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_03_Carpet>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_Carpet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -720,11 +720,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_03_PortableStool>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_PortableStool", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_03_PortableStool>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_PortableStool", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_03_PortableStool>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_PortableStool", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_03_PortableStool>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_03_PortableStool", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -732,11 +732,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_04_ElectrifiedDebuffBack>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_04_ElectrifiedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_04_ElectrifiedDebuffBack>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_04_ElectrifiedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_04_ElectrifiedDebuffBack>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_04_ElectrifiedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_04_ElectrifiedDebuffBack>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_04_ElectrifiedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -744,11 +744,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_05_ForbiddenSetRing>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_ForbiddenSetRing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_05_ForbiddenSetRing>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_ForbiddenSetRing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_05_ForbiddenSetRing>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_ForbiddenSetRing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_05_ForbiddenSetRing>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_ForbiddenSetRing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -756,11 +756,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_01_3_BackHead>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_3_BackHead", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_01_3_BackHead>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_3_BackHead", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_01_3_BackHead>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_3_BackHead", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_01_3_BackHead>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_3_BackHead", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -768,11 +768,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_01_2_JimsCloak>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_2_JimsCloak", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_01_2_JimsCloak>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_2_JimsCloak", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_01_2_JimsCloak>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_2_JimsCloak", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_01_2_JimsCloak>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_01_2_JimsCloak", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -780,11 +780,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_05_2_SafemanSun>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_2_SafemanSun", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_05_2_SafemanSun>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_2_SafemanSun", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_05_2_SafemanSun>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_2_SafemanSun", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_05_2_SafemanSun>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_05_2_SafemanSun", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -792,11 +792,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_06_WebbedDebuffBack>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_06_WebbedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_06_WebbedDebuffBack>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_06_WebbedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_06_WebbedDebuffBack>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_06_WebbedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_06_WebbedDebuffBack>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_06_WebbedDebuffBack", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -804,11 +804,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_07_LeinforsHairShampoo>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_07_LeinforsHairShampoo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_07_LeinforsHairShampoo>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_07_LeinforsHairShampoo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_07_LeinforsHairShampoo>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_07_LeinforsHairShampoo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_07_LeinforsHairShampoo>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_07_LeinforsHairShampoo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -819,7 +819,7 @@ public static class On_PlayerDrawLayers
 			// Unlike most lookups, PlayerDrawSet here is plain typeof without MakeByRefType,
 			// because the original takes it by value. Adding MakeByRefType would make GetMethod
 			// find nothing. Three int parameters follow, for head, body and legs in that order.
-			HookEndpointManager.Add<hook_DrawPlayer_08_PlayerVisuallyHasFullArmorSet>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_PlayerVisuallyHasFullArmorSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			HookEndpointManager.Add<hook_DrawPlayer_08_PlayerVisuallyHasFullArmorSet>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_PlayerVisuallyHasFullArmorSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 			{
 				typeof(PlayerDrawSet),
 				typeof(int),
@@ -830,7 +830,7 @@ public static class On_PlayerDrawLayers
 		// Must repeat the by-value PlayerDrawSet and the three ints exactly as add does.
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_08_PlayerVisuallyHasFullArmorSet>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_PlayerVisuallyHasFullArmorSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			HookEndpointManager.Remove<hook_DrawPlayer_08_PlayerVisuallyHasFullArmorSet>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_PlayerVisuallyHasFullArmorSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 			{
 				typeof(PlayerDrawSet),
 				typeof(int),
@@ -844,11 +844,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_08_Backpacks>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_Backpacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_08_Backpacks>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_Backpacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_08_Backpacks>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_Backpacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_08_Backpacks>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_Backpacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -856,11 +856,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_08_1_Tails>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_1_Tails", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_08_1_Tails>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_1_Tails", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_08_1_Tails>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_1_Tails", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_08_1_Tails>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_08_1_Tails", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -868,11 +868,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_10_BackAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_10_BackAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_10_BackAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_10_BackAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_10_BackAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_10_BackAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_10_BackAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_10_BackAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -880,11 +880,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_09_Wings>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_09_Wings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_09_Wings>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_09_Wings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_09_Wings>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_09_Wings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_09_Wings>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_09_Wings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -892,11 +892,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_12_1_BalloonFronts>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_1_BalloonFronts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_12_1_BalloonFronts>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_1_BalloonFronts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_12_1_BalloonFronts>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_1_BalloonFronts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_12_1_BalloonFronts>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_1_BalloonFronts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -904,11 +904,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_11_Balloons>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_11_Balloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_11_Balloons>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_11_Balloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_11_Balloons>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_11_Balloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_11_Balloons>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_11_Balloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -916,11 +916,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_12_Skin>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_12_Skin>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_12_Skin>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_12_Skin>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -932,11 +932,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_IsBottomOverridden>((MethodBase)typeof(PlayerDrawLayers).GetMethod("IsBottomOverridden", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_IsBottomOverridden>(typeof(PlayerDrawLayers).GetMethod("IsBottomOverridden", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_IsBottomOverridden>((MethodBase)typeof(PlayerDrawLayers).GetMethod("IsBottomOverridden", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_IsBottomOverridden>(typeof(PlayerDrawLayers).GetMethod("IsBottomOverridden", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -944,11 +944,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ShouldOverrideLegs_CheckPants>((MethodBase)typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckPants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_ShouldOverrideLegs_CheckPants>(typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckPants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ShouldOverrideLegs_CheckPants>((MethodBase)typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckPants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_ShouldOverrideLegs_CheckPants>(typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckPants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -956,11 +956,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ShouldOverrideLegs_CheckShoes>((MethodBase)typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckShoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_ShouldOverrideLegs_CheckShoes>(typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckShoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ShouldOverrideLegs_CheckShoes>((MethodBase)typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckShoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_ShouldOverrideLegs_CheckShoes>(typeof(PlayerDrawLayers).GetMethod("ShouldOverrideLegs_CheckShoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -968,11 +968,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_12_Skin_Composite>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin_Composite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_12_Skin_Composite>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin_Composite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_12_Skin_Composite>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin_Composite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_12_Skin_Composite>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_Skin_Composite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -980,11 +980,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_12_SkinComposite_BackArmShirt>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_SkinComposite_BackArmShirt", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_12_SkinComposite_BackArmShirt>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_SkinComposite_BackArmShirt", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_12_SkinComposite_BackArmShirt>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_SkinComposite_BackArmShirt", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_12_SkinComposite_BackArmShirt>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_12_SkinComposite_BackArmShirt", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -992,11 +992,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_13_Leggings>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_13_Leggings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_13_Leggings>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_13_Leggings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_13_Leggings>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_13_Leggings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_13_Leggings>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_13_Leggings", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1006,7 +1006,7 @@ public static class On_PlayerDrawLayers
 		{
 			// Six entries: the by-ref PlayerDrawSet, then int, Texture2D, Color, int, bool. The
 			// two ints sit apart, so swapping any pair changes which overload is requested.
-			HookEndpointManager.Add<hook_DrawSittingLongCoats>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawSittingLongCoats", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Add<hook_DrawSittingLongCoats>(typeof(PlayerDrawLayers).GetMethod("DrawSittingLongCoats", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(int),
@@ -1019,7 +1019,7 @@ public static class On_PlayerDrawLayers
 		// Same six types in the same order as add.
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawSittingLongCoats>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawSittingLongCoats", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Remove<hook_DrawSittingLongCoats>(typeof(PlayerDrawLayers).GetMethod("DrawSittingLongCoats", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(int),
@@ -1037,7 +1037,7 @@ public static class On_PlayerDrawLayers
 		{
 			// Five entries, the specialLegCoat int of DrawSittingLongCoats absent. Texture2D
 			// follows drawinfo directly.
-			HookEndpointManager.Add<hook_DrawSittingLegs>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawSittingLegs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+			HookEndpointManager.Add<hook_DrawSittingLegs>(typeof(PlayerDrawLayers).GetMethod("DrawSittingLegs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Texture2D),
@@ -1049,7 +1049,7 @@ public static class On_PlayerDrawLayers
 		// Same five types in the same order as add.
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawSittingLegs>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawSittingLegs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+			HookEndpointManager.Remove<hook_DrawSittingLegs>(typeof(PlayerDrawLayers).GetMethod("DrawSittingLegs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Texture2D),
@@ -1064,11 +1064,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_14_Shoes>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_Shoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_14_Shoes>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_Shoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_14_Shoes>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_Shoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_14_Shoes>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_Shoes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1076,11 +1076,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_14_2_GlassSlipperSparkles>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_2_GlassSlipperSparkles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_14_2_GlassSlipperSparkles>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_2_GlassSlipperSparkles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_14_2_GlassSlipperSparkles>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_2_GlassSlipperSparkles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_14_2_GlassSlipperSparkles>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_14_2_GlassSlipperSparkles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1088,11 +1088,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_15_SkinLongCoat>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_15_SkinLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_15_SkinLongCoat>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_15_SkinLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_15_SkinLongCoat>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_15_SkinLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_15_SkinLongCoat>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_15_SkinLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1100,11 +1100,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_16_ArmorLongCoat>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_16_ArmorLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_16_ArmorLongCoat>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_16_ArmorLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_16_ArmorLongCoat>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_16_ArmorLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_16_ArmorLongCoat>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_16_ArmorLongCoat", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1112,11 +1112,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_17_Torso>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_Torso", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_17_Torso>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_Torso", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_17_Torso>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_Torso", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_17_Torso>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_Torso", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1128,11 +1128,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_17_TorsoComposite>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_TorsoComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_17_TorsoComposite>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_TorsoComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_17_TorsoComposite>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_TorsoComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_17_TorsoComposite>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_17_TorsoComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1140,11 +1140,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_18_OffhandAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_18_OffhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_18_OffhandAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_18_OffhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_18_OffhandAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_18_OffhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_18_OffhandAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_18_OffhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1152,11 +1152,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_JimsDroneRadio>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_JimsDroneRadio", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_JimsDroneRadio>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_JimsDroneRadio", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_JimsDroneRadio>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_JimsDroneRadio", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_JimsDroneRadio>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_JimsDroneRadio", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1164,11 +1164,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_19_WaistAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_19_WaistAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_19_WaistAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_19_WaistAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_19_WaistAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_19_WaistAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_19_WaistAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_19_WaistAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1176,11 +1176,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_20_NeckAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_20_NeckAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_20_NeckAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_20_NeckAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_20_NeckAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_20_NeckAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_20_NeckAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_20_NeckAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1188,11 +1188,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_21_Head>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_21_Head>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_21_Head>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_21_Head>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1200,11 +1200,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_21_2_FinchNest>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_2_FinchNest", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_21_2_FinchNest>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_2_FinchNest", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_21_2_FinchNest>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_2_FinchNest", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_21_2_FinchNest>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_2_FinchNest", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1218,11 +1218,11 @@ public static class On_PlayerDrawLayers
 		{
 			// The single entry is typeof(Player), not a ref type, matching the by-value Player
 			// parameter.
-			HookEndpointManager.Add<hook_DrawPlayer_Head_GetTVScreen>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_Head_GetTVScreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Player) }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_Head_GetTVScreen>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_Head_GetTVScreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Player) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_Head_GetTVScreen>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_Head_GetTVScreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Player) }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_Head_GetTVScreen>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_Head_GetTVScreen", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Player) }, null), value);
 		}
 	}
 
@@ -1231,7 +1231,7 @@ public static class On_PlayerDrawLayers
 		add
 		{
 			// Two entries: the by-ref PlayerDrawSet and the int hat item id.
-			HookEndpointManager.Add<hook_GetHatStacks>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetHatStacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_GetHatStacks>(typeof(PlayerDrawLayers).GetMethod("GetHatStacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(int)
@@ -1239,7 +1239,7 @@ public static class On_PlayerDrawLayers
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GetHatStacks>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetHatStacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_GetHatStacks>(typeof(PlayerDrawLayers).GetMethod("GetHatStacks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(int)
@@ -1254,7 +1254,7 @@ public static class On_PlayerDrawLayers
 			// Two of the three entries are by ref: drawinfo and helmetOffset. The final Vector2
 			// hatOffset is by value. Dropping MakeByRefType from the second entry would fail the
 			// lookup.
-			HookEndpointManager.Add<hook_DrawPlayer_21_Head_GetSpecialHatDrawPosition>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_GetSpecialHatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Add<hook_DrawPlayer_21_Head_GetSpecialHatDrawPosition>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_GetSpecialHatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Vector2).MakeByRefType(),
@@ -1264,7 +1264,7 @@ public static class On_PlayerDrawLayers
 		// Keeps the same mix of by-ref and by-value Vector2 as add.
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_21_Head_GetSpecialHatDrawPosition>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_GetSpecialHatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Remove<hook_DrawPlayer_21_Head_GetSpecialHatDrawPosition>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_GetSpecialHatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Vector2).MakeByRefType(),
@@ -1277,11 +1277,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_21_Head_TheFace>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_TheFace", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_21_Head_TheFace>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_TheFace", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_21_Head_TheFace>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_TheFace", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_21_Head_TheFace>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_Head_TheFace", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1289,11 +1289,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_21_1_Magiluminescence>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_1_Magiluminescence", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_21_1_Magiluminescence>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_1_Magiluminescence", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_21_1_Magiluminescence>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_1_Magiluminescence", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_21_1_Magiluminescence>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_21_1_Magiluminescence", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1301,11 +1301,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_22_FaceAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_22_FaceAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_22_FaceAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_22_FaceAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_22_FaceAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_22_FaceAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_22_FaceAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_22_FaceAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1313,11 +1313,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawTiedBalloons>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawTiedBalloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawTiedBalloons>(typeof(PlayerDrawLayers).GetMethod("DrawTiedBalloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawTiedBalloons>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawTiedBalloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawTiedBalloons>(typeof(PlayerDrawLayers).GetMethod("DrawTiedBalloons", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1327,7 +1327,7 @@ public static class On_PlayerDrawLayers
 		{
 			// Both Vector2 entries are by value, unlike the hat-position lookup, where one is by
 			// ref.
-			HookEndpointManager.Add<hook_DrawStarboardRainbowTrail>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawStarboardRainbowTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Add<hook_DrawStarboardRainbowTrail>(typeof(PlayerDrawLayers).GetMethod("DrawStarboardRainbowTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Vector2),
@@ -1336,7 +1336,7 @@ public static class On_PlayerDrawLayers
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawStarboardRainbowTrail>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawStarboardRainbowTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Remove<hook_DrawStarboardRainbowTrail>(typeof(PlayerDrawLayers).GetMethod("DrawStarboardRainbowTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Vector2),
@@ -1349,11 +1349,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawMeowcartTrail>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawMeowcartTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawMeowcartTrail>(typeof(PlayerDrawLayers).GetMethod("DrawMeowcartTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawMeowcartTrail>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawMeowcartTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawMeowcartTrail>(typeof(PlayerDrawLayers).GetMethod("DrawMeowcartTrail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1361,11 +1361,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_23_MountFront>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_23_MountFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_23_MountFront>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_23_MountFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_23_MountFront>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_23_MountFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_23_MountFront>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_23_MountFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1373,11 +1373,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_24_Pulley>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_24_Pulley", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_24_Pulley>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_24_Pulley", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_24_Pulley>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_24_Pulley", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_24_Pulley>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_24_Pulley", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1385,11 +1385,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_25_Shield>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_25_Shield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_25_Shield>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_25_Shield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_25_Shield>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_25_Shield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_25_Shield>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_25_Shield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1397,11 +1397,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_26_SolarShield>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_26_SolarShield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_26_SolarShield>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_26_SolarShield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_26_SolarShield>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_26_SolarShield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_26_SolarShield>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_26_SolarShield", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1409,11 +1409,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_27_HeldItem>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_27_HeldItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_27_HeldItem>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_27_HeldItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_27_HeldItem>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_27_HeldItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_27_HeldItem>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_27_HeldItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1421,11 +1421,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_28_ArmOverItem>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_28_ArmOverItem>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_28_ArmOverItem>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_28_ArmOverItem>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1433,11 +1433,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_28_ArmOverItemComposite>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItemComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_28_ArmOverItemComposite>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItemComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_28_ArmOverItemComposite>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItemComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_28_ArmOverItemComposite>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_28_ArmOverItemComposite", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1445,11 +1445,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_29_OnhandAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_29_OnhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_29_OnhandAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_29_OnhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_29_OnhandAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_29_OnhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_29_OnhandAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_29_OnhandAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1457,11 +1457,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_30_BladedGlove>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_30_BladedGlove", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_30_BladedGlove>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_30_BladedGlove", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_30_BladedGlove>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_30_BladedGlove", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_30_BladedGlove>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_30_BladedGlove", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1469,11 +1469,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_31_ProjectileOverArm>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_31_ProjectileOverArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_31_ProjectileOverArm>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_31_ProjectileOverArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_31_ProjectileOverArm>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_31_ProjectileOverArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_31_ProjectileOverArm>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_31_ProjectileOverArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1481,11 +1481,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_32_FrontAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_32_FrontAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_32_FrontAcc>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_32_FrontAcc>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1497,11 +1497,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_32_FrontAcc_FrontPart>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_FrontPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_32_FrontAcc_FrontPart>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_FrontPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_32_FrontAcc_FrontPart>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_FrontPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_32_FrontAcc_FrontPart>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_FrontPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1509,11 +1509,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_32_FrontAcc_BackPart>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_BackPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_32_FrontAcc_BackPart>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_BackPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_32_FrontAcc_BackPart>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_BackPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_32_FrontAcc_BackPart>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_32_FrontAcc_BackPart", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1521,11 +1521,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_33_FrozenOrWebbedDebuff>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_33_FrozenOrWebbedDebuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_33_FrozenOrWebbedDebuff>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_33_FrozenOrWebbedDebuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_33_FrozenOrWebbedDebuff>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_33_FrozenOrWebbedDebuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_33_FrozenOrWebbedDebuff>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_33_FrozenOrWebbedDebuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1533,11 +1533,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_34_ElectrifiedDebuffFront>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_34_ElectrifiedDebuffFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_34_ElectrifiedDebuffFront>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_34_ElectrifiedDebuffFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_34_ElectrifiedDebuffFront>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_34_ElectrifiedDebuffFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_34_ElectrifiedDebuffFront>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_34_ElectrifiedDebuffFront", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1545,11 +1545,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_35_IceBarrier>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_35_IceBarrier", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_35_IceBarrier>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_35_IceBarrier", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_35_IceBarrier>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_35_IceBarrier", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_35_IceBarrier>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_35_IceBarrier", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1557,11 +1557,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_36_CTG>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_36_CTG", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_36_CTG>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_36_CTG", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_36_CTG>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_36_CTG", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_36_CTG>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_36_CTG", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1569,11 +1569,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_37_BeetleBuff>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_37_BeetleBuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_37_BeetleBuff>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_37_BeetleBuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_37_BeetleBuff>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_37_BeetleBuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_37_BeetleBuff>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_37_BeetleBuff", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1581,11 +1581,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_38_EyebrellaCloud>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_38_EyebrellaCloud", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_38_EyebrellaCloud>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_38_EyebrellaCloud", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_38_EyebrellaCloud>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_38_EyebrellaCloud", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_38_EyebrellaCloud>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_38_EyebrellaCloud", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1596,11 +1596,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GetCompositeOffset_BackArm>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_BackArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_GetCompositeOffset_BackArm>(typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_BackArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GetCompositeOffset_BackArm>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_BackArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_GetCompositeOffset_BackArm>(typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_BackArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1608,11 +1608,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GetCompositeOffset_FrontArm>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_FrontArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_GetCompositeOffset_FrontArm>(typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_FrontArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GetCompositeOffset_FrontArm>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_FrontArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_GetCompositeOffset_FrontArm>(typeof(PlayerDrawLayers).GetMethod("GetCompositeOffset_FrontArm", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1622,11 +1622,11 @@ public static class On_PlayerDrawLayers
 		{
 			// Takes only the by-ref drawinfo. A handler can change it before or after calling
 			// orig, and the change is visible to the caller.
-			HookEndpointManager.Add<hook_DrawPlayer_TransformDrawData>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_TransformDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_TransformDrawData>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_TransformDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_TransformDrawData>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_TransformDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_TransformDrawData>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_TransformDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1635,7 +1635,7 @@ public static class On_PlayerDrawLayers
 		add
 		{
 			// float follows the by-ref PlayerDrawSet; the original has no other parameters.
-			HookEndpointManager.Add<hook_DrawPlayer_ScaleDrawData>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_ScaleDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_DrawPlayer_ScaleDrawData>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_ScaleDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(float)
@@ -1643,7 +1643,7 @@ public static class On_PlayerDrawLayers
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_ScaleDrawData>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_ScaleDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_DrawPlayer_ScaleDrawData>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_ScaleDrawData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(float)
@@ -1655,11 +1655,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_AddSelectionGlow>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_AddSelectionGlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_AddSelectionGlow>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_AddSelectionGlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_AddSelectionGlow>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_AddSelectionGlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_AddSelectionGlow>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_AddSelectionGlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1667,11 +1667,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_MakeIntoFirstFractalAfterImage>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_MakeIntoFirstFractalAfterImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_MakeIntoFirstFractalAfterImage>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_MakeIntoFirstFractalAfterImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_MakeIntoFirstFractalAfterImage>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_MakeIntoFirstFractalAfterImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_MakeIntoFirstFractalAfterImage>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_MakeIntoFirstFractalAfterImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1682,11 +1682,11 @@ public static class On_PlayerDrawLayers
 			// RenderAllLayers and RenderAllLayersSlow are separate methods with separate events. A
 			// detour on one does not touch the other, so a subscriber that must affect final
 			// rendering in both cases subscribes to both.
-			HookEndpointManager.Add<hook_DrawPlayer_RenderAllLayers>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_RenderAllLayers>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_RenderAllLayers>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_RenderAllLayers>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1696,7 +1696,7 @@ public static class On_PlayerDrawLayers
 		{
 			// Second routine with PlayerDrawSet by value: plain typeof, followed by Projectile. A
 			// handler's changes to drawinfo stay local to that call.
-			HookEndpointManager.Add<hook_DrawHeldProj>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawHeldProj", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_DrawHeldProj>(typeof(PlayerDrawLayers).GetMethod("DrawHeldProj", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(PlayerDrawSet),
 				typeof(Projectile)
@@ -1705,7 +1705,7 @@ public static class On_PlayerDrawLayers
 		// Same by-value PlayerDrawSet and Projectile as add.
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawHeldProj>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawHeldProj", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_DrawHeldProj>(typeof(PlayerDrawLayers).GetMethod("DrawHeldProj", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(PlayerDrawSet),
 				typeof(Projectile)
@@ -1718,11 +1718,11 @@ public static class On_PlayerDrawLayers
 		add
 		{
 			// The slow render path has its own detour, independent of DrawPlayer_RenderAllLayers.
-			HookEndpointManager.Add<hook_DrawPlayer_RenderAllLayersSlow>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayersSlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_RenderAllLayersSlow>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayersSlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_RenderAllLayersSlow>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayersSlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_RenderAllLayersSlow>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_RenderAllLayersSlow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1730,11 +1730,11 @@ public static class On_PlayerDrawLayers
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DrawPlayer_DrawSelectionRect>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_DrawSelectionRect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Add<hook_DrawPlayer_DrawSelectionRect>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_DrawSelectionRect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DrawPlayer_DrawSelectionRect>((MethodBase)typeof(PlayerDrawLayers).GetMethod("DrawPlayer_DrawSelectionRect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
+			HookEndpointManager.Remove<hook_DrawPlayer_DrawSelectionRect>(typeof(PlayerDrawLayers).GetMethod("DrawPlayer_DrawSelectionRect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(PlayerDrawSet).MakeByRefType() }, null), value);
 		}
 	}
 
@@ -1743,11 +1743,11 @@ public static class On_PlayerDrawLayers
 		add
 		{
 			// Lookup by a single int; no PlayerDrawSet is involved.
-			HookEndpointManager.Add<hook_IsArmorDrawnWhenInvisible>((MethodBase)typeof(PlayerDrawLayers).GetMethod("IsArmorDrawnWhenInvisible", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+			HookEndpointManager.Add<hook_IsArmorDrawnWhenInvisible>(typeof(PlayerDrawLayers).GetMethod("IsArmorDrawnWhenInvisible", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_IsArmorDrawnWhenInvisible>((MethodBase)typeof(PlayerDrawLayers).GetMethod("IsArmorDrawnWhenInvisible", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+			HookEndpointManager.Remove<hook_IsArmorDrawnWhenInvisible>(typeof(PlayerDrawLayers).GetMethod("IsArmorDrawnWhenInvisible", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -1757,7 +1757,7 @@ public static class On_PlayerDrawLayers
 		{
 			// Entries are the by-ref PlayerDrawSet, then Vector2 offset and Color by value, in the
 			// order of the original.
-			HookEndpointManager.Add<hook_GetFlatColoredCloneData>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetFlatColoredCloneData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Add<hook_GetFlatColoredCloneData>(typeof(PlayerDrawLayers).GetMethod("GetFlatColoredCloneData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Vector2),
@@ -1767,7 +1767,7 @@ public static class On_PlayerDrawLayers
 		// Same three types in the same order as add.
 		remove
 		{
-			HookEndpointManager.Remove<hook_GetFlatColoredCloneData>((MethodBase)typeof(PlayerDrawLayers).GetMethod("GetFlatColoredCloneData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Remove<hook_GetFlatColoredCloneData>(typeof(PlayerDrawLayers).GetMethod("GetFlatColoredCloneData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(PlayerDrawSet).MakeByRefType(),
 				typeof(Vector2),

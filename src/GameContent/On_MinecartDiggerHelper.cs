@@ -80,13 +80,13 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null)
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null)
                     , value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null)
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null)
                     , value);
             }
         }
@@ -157,7 +157,7 @@ namespace Terraria.GameContent
                 // level. If no constructor matches, GetConstructor returns null instead of
                 // throwing.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                     , value);
             }
             // Remove resolves the same MethodBase in the same way as add. To detach, a caller must
@@ -166,7 +166,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                     , value);
             }
         }
@@ -181,7 +181,7 @@ namespace Terraria.GameContent
                 // GetMethod returns null when the name, binding flags or parameter list do not
                 // match. That happens if the game method is renamed or its signature changes.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryDigging>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player),
                         typeof(global::Microsoft.Xna.Framework.Vector2),
                         typeof(int),
@@ -194,7 +194,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryDigging>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player),
                         typeof(global::Microsoft.Xna.Framework.Vector2),
                         typeof(int),
@@ -213,7 +213,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanConsumeATrackItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player)
                     }, null)
                     , value);
@@ -221,7 +221,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanConsumeATrackItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player)
                     }, null)
                     , value);
@@ -236,7 +236,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ConsumeATrackItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("ConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("ConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player)
                     }, null)
                     , value);
@@ -244,7 +244,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConsumeATrackItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("ConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("ConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player)
                     }, null)
                     , value);
@@ -258,7 +258,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindMinecartTrackItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("FindMinecartTrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("FindMinecartTrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player)
                     }, null)
                     , value);
@@ -266,7 +266,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindMinecartTrackItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("FindMinecartTrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("FindMinecartTrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player)
                     }, null)
                     , value);
@@ -281,7 +281,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PoundTrack>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
                     , value);
@@ -289,7 +289,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PoundTrack>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
                     , value);
@@ -305,7 +305,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AlreadyLeadsIntoWantedTrack>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
@@ -314,7 +314,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AlreadyLeadsIntoWantedTrack>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
@@ -333,7 +333,7 @@ namespace Terraria.GameContent
                 // MakeByRefType. Plain typeof(int?) would not match the out int? parameters, and
                 // GetMethod would return null.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetExpectedDirections>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(int?).MakeByRefType(),
@@ -348,7 +348,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetExpectedDirections>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(int?).MakeByRefType(),
@@ -368,7 +368,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoTheTracksConnectProperly>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
@@ -377,7 +377,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoTheTracksConnectProperly>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
@@ -393,7 +393,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CorrectTrackConnections>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
@@ -402,7 +402,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CorrectTrackConnections>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Microsoft.Xna.Framework.Point),
                         typeof(global::Microsoft.Xna.Framework.Point)
                     }, null)
@@ -418,7 +418,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasPickPower>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("HasPickPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("HasPickPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player),
                         typeof(int),
                         typeof(int)
@@ -428,7 +428,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasPickPower>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("HasPickPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("HasPickPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::Terraria.Player),
                         typeof(int),
                         typeof(int)
@@ -445,7 +445,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanGetPastTile>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanGetPastTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanGetPastTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(int),
                         typeof(int)
                     }, null)
@@ -454,7 +454,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanGetPastTile>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanGetPastTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanGetPastTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(int),
                         typeof(int)
                     }, null)
@@ -470,7 +470,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaceATrack>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PlaceATrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PlaceATrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(int),
                         typeof(int)
                     }, null)
@@ -479,7 +479,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaceATrack>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PlaceATrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PlaceATrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(int),
                         typeof(int)
                     }, null)
@@ -495,7 +495,7 @@ namespace Terraria.GameContent
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MineTheTileIfNecessary>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("MineTheTileIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("MineTheTileIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(int),
                         typeof(int)
                     }, null)
@@ -504,7 +504,7 @@ namespace Terraria.GameContent
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MineTheTileIfNecessary>(
-                    (global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("MineTheTileIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("MineTheTileIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(int),
                         typeof(int)
                     }, null)

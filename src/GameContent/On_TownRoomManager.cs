@@ -33,10 +33,10 @@ public static class On_TownRoomManager {
         // GetMethod picks the overload only by this exact parameter type array. Public, NonPublic
         // and Instance are all set so the lookup still works if the method's visibility changes.
         // If the types drift from the real signature, a different method or none is matched.
-        add => HookEndpointManager.Add<hook_AddOccupantsToList_int_int_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.Collections.Generic.List<int>) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_AddOccupantsToList_int_int_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.Collections.Generic.List<int>) }, null), value);
         // Remove must resolve the same MethodInfo as add, or the handler stays attached. That is
         // why both accessors repeat the identical lookup.
-        remove => HookEndpointManager.Remove<hook_AddOccupantsToList_int_int_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.Collections.Generic.List<int>) }, null), (Delegate) value);
+        remove => HookEndpointManager.Remove<hook_AddOccupantsToList_int_int_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.Collections.Generic.List<int>) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_AddOccupantsToList_Point_List1(Terraria.GameContent.TownRoomManager self, Microsoft.Xna.Framework.Point tilePosition, System.Collections.Generic.List<int> occupants);
@@ -44,16 +44,16 @@ public static class On_TownRoomManager {
     public delegate void hook_AddOccupantsToList_Point_List1(orig_AddOccupantsToList_Point_List1 orig, Terraria.GameContent.TownRoomManager self, Microsoft.Xna.Framework.Point tilePosition, System.Collections.Generic.List<int> occupants);
     public static event hook_AddOccupantsToList_Point_List1 AddOccupantsToList_Point_List1 {
         // This lookup differs from the int overload's only in its type array: Point then List.
-        add => HookEndpointManager.Add<hook_AddOccupantsToList_Point_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Point), typeof(System.Collections.Generic.List<int>) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_AddOccupantsToList_Point_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Point), typeof(System.Collections.Generic.List<int>) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_AddOccupantsToList_Point_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Point), typeof(System.Collections.Generic.List<int>) }, null), value);
+        remove => HookEndpointManager.Remove<hook_AddOccupantsToList_Point_List1>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("AddOccupantsToList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Microsoft.Xna.Framework.Point), typeof(System.Collections.Generic.List<int>) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_HasRoomQuick(Terraria.GameContent.TownRoomManager self, int npcID);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_HasRoomQuick(orig_HasRoomQuick orig, Terraria.GameContent.TownRoomManager self, int npcID);
     public static event hook_HasRoomQuick HasRoomQuick {
-        add => HookEndpointManager.Add<hook_HasRoomQuick>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoomQuick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_HasRoomQuick>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoomQuick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_HasRoomQuick>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoomQuick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_HasRoomQuick>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoomQuick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
     }
     /// <summary>
     /// The out parameter appears in both delegates. A hook must assign roomPosition on every path,
@@ -66,8 +66,8 @@ public static class On_TownRoomManager {
     public static event hook_HasRoom HasRoom {
         // An out parameter is a by-ref type in reflection. typeof(Point) alone would not match it,
         // so MakeByRefType is required to find HasRoom(int, out Point).
-        add => HookEndpointManager.Add<hook_HasRoom>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point).MakeByRefType() }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_HasRoom>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point).MakeByRefType() }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_HasRoom>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Remove<hook_HasRoom>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("HasRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point).MakeByRefType() }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_SetRoom_int_int_int(Terraria.GameContent.TownRoomManager self, int npcID, int x, int y);
@@ -78,16 +78,16 @@ public static class On_TownRoomManager {
     /// intercept calls that go through the other.
     /// </summary>
     public static event hook_SetRoom_int_int_int SetRoom_int_int_int {
-        add => HookEndpointManager.Add<hook_SetRoom_int_int_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_SetRoom_int_int_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_SetRoom_int_int_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_SetRoom_int_int_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_SetRoom_int_Point(Terraria.GameContent.TownRoomManager self, int npcID, Microsoft.Xna.Framework.Point pt);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_SetRoom_int_Point(orig_SetRoom_int_Point orig, Terraria.GameContent.TownRoomManager self, int npcID, Microsoft.Xna.Framework.Point pt);
     public static event hook_SetRoom_int_Point SetRoom_int_Point {
-        add => HookEndpointManager.Add<hook_SetRoom_int_Point>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_SetRoom_int_Point>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_SetRoom_int_Point>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Remove<hook_SetRoom_int_Point>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("SetRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Point) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_KickOut_NPC(Terraria.GameContent.TownRoomManager self, Terraria.NPC n);
@@ -98,16 +98,16 @@ public static class On_TownRoomManager {
     /// to subscribe to both.
     /// </summary>
     public static event hook_KickOut_NPC KickOut_NPC {
-        add => HookEndpointManager.Add<hook_KickOut_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_KickOut_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_KickOut_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), value);
+        remove => HookEndpointManager.Remove<hook_KickOut_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_KickOut_int(Terraria.GameContent.TownRoomManager self, int npcType);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_KickOut_int(orig_KickOut_int orig, Terraria.GameContent.TownRoomManager self, int npcType);
     public static event hook_KickOut_int KickOut_int {
-        add => HookEndpointManager.Add<hook_KickOut_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_KickOut_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_KickOut_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_KickOut_int>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("KickOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_DisplayRooms(Terraria.GameContent.TownRoomManager self);
@@ -116,8 +116,8 @@ public static class On_TownRoomManager {
     public static event hook_DisplayRooms DisplayRooms {
         // The empty type array restricts the match to a parameterless DisplayRooms. An overload
         // that takes parameters is not hooked.
-        add => HookEndpointManager.Add<hook_DisplayRooms>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("DisplayRooms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_DisplayRooms>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("DisplayRooms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_DisplayRooms>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("DisplayRooms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+        remove => HookEndpointManager.Remove<hook_DisplayRooms>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("DisplayRooms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Save(Terraria.GameContent.TownRoomManager self, System.IO.BinaryWriter writer);
@@ -129,8 +129,8 @@ public static class On_TownRoomManager {
     /// of step.
     /// </summary>
     public static event hook_Save Save {
-        add => HookEndpointManager.Add<hook_Save>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryWriter) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_Save>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryWriter) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_Save>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryWriter) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Save>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryWriter) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Load(Terraria.GameContent.TownRoomManager self, System.IO.BinaryReader reader);
@@ -139,8 +139,8 @@ public static class On_TownRoomManager {
     public static event hook_Load Load {
         // The reader is positioned by whatever ran before. A Load hook that reads without calling
         // orig, or calls orig after reading, changes which bytes the original sees.
-        add => HookEndpointManager.Add<hook_Load>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryReader) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_Load>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryReader) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_Load>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryReader) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Load>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IO.BinaryReader) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Clear(Terraria.GameContent.TownRoomManager self);
@@ -148,8 +148,8 @@ public static class On_TownRoomManager {
     public delegate void hook_Clear(orig_Clear orig, Terraria.GameContent.TownRoomManager self);
     public static event hook_Clear Clear {
         // Like DisplayRooms, this matches only the parameterless Clear.
-        add => HookEndpointManager.Add<hook_Clear>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_Clear>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_Clear>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+        remove => HookEndpointManager.Remove<hook_Clear>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate byte orig_GetHouseholdStatus(Terraria.GameContent.TownRoomManager self, Terraria.NPC n);
@@ -160,8 +160,8 @@ public static class On_TownRoomManager {
     /// no other signal that it came from a hook.
     /// </summary>
     public static event hook_GetHouseholdStatus GetHouseholdStatus {
-        add => HookEndpointManager.Add<hook_GetHouseholdStatus>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("GetHouseholdStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_GetHouseholdStatus>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("GetHouseholdStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_GetHouseholdStatus>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("GetHouseholdStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), value);
+        remove => HookEndpointManager.Remove<hook_GetHouseholdStatus>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("GetHouseholdStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanNPCsLiveWithEachOther_int_NPC(Terraria.GameContent.TownRoomManager self, int npc1ByType, Terraria.NPC npc2);
@@ -172,8 +172,8 @@ public static class On_TownRoomManager {
     /// object for the first resident.
     /// </summary>
     public static event hook_CanNPCsLiveWithEachOther_int_NPC CanNPCsLiveWithEachOther_int_NPC {
-        add => HookEndpointManager.Add<hook_CanNPCsLiveWithEachOther_int_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Terraria.NPC) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_int_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Terraria.NPC) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_CanNPCsLiveWithEachOther_int_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Terraria.NPC) }, null), value);
+        remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_int_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(Terraria.NPC) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanNPCsLiveWithEachOther_NPC_NPC(Terraria.GameContent.TownRoomManager self, Terraria.NPC npc1, Terraria.NPC npc2);
@@ -184,8 +184,8 @@ public static class On_TownRoomManager {
     /// are separated only by the method name passed to GetMethod.
     /// </summary>
     public static event hook_CanNPCsLiveWithEachOther_NPC_NPC CanNPCsLiveWithEachOther_NPC_NPC {
-        add => HookEndpointManager.Add<hook_CanNPCsLiveWithEachOther_NPC_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_NPC_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_CanNPCsLiveWithEachOther_NPC_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), value);
+        remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_NPC_NPC>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanNPCsLiveWithEachOther_ShopHelper(Terraria.GameContent.TownRoomManager self, Terraria.NPC npc1, Terraria.NPC npc2);
@@ -197,8 +197,8 @@ public static class On_TownRoomManager {
     /// this method.
     /// </summary>
     public static event hook_CanNPCsLiveWithEachOther_ShopHelper CanNPCsLiveWithEachOther_ShopHelper {
-        add => HookEndpointManager.Add<hook_CanNPCsLiveWithEachOther_ShopHelper>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther_ShopHelper", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_ShopHelper>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther_ShopHelper", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_CanNPCsLiveWithEachOther_ShopHelper>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther_ShopHelper", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), value);
+        remove => HookEndpointManager.Remove<hook_CanNPCsLiveWithEachOther_ShopHelper>(typeof(Terraria.GameContent.TownRoomManager).GetMethod("CanNPCsLiveWithEachOther_ShopHelper", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Terraria.NPC), typeof(Terraria.NPC) }, null), value);
     }
     /// <summary>
     /// Delegate types for the static constructor are declared, and an event in this class attaches
@@ -209,8 +209,8 @@ public static class On_TownRoomManager {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
     public static event hook_cctor cctor {
-        add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {  }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {  }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {  }, null), value);
+        remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {  }, null), value);
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(Terraria.GameContent.TownRoomManager self);
@@ -222,7 +222,7 @@ public static class On_TownRoomManager {
     /// only after orig returns.
     /// </summary>
     public static event hook_ctor ctor {
-        add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), (Delegate) value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), (Delegate) value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.GameContent.TownRoomManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
     }
 }

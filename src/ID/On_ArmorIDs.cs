@@ -22,10 +22,10 @@ namespace Terraria.ID
             // included so that a private or internal constructor is still found. The empty Type
             // array limits the match to the parameterless overload. When no such constructor
             // exists, GetConstructor returns null.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             // Keep this lookup identical to the one in add. Both must resolve to the same
             // constructor so that add and remove act on the same hook.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
         }
         /// <summary>
         /// The call into the original constructor body, or into the next hook in the chain, that a
@@ -58,8 +58,8 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Same pattern as the outer event, aimed at Head's parameterless instance constructor.
@@ -68,8 +68,8 @@ namespace Terraria.ID
             {
                 // The typeof in add and in remove must name the same type. If a block is copied
                 // for a new group, change both, along with the self type of the delegates below.
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Head).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Calls the original Head constructor, or the next hook, with the given self.
@@ -98,8 +98,8 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps only Head.Sets' parameterless instance constructor. The hook_ctor here
@@ -109,8 +109,8 @@ namespace Terraria.ID
                 {
                     // Looked up by reflection on each add, like the outer events. The type named
                     // here must match the remove line.
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Head.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Head.Sets self);
@@ -134,8 +134,8 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Body's parameterless instance constructor. The delegate type resolves to
@@ -144,8 +144,8 @@ namespace Terraria.ID
             public static event hook_ctor ctor
             {
                 // Add and remove both target Body by typeof, and they must stay in step.
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Body).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Body self);
@@ -163,16 +163,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Body.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Body.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Body.Sets self);
@@ -192,8 +192,8 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Legs' parameterless instance constructor. The self passed in is a Legs
@@ -201,8 +201,8 @@ namespace Terraria.ID
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Legs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Legs self);
@@ -220,16 +220,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Legs.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Legs.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Legs.Sets self);
@@ -249,16 +249,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps HandOn's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOn).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.HandOn self);
@@ -276,16 +276,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps HandOn.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOn.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.HandOn.Sets self);
@@ -305,16 +305,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps HandOff's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOff).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.HandOff self);
@@ -332,16 +332,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps HandOff.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.HandOff.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.HandOff.Sets self);
@@ -361,16 +361,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Back's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Back).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Back self);
@@ -388,16 +388,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Back.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Back.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Back.Sets self);
@@ -417,16 +417,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Front's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Front).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Front self);
@@ -444,16 +444,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Front.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Front.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Front.Sets self);
@@ -473,16 +473,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Shoe's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Shoe).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Shoe self);
@@ -500,16 +500,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Shoe.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Shoe.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Shoe.Sets self);
@@ -529,16 +529,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Waist's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Waist).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Waist self);
@@ -556,16 +556,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Waist.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Waist.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Waist.Sets self);
@@ -585,16 +585,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Wing's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Wing).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Wing self);
@@ -612,8 +612,8 @@ namespace Terraria.ID
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Wing.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Wing.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Wing.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Wing.Sets self);
@@ -634,16 +634,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Shield's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Shield).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Shield self);
@@ -662,16 +662,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Neck's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Neck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Neck self);
@@ -690,16 +690,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Face's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Face).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Face self);
@@ -717,16 +717,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Face.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Face.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Face.Sets self);
@@ -746,16 +746,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Balloon's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Balloon).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Balloon self);
@@ -773,16 +773,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Balloon.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Balloon.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Balloon.Sets self);
@@ -803,8 +803,8 @@ namespace Terraria.ID
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.RocketBoots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.RocketBoots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.RocketBoots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.RocketBoots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.RocketBoots self);
@@ -823,16 +823,16 @@ namespace Terraria.ID
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor
             {
-                add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
             }
             /// <summary>
             /// Wraps Beard's parameterless instance constructor.
             /// </summary>
             public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Beard).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(Terraria.ID.ArmorIDs.Beard self);
@@ -850,16 +850,16 @@ namespace Terraria.ID
                 public delegate void hook_cctor(orig_cctor orig);
                 public static event hook_cctor cctor
                 {
-                    add => HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_cctor>(typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
                 }
                 /// <summary>
                 /// Wraps Beard.Sets' parameterless instance constructor.
                 /// </summary>
                 public static event hook_ctor ctor
                 {
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(Terraria.ID.ArmorIDs.Beard.Sets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
                 }
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(Terraria.ID.ArmorIDs.Beard.Sets self);

@@ -70,11 +70,11 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -111,13 +111,13 @@ namespace Terraria.Net
 				{
 					// The lookup includes both Public and NonPublic instance members, so the hook
 					// attaches even if the target's visibility changes.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_Invoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(int) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_Invoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(int) }, null), value);
 				}
 				remove
 				{
 					// Must repeat the Add lookup exactly. A different MethodBase would leave the
 					// handler attached.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_Invoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(int) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_Invoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(int) }, null), value);
 				}
 			}
 
@@ -129,23 +129,23 @@ namespace Terraria.Net
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_BeginInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_BeginInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 					{
 						typeof(int),
 						typeof(global::System.AsyncCallback),
 						typeof(object)
-					}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					}, null), value);
 				}
 				remove
 				{
 					// Removal repeats the three-type array (int, AsyncCallback, object) so it
 					// resolves the same BeginInvoke as Add.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_BeginInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_BeginInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 					{
 						typeof(int),
 						typeof(global::System.AsyncCallback),
 						typeof(object)
-					}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					}, null), value);
 				}
 			}
 
@@ -156,11 +156,11 @@ namespace Terraria.Net
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_EndInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_EndInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(IAsyncResult) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_EndInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(IAsyncResult) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_EndInvoke>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(IAsyncResult) }, null), value);
 				}
 			}
 
@@ -175,19 +175,19 @@ namespace Terraria.Net
 				{
 					// Only the (object, IntPtr) constructor exists on a delegate type, so this
 					// lookup resolves just that one.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_ctor>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_ctor>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.IntPtr)
-					}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					}, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_ctor>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.Net.On_NetManager.BroadcastCondition.hook_ctor>(typeof(global::Terraria.Net.NetManager.BroadcastCondition).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.IntPtr)
-					}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+					}, null), value);
 				}
 			}
 		}
@@ -202,11 +202,11 @@ namespace Terraria.Net
 			{
 				// Runs around NetManager construction. Fields the original constructor sets are
 				// not yet assigned before orig is called.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.NetManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -222,21 +222,21 @@ namespace Terraria.Net
 			// delegate instance that Add received.
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Read>(typeof(global::Terraria.Net.NetManager).GetMethod("Read", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Read>(typeof(global::Terraria.Net.NetManager).GetMethod("Read", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(BinaryReader),
 					typeof(int),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Read>(typeof(global::Terraria.Net.NetManager).GetMethod("Read", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Read>(typeof(global::Terraria.Net.NetManager).GetMethod("Read", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(BinaryReader),
 					typeof(int),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -249,19 +249,19 @@ namespace Terraria.Net
 			add
 			{
 				// The int is ignoreClient, the client index to skip during the broadcast.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Broadcast_NetPacket_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Broadcast_NetPacket_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 				{
 					typeof(NetPacket),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Broadcast_NetPacket_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Broadcast_NetPacket_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 				{
 					typeof(NetPacket),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -276,21 +276,21 @@ namespace Terraria.Net
 			{
 				// The condition delegate is passed through to orig. A handler can wrap or replace
 				// it before calling orig to change which clients receive the packet.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Broadcast_NetPacket_BroadcastCondition_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Broadcast_NetPacket_BroadcastCondition_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(NetPacket),
 					typeof(NetManager.BroadcastCondition),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Broadcast_NetPacket_BroadcastCondition_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Broadcast_NetPacket_BroadcastCondition_int>(typeof(global::Terraria.Net.NetManager).GetMethod("Broadcast", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(NetPacket),
 					typeof(NetManager.BroadcastCondition),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -303,17 +303,17 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -321,17 +321,17 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BroadcastOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("BroadcastOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BroadcastOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("BroadcastOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BroadcastOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("BroadcastOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BroadcastOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("BroadcastOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -339,17 +339,17 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToServerOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToServerOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToServerOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToServerOrLoopback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerOrLoopback", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -357,17 +357,17 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToServerAndSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerAndSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToServerAndSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerAndSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToServerAndSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerAndSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToServerAndSelf>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServerAndSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -375,17 +375,17 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToServer>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToServer>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToServer>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToServer>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1]
 				{
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -396,19 +396,19 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToClient>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToClient", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendToClient>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToClient", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 				{
 					typeof(NetPacket),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToClient>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToClient", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendToClient>(typeof(global::Terraria.Net.NetManager).GetMethod("SendToClient", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 				{
 					typeof(NetPacket),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -423,19 +423,19 @@ namespace Terraria.Net
 				// SendData is the hook closest to the socket. The other send methods hooked here
 				// are in its namespace, but whether they route through it depends on NetManager's
 				// own body.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendData>(typeof(global::Terraria.Net.NetManager).GetMethod("SendData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendData>(typeof(global::Terraria.Net.NetManager).GetMethod("SendData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 				{
 					typeof(Sockets.ISocket),
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendData>(typeof(global::Terraria.Net.NetManager).GetMethod("SendData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[2]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendData>(typeof(global::Terraria.Net.NetManager).GetMethod("SendData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
 				{
 					typeof(Sockets.ISocket),
 					typeof(NetPacket)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -450,11 +450,11 @@ namespace Terraria.Net
 			{
 				// The lone parameter is the callback's state object; its contents depend on the
 				// caller.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendCallback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendCallback", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SendCallback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendCallback", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(object) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendCallback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendCallback", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendCallback>(typeof(global::Terraria.Net.NetManager).GetMethod("SendCallback", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(object) }, null), value);
 			}
 		}
 
@@ -466,21 +466,21 @@ namespace Terraria.Net
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogSend>(typeof(global::Terraria.Net.NetManager).GetMethod("LogSend", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogSend>(typeof(global::Terraria.Net.NetManager).GetMethod("LogSend", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(NetPacket),
 					typeof(int),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogSend>(typeof(global::Terraria.Net.NetManager).GetMethod("LogSend", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[3]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogSend>(typeof(global::Terraria.Net.NetManager).GetMethod("LogSend", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[3]
 				{
 					typeof(NetPacket),
 					typeof(int),
 					typeof(int)
-				}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 	}

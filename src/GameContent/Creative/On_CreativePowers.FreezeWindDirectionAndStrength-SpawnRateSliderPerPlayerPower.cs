@@ -114,12 +114,12 @@ namespace Terraria.GameContent.Creative {
                     // The type array must list the target's parameters exactly, in order. If
                     // CustomizeButton gains, loses or reorders a parameter, this lookup binds a
                     // different overload or none at all.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_CustomizeButton>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_CustomizeButton>(typeof(CreativePowers.FreezeRainPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), value);
                 }
                 remove {
                     // Remove must resolve the same MethodBase as Add so that the handler
                     // registered there is the one taken off. Keep these two lookups identical.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_CustomizeButton>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_CustomizeButton>(typeof(CreativePowers.FreezeRainPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), value);
                 }
             }
 
@@ -129,10 +129,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.FreezeRainPower.hook_GetButtonTextKey GetButtonTextKey {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_GetButtonTextKey>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_GetButtonTextKey>(typeof(CreativePowers.FreezeRainPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_GetButtonTextKey>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_GetButtonTextKey>(typeof(CreativePowers.FreezeRainPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 
@@ -142,10 +142,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.FreezeRainPower.hook_GetIsUnlocked GetIsUnlocked {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_GetIsUnlocked>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_GetIsUnlocked>(typeof(CreativePowers.FreezeRainPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_GetIsUnlocked>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_GetIsUnlocked>(typeof(CreativePowers.FreezeRainPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 
@@ -155,10 +155,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.FreezeRainPower.hook_Save Save {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_Save>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_Save>(typeof(CreativePowers.FreezeRainPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_Save>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_Save>(typeof(CreativePowers.FreezeRainPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), value);
                 }
             }
 
@@ -171,10 +171,10 @@ namespace Terraria.GameContent.Creative {
                 add {
                     // The parameter list is BinaryReader then int. Swapping their order in this
                     // array finds no method.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_Load>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_Load>(typeof(CreativePowers.FreezeRainPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_Load>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_Load>(typeof(CreativePowers.FreezeRainPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
             }
 
@@ -184,10 +184,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.FreezeRainPower.hook_ValidateWorld ValidateWorld {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_ValidateWorld>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_ValidateWorld>(typeof(CreativePowers.FreezeRainPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_ValidateWorld>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_ValidateWorld>(typeof(CreativePowers.FreezeRainPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
             }
 
@@ -197,10 +197,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.FreezeRainPower.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_ctor>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.FreezeRainPower.hook_ctor>(typeof(CreativePowers.FreezeRainPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_ctor>((System.Reflection.MethodBase)typeof(CreativePowers.FreezeRainPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.FreezeRainPower.hook_ctor>(typeof(CreativePowers.FreezeRainPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
         }
@@ -257,28 +257,28 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_CustomizeButton CustomizeButton {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_CustomizeButton>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_CustomizeButton>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_CustomizeButton>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_CustomizeButton>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("CustomizeButton", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UIElement) }, null), value);
                 }
             }
 
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_GetButtonTextKey GetButtonTextKey {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_GetButtonTextKey>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_GetButtonTextKey>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_GetButtonTextKey>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_GetButtonTextKey>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetButtonTextKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_GetIsUnlocked GetIsUnlocked {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_GetIsUnlocked>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_GetIsUnlocked>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_GetIsUnlocked>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_GetIsUnlocked>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 
@@ -287,10 +287,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_Save Save {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_Save>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_Save>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_Save>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_Save>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Save", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryWriter) }, null), value);
                 }
             }
 
@@ -300,19 +300,19 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_Load Load {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_Load>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_Load>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_Load>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_Load>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("Load", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
             }
 
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_ValidateWorld ValidateWorld {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_ValidateWorld>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_ValidateWorld>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_ValidateWorld>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_ValidateWorld>(typeof(CreativePowers.StopBiomeSpreadPower).GetMethod("ValidateWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(BinaryReader), typeof(int) }, null), value);
                 }
             }
 
@@ -322,10 +322,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.StopBiomeSpreadPower.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_ctor>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.StopBiomeSpreadPower.hook_ctor>(typeof(CreativePowers.StopBiomeSpreadPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_ctor>((System.Reflection.MethodBase)typeof(CreativePowers.StopBiomeSpreadPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.StopBiomeSpreadPower.hook_ctor>(typeof(CreativePowers.StopBiomeSpreadPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
         }
@@ -336,10 +336,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ctor>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ctor>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ctor>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ctor>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 
@@ -349,10 +349,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_GetShouldDisableSpawnsFor GetShouldDisableSpawnsFor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_GetShouldDisableSpawnsFor>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("GetShouldDisableSpawnsFor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_GetShouldDisableSpawnsFor>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("GetShouldDisableSpawnsFor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_GetShouldDisableSpawnsFor>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("GetShouldDisableSpawnsFor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_GetShouldDisableSpawnsFor>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("GetShouldDisableSpawnsFor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -361,10 +361,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_UpdateInfoFromSliderValueCache UpdateInfoFromSliderValueCache {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_UpdateInfoFromSliderValueCache>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_UpdateInfoFromSliderValueCache>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_UpdateInfoFromSliderValueCache>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_UpdateInfoFromSliderValueCache>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 
@@ -374,10 +374,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_RemapSliderValueToPowerValue RemapSliderValueToPowerValue {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_RemapSliderValueToPowerValue>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("RemapSliderValueToPowerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_RemapSliderValueToPowerValue>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("RemapSliderValueToPowerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_RemapSliderValueToPowerValue>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("RemapSliderValueToPowerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_RemapSliderValueToPowerValue>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("RemapSliderValueToPowerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
                 }
             }
 
@@ -386,10 +386,10 @@ namespace Terraria.GameContent.Creative {
             /// </summary>
             public static event On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ProvideSlider ProvideSlider {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ProvideSlider>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ProvideSlider>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ProvideSlider>((System.Reflection.MethodBase)typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CreativePowers.SpawnRateSliderPerPlayerPower.hook_ProvideSlider>(typeof(CreativePowers.SpawnRateSliderPerPlayerPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
 

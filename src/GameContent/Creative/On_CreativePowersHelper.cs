@@ -19,7 +19,7 @@ namespace Terraria.GameContent.Creative {
             add {
                 // BindingFlags include NonPublic so private helpers can be hooked. The parameter
                 // array must match the target exactly, otherwise the lookup finds nothing.
-                HookEndpointManager.Add<hook_GetPowerIconAsset>((MethodBase)typeof(CreativePowersHelper).GetMethod("GetPowerIconAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_GetPowerIconAsset>(typeof(CreativePowersHelper).GetMethod("GetPowerIconAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(string)
                 }, null), value);
             }
@@ -27,43 +27,43 @@ namespace Terraria.GameContent.Creative {
             // the same MethodBase that Add used. The handler must be the same delegate instance
             // that was added, or nothing is detached.
             remove {
-                HookEndpointManager.Remove<hook_GetPowerIconAsset>((MethodBase)typeof(CreativePowersHelper).GetMethod("GetPowerIconAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_GetPowerIconAsset>(typeof(CreativePowersHelper).GetMethod("GetPowerIconAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(string)
                 }, null), value);
             }
         }
         public static event hook_GetIconImage GetIconImage {
             add {
-                HookEndpointManager.Add<hook_GetIconImage>((MethodBase)typeof(CreativePowersHelper).GetMethod("GetIconImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_GetIconImage>(typeof(CreativePowersHelper).GetMethod("GetIconImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Point)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetIconImage>((MethodBase)typeof(CreativePowersHelper).GetMethod("GetIconImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_GetIconImage>(typeof(CreativePowersHelper).GetMethod("GetIconImage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Point)
                 }, null), value);
             }
         }
         public static event hook_CreateToggleButton CreateToggleButton {
             add {
-                HookEndpointManager.Add<hook_CreateToggleButton>((MethodBase)typeof(CreativePowersHelper).GetMethod("CreateToggleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_CreateToggleButton>(typeof(CreativePowersHelper).GetMethod("CreateToggleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(CreativePowerUIElementRequestInfo)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreateToggleButton>((MethodBase)typeof(CreativePowersHelper).GetMethod("CreateToggleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_CreateToggleButton>(typeof(CreativePowersHelper).GetMethod("CreateToggleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(CreativePowerUIElementRequestInfo)
                 }, null), value);
             }
         }
         public static event hook_CreateSimpleButton CreateSimpleButton {
             add {
-                HookEndpointManager.Add<hook_CreateSimpleButton>((MethodBase)typeof(CreativePowersHelper).GetMethod("CreateSimpleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_CreateSimpleButton>(typeof(CreativePowersHelper).GetMethod("CreateSimpleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(CreativePowerUIElementRequestInfo)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreateSimpleButton>((MethodBase)typeof(CreativePowersHelper).GetMethod("CreateSimpleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_CreateSimpleButton>(typeof(CreativePowersHelper).GetMethod("CreateSimpleButton", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(CreativePowerUIElementRequestInfo)
                 }, null), value);
             }
@@ -74,13 +74,13 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_AddPermissionTextIfNeeded AddPermissionTextIfNeeded {
             add {
-                HookEndpointManager.Add<hook_AddPermissionTextIfNeeded>((MethodBase)typeof(CreativePowersHelper).GetMethod("AddPermissionTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_AddPermissionTextIfNeeded>(typeof(CreativePowersHelper).GetMethod("AddPermissionTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(string).MakeByRefType()
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddPermissionTextIfNeeded>((MethodBase)typeof(CreativePowersHelper).GetMethod("AddPermissionTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_AddPermissionTextIfNeeded>(typeof(CreativePowersHelper).GetMethod("AddPermissionTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(string).MakeByRefType()
                 }, null), value);
@@ -92,13 +92,13 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_AddDescriptionIfNeeded AddDescriptionIfNeeded {
             add {
-                HookEndpointManager.Add<hook_AddDescriptionIfNeeded>((MethodBase)typeof(CreativePowersHelper).GetMethod("AddDescriptionIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_AddDescriptionIfNeeded>(typeof(CreativePowersHelper).GetMethod("AddDescriptionIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(string).MakeByRefType(),
                     typeof(string)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddDescriptionIfNeeded>((MethodBase)typeof(CreativePowersHelper).GetMethod("AddDescriptionIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_AddDescriptionIfNeeded>(typeof(CreativePowersHelper).GetMethod("AddDescriptionIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(string).MakeByRefType(),
                     typeof(string)
                 }, null), value);
@@ -110,14 +110,14 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_AddUnlockTextIfNeeded AddUnlockTextIfNeeded {
             add {
-                HookEndpointManager.Add<hook_AddUnlockTextIfNeeded>((MethodBase)typeof(CreativePowersHelper).GetMethod("AddUnlockTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_AddUnlockTextIfNeeded>(typeof(CreativePowersHelper).GetMethod("AddUnlockTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(string).MakeByRefType(),
                     typeof(bool),
                     typeof(string)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddUnlockTextIfNeeded>((MethodBase)typeof(CreativePowersHelper).GetMethod("AddUnlockTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_AddUnlockTextIfNeeded>(typeof(CreativePowersHelper).GetMethod("AddUnlockTextIfNeeded", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(string).MakeByRefType(),
                     typeof(bool),
                     typeof(string)
@@ -130,14 +130,14 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_CreateSlider CreateSlider {
             add {
-                HookEndpointManager.Add<hook_CreateSlider>((MethodBase)typeof(CreativePowersHelper).GetMethod("CreateSlider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_CreateSlider>(typeof(CreativePowersHelper).GetMethod("CreateSlider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Func<float>),
                     typeof(Action<float>),
                     typeof(Action)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreateSlider>((MethodBase)typeof(CreativePowersHelper).GetMethod("CreateSlider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_CreateSlider>(typeof(CreativePowersHelper).GetMethod("CreateSlider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Func<float>),
                     typeof(Action<float>),
                     typeof(Action)
@@ -146,12 +146,12 @@ namespace Terraria.GameContent.Creative {
         }
         public static event hook_UpdateUseMouseInterface UpdateUseMouseInterface {
             add {
-                HookEndpointManager.Add<hook_UpdateUseMouseInterface>((MethodBase)typeof(CreativePowersHelper).GetMethod("UpdateUseMouseInterface", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_UpdateUseMouseInterface>(typeof(CreativePowersHelper).GetMethod("UpdateUseMouseInterface", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(UIElement)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UpdateUseMouseInterface>((MethodBase)typeof(CreativePowersHelper).GetMethod("UpdateUseMouseInterface", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_UpdateUseMouseInterface>(typeof(CreativePowersHelper).GetMethod("UpdateUseMouseInterface", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(UIElement)
                 }, null), value);
             }
@@ -162,14 +162,14 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_UpdateUnlockStateByPower UpdateUnlockStateByPower {
             add {
-                HookEndpointManager.Add<hook_UpdateUnlockStateByPower>((MethodBase)typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_UpdateUnlockStateByPower>(typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(UIElement),
                     typeof(Color)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UpdateUnlockStateByPower>((MethodBase)typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_UpdateUnlockStateByPower>(typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(UIElement),
                     typeof(Color)
@@ -178,13 +178,13 @@ namespace Terraria.GameContent.Creative {
         }
         public static event hook_IsAvailableForPlayer IsAvailableForPlayer {
             add {
-                HookEndpointManager.Add<hook_IsAvailableForPlayer>((MethodBase)typeof(CreativePowersHelper).GetMethod("IsAvailableForPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_IsAvailableForPlayer>(typeof(CreativePowersHelper).GetMethod("IsAvailableForPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(int)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_IsAvailableForPlayer>((MethodBase)typeof(CreativePowersHelper).GetMethod("IsAvailableForPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_IsAvailableForPlayer>(typeof(CreativePowersHelper).GetMethod("IsAvailableForPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(int)
                 }, null), value);
@@ -196,14 +196,14 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_UpdateUnlockStateByPowerInternal UpdateUnlockStateByPowerInternal {
             add {
-                HookEndpointManager.Add<hook_UpdateUnlockStateByPowerInternal>((MethodBase)typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPowerInternal", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Add<hook_UpdateUnlockStateByPowerInternal>(typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPowerInternal", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(Color),
                     typeof(IGroupOptionButton)
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UpdateUnlockStateByPowerInternal>((MethodBase)typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPowerInternal", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+                HookEndpointManager.Remove<hook_UpdateUnlockStateByPowerInternal>(typeof(CreativePowersHelper).GetMethod("UpdateUnlockStateByPowerInternal", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(ICreativePower),
                     typeof(Color),
                     typeof(IGroupOptionButton)
@@ -216,10 +216,10 @@ namespace Terraria.GameContent.Creative {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(CreativePowersHelper).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(CreativePowersHelper).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(CreativePowersHelper).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(CreativePowersHelper).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -230,10 +230,10 @@ namespace Terraria.GameContent.Creative {
         public static class CreativePowerIconLocations {
             public static event hook_ctor ctor {
                 add {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
             }
 
@@ -247,10 +247,10 @@ namespace Terraria.GameContent.Creative {
             public delegate void hook_cctor(orig_cctor orig);
             public static event hook_cctor cctor {
                 add {
-                    HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Add<hook_cctor>(typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Remove<hook_cctor>(typeof(CreativePowersHelper.CreativePowerIconLocations).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
             }
             /// <summary>
@@ -359,10 +359,10 @@ namespace Terraria.GameContent.Creative {
         public delegate void hook_cctor(orig_cctor orig);
         public static event hook_cctor cctor {
             add {
-                HookEndpointManager.Add<hook_cctor>((MethodBase)typeof(CreativePowersHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_cctor>(typeof(CreativePowersHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_cctor>((MethodBase)typeof(CreativePowersHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_cctor>(typeof(CreativePowersHelper).GetConstructor(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 

@@ -38,14 +38,14 @@ namespace Terraria.GameContent.ItemDropRules
 				// the game's ReportDroprates ever takes different parameter types, GetMethod
 				// returns null and nothing useful is hooked, so this type array must track the
 				// target signature.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<IItemDropRuleChainAttempt>), typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<IItemDropRuleChainAttempt>), typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 			}
 			remove
 			{
 				// Removal repeats the same lookup so it resolves the same MethodBase as add. Only
 				// a delegate equal to the one passed to add is detached, so keep the handler
 				// instance instead of writing a fresh lambda here.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<IItemDropRuleChainAttempt>), typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<IItemDropRuleChainAttempt>), typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 			}
 		}
 
@@ -73,13 +73,13 @@ namespace Terraria.GameContent.ItemDropRules
 				// Static binding is used because OnFailedRoll belongs to the Chains class, not to
 				// an instance. The three types must stay in the order IItemDropRule,
 				// IItemDropRule, bool.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedRoll>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedRoll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedRoll>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedRoll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 			}
 			remove
 			{
 				// Removal must resolve the same MethodBase and be given the same delegate instance
 				// as the matching add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedRoll>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedRoll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedRoll>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedRoll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 			}
 		}
 
@@ -106,12 +106,12 @@ namespace Terraria.GameContent.ItemDropRules
 				// This lookup is the same as the one for OnFailedRoll except for the method name.
 				// The name string must match the game method exactly, because a rename elsewhere
 				// is not caught at compile time.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnSuccess>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnSuccess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnSuccess>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnSuccess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 			}
 			remove
 			{
 				// The handler passed here must be the same instance that was passed to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnSuccess>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnSuccess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnSuccess>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnSuccess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 			}
 		}
 
@@ -138,13 +138,13 @@ namespace Terraria.GameContent.ItemDropRules
 			{
 				// The method name is given as a string, so the compiler cannot check it. It must
 				// match the static Chains method exactly.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedConditions>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedConditions>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 			}
 			remove
 			{
 				// Removal uses the same lookup as add, so both stay in step only while their type
 				// arrays are identical.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedConditions>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.hook_OnFailedConditions>(typeof(global::Terraria.GameContent.ItemDropRules.Chains).GetMethod("OnFailedConditions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 			}
 		}
 
@@ -181,11 +181,11 @@ namespace Terraria.GameContent.ItemDropRules
 					// Instance binding is used here, unlike the static lookups on the outer class.
 					// The type array leaves out the receiver, because "self" in the delegates
 					// stands for the implicit this and is not a declared parameter.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 				}
 			}
 
@@ -214,11 +214,11 @@ namespace Terraria.GameContent.ItemDropRules
 				{
 					// Hooking is keyed on the method, not on an instance, so one handler sees
 					// calls from every TryIfFailedRandomRoll.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_CanChainIntoRule>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_CanChainIntoRule>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_CanChainIntoRule>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_CanChainIntoRule>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
 				}
 			}
 
@@ -250,11 +250,11 @@ namespace Terraria.GameContent.ItemDropRules
 					// GetConstructor is needed because a constructor cannot be found by name
 					// through GetMethod. The type array must match the (IItemDropRule, bool)
 					// overload exactly, or the lookup yields null.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfFailedRandomRoll.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfFailedRandomRoll).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 				}
 			}
 		}
@@ -282,11 +282,11 @@ namespace Terraria.GameContent.ItemDropRules
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 				}
 			}
 
@@ -309,11 +309,11 @@ namespace Terraria.GameContent.ItemDropRules
 				{
 					// This lookup is identical to the one for TryIfFailedRandomRoll except for the
 					// declaring type. Hooking one chain kind does not affect the others.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_CanChainIntoRule>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_CanChainIntoRule>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_CanChainIntoRule>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_CanChainIntoRule>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
 				}
 			}
 
@@ -336,11 +336,11 @@ namespace Terraria.GameContent.ItemDropRules
 				{
 					// The constructor lookup must match the (IItemDropRule, bool) overload
 					// exactly.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfSucceeded.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfSucceeded).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 				}
 			}
 		}
@@ -364,11 +364,11 @@ namespace Terraria.GameContent.ItemDropRules
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ReportDroprates>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::System.Collections.Generic.List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
 				}
 			}
 
@@ -390,11 +390,11 @@ namespace Terraria.GameContent.ItemDropRules
 				{
 					// This lookup has the same shape as the other CanChainIntoRule lookups but
 					// binds only to TryIfDoesntFillConditions.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_CanChainIntoRule>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_CanChainIntoRule>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_CanChainIntoRule>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_CanChainIntoRule>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetMethod("CanChainIntoRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ItemDropAttemptResult) }, null), value);
 				}
 			}
 
@@ -416,11 +416,11 @@ namespace Terraria.GameContent.ItemDropRules
 				{
 					// The constructor is resolved by its parameter types, (IItemDropRule, bool),
 					// in that order.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.ItemDropRules.On_Chains.TryIfDoesntFillConditions.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Chains.TryIfDoesntFillConditions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(bool) }, null), value);
 				}
 			}
 		}

@@ -11,10 +11,10 @@ namespace Terraria.GameContent.ItemDropRules {
         public static event On_CommonCode.hook_DropItemFromNPC DropItemFromNPC {
             // The parameter type list is the only thing that picks this overload, so it must match
             // hook_DropItemFromNPC and orig_DropItemFromNPC exactly: NPC, int, int, bool.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItemFromNPC>(typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
             // Remove must resolve the same MethodBase and receive the same delegate instance
             // passed to add, or the hook stays attached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItemFromNPC>(typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -22,8 +22,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// public method's parameter list, so only the name string tells the two apart.
         /// </summary>
         public static event On_CommonCode.hook__DropItemFromNPC _DropItemFromNPC {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook__DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook__DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook__DropItemFromNPC>(typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook__DropItemFromNPC>(typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// and the Type array alone selects the overload taking DropAttemptInfo, int, int, bool.
         /// </summary>
         public static event On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool DropItem_DropAttemptInfo_int_int_bool {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// calling orig, because callers of DropItem receive whatever the hook returns.
         /// </summary>
         public static event On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool DropItem_Rectangle_IEntitySource_int_int_bool {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// here would resolve the Rectangle-free variant to null instead.
         /// </summary>
         public static event On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int DropItem_Vector2_IEntitySource_int_int {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// skips orig drops that side effect as well as the item.
         /// </summary>
         public static event On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0 DropItemLocalPerClientAndSetNPCMoneyTo0 {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>((MethodBase)typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>((MethodBase)typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>(typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>(typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// value the hook sees as which.
         /// </summary>
         public static event On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer DropItemForEachInteractingPlayerOnThePlayer {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>((MethodBase)typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>((MethodBase)typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>(typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>(typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// index rather than an item id.
         /// </summary>
         public static event On_CommonCode.hook_ModifyItemDropFromNPC ModifyItemDropFromNPC {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_ModifyItemDropFromNPC>((MethodBase)typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_ModifyItemDropFromNPC>((MethodBase)typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonCode.hook_ModifyItemDropFromNPC>(typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonCode.hook_ModifyItemDropFromNPC>(typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
         }
 
         /// <summary>
@@ -154,49 +154,49 @@ namespace Terraria.GameContent.ItemDropRules {
         public static event MonoMod.Cil.ILContext.Manipulator DropItemFromNPC {
             // Modify is keyed by the On_ hook delegate type for the same method, so the generic
             // argument here must name the matching hook_ delegate, not an IL type.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItemFromNPC>(typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
             // Unmodify needs the same manipulator instance given to add, otherwise the IL change
             // remains in place.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItemFromNPC>(typeof(CommonCode).GetMethod("DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator _DropItemFromNPC {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook__DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook__DropItemFromNPC>((MethodBase)typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook__DropItemFromNPC>(typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook__DropItemFromNPC>(typeof(CommonCode).GetMethod("_DropItemFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DropItem_DropAttemptInfo_int_int_bool {
             // Like the On_ event, only the Type array separates this DropItem overload from the
             // other two.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItem_DropAttemptInfo_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.GameContent.ItemDropRules.DropAttemptInfo), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DropItem_Rectangle_IEntitySource_int_int_bool {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItem_Rectangle_IEntitySource_int_int_bool>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DropItem_Vector2_IEntitySource_int_int {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>((MethodBase)typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItem_Vector2_IEntitySource_int_int>(typeof(CommonCode).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.IEntitySource), typeof(System.Int32), typeof(System.Int32) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DropItemLocalPerClientAndSetNPCMoneyTo0 {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>((MethodBase)typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>((MethodBase)typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>(typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItemLocalPerClientAndSetNPCMoneyTo0>(typeof(CommonCode).GetMethod("DropItemLocalPerClientAndSetNPCMoneyTo0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DropItemForEachInteractingPlayerOnThePlayer {
             // The manipulator sees the whole body, including the chance numerator and denominator
             // logic, so IL edits here must keep the stack balanced for all seven arguments.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>((MethodBase)typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>((MethodBase)typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>(typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_DropItemForEachInteractingPlayerOnThePlayer>(typeof(CommonCode).GetMethod("DropItemForEachInteractingPlayerOnThePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32), typeof(Terraria.Utilities.UnifiedRandom), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ModifyItemDropFromNPC {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_ModifyItemDropFromNPC>((MethodBase)typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_ModifyItemDropFromNPC>((MethodBase)typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_CommonCode.hook_ModifyItemDropFromNPC>(typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_CommonCode.hook_ModifyItemDropFromNPC>(typeof(CommonCode).GetMethod("ModifyItemDropFromNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.NPC), typeof(System.Int32) }, null), value);
         }
     }
 }

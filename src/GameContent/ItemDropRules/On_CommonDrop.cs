@@ -12,8 +12,8 @@ namespace Terraria.GameContent.ItemDropRules {
             // GetConstructor with five int parameters selects the constructor; the delegate's
             // order is itemId, chanceDenominator, amountDroppedMinimum, amountDroppedMaximum,
             // chanceNumerator, with the numerator last.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_ctor>((MethodBase)typeof(CommonDrop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_ctor>((MethodBase)typeof(CommonDrop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_ctor>(typeof(CommonDrop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_ctor>(typeof(CommonDrop).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
         }
 
         /// <summary>
@@ -21,13 +21,13 @@ namespace Terraria.GameContent.ItemDropRules {
         /// attempt.
         /// </summary>
         public static event On_CommonDrop.hook_CanDrop CanDrop {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_CanDrop>((MethodBase)typeof(CommonDrop).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_CanDrop>((MethodBase)typeof(CommonDrop).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_CanDrop>(typeof(CommonDrop).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_CanDrop>(typeof(CommonDrop).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
         }
 
         public static event On_CommonDrop.hook_TryDroppingItem TryDroppingItem {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_TryDroppingItem>((MethodBase)typeof(CommonDrop).GetMethod("TryDroppingItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_TryDroppingItem>((MethodBase)typeof(CommonDrop).GetMethod("TryDroppingItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_TryDroppingItem>(typeof(CommonDrop).GetMethod("TryDroppingItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_TryDroppingItem>(typeof(CommonDrop).GetMethod("TryDroppingItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DropAttemptInfo) }, null), value);
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace Terraria.GameContent.ItemDropRules {
         /// rule's rates out of the report.
         /// </summary>
         public static event On_CommonDrop.hook_ReportDroprates ReportDroprates {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_ReportDroprates>((MethodBase)typeof(CommonDrop).GetMethod("ReportDroprates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_ReportDroprates>((MethodBase)typeof(CommonDrop).GetMethod("ReportDroprates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_CommonDrop.hook_ReportDroprates>(typeof(CommonDrop).GetMethod("ReportDroprates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_CommonDrop.hook_ReportDroprates>(typeof(CommonDrop).GetMethod("ReportDroprates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<DropRateInfo>), typeof(DropRateInfoChainFeed) }, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -28,14 +28,14 @@ namespace Terraria.GameContent.ItemDropRules {
             add {
                 // The Type array must match the parameter list exactly and in order. GetMethod
                 // picks the overload by these types and yields null when none matches.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SoulOfWhateverConditionCanDrop>((MethodBase) typeof(Conditions).GetMethod("SoulOfWhateverConditionCanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SoulOfWhateverConditionCanDrop>(typeof(Conditions).GetMethod("SoulOfWhateverConditionCanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
             }
             remove {
                 // Removal repeats the same lookup so it resolves the same MethodBase that Add
                 // used. Detaching also depends on passing the same delegate instance that was
                 // added. A new lambda with the same body is a different delegate and will not
                 // match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SoulOfWhateverConditionCanDrop>((MethodBase) typeof(Conditions).GetMethod("SoulOfWhateverConditionCanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SoulOfWhateverConditionCanDrop>(typeof(Conditions).GetMethod("SoulOfWhateverConditionCanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
             }
         }
 
@@ -48,10 +48,10 @@ namespace Terraria.GameContent.ItemDropRules {
             add {
                 // Public and NonPublic are both set so the constructor is found whatever its
                 // accessibility. Dropping NonPublic would miss a private or internal constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(Conditions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(Conditions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(Conditions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(Conditions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
 
@@ -84,10 +84,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // BindingFlags.Instance matches the self parameter carried by both delegates.
                     // A static CanDrop would not be found by this lookup.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>((MethodBase) typeof(Conditions.NeverTrue).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.NeverTrue).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((MethodBase) typeof(Conditions.NeverTrue).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.NeverTrue).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
             }
 
@@ -105,10 +105,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // The empty Type array selects the CanShowItemDropInUI overload that takes no
                     // arguments.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.NeverTrue).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(Conditions.NeverTrue).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.NeverTrue).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(Conditions.NeverTrue).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -124,10 +124,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>((MethodBase) typeof(Conditions.NeverTrue).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(Conditions.NeverTrue).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>((MethodBase) typeof(Conditions.NeverTrue).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(Conditions.NeverTrue).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -145,10 +145,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // Selects the parameterless NeverTrue constructor through the empty Type
                     // array.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(Conditions.NeverTrue).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(Conditions.NeverTrue).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(Conditions.NeverTrue).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(Conditions.NeverTrue).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
         }
@@ -174,10 +174,10 @@ namespace Terraria.GameContent.ItemDropRules {
             /// </summary>
             public static event hook_CanDrop CanDrop {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
             }
 
@@ -189,10 +189,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(Conditions.IsUsingSpecificAIValues).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -204,10 +204,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(Conditions.IsUsingSpecificAIValues).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(Conditions.IsUsingSpecificAIValues).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -228,10 +228,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // The Type array is int then float. Swapping the order or changing either type
                     // finds no constructor, and the lookup yields null.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(float)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(Conditions.IsUsingSpecificAIValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(float)}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(Conditions.IsUsingSpecificAIValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(float)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(Conditions.IsUsingSpecificAIValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(float)}, null), value);
                 }
             }
         }
@@ -255,10 +255,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // Attaches to the instance CanDrop(DropAttemptInfo) of
                     // FrostMoonDropGatingChance.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
             }
 
@@ -270,10 +270,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(Conditions.FrostMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -285,10 +285,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(Conditions.FrostMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(Conditions.FrostMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -301,10 +301,10 @@ namespace Terraria.GameContent.ItemDropRules {
             public static event hook_ctor ctor {
                 add {
                     // Selects the parameterless FrostMoonDropGatingChance constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(Conditions.FrostMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(Conditions.FrostMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(Conditions.FrostMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
         }
@@ -328,10 +328,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // Attaches to the instance CanDrop(DropAttemptInfo) of
                     // PumpkinMoonDropGatingChance.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
             }
 
@@ -343,10 +343,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -358,10 +358,10 @@ namespace Terraria.GameContent.ItemDropRules {
 
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(Conditions.PumpkinMoonDropGatingChance).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -374,10 +374,10 @@ namespace Terraria.GameContent.ItemDropRules {
             public static event hook_ctor ctor {
                 add {
                     // Selects the parameterless PumpkinMoonDropGatingChance constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(Conditions.PumpkinMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(Conditions.PumpkinMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(Conditions.PumpkinMoonDropGatingChance).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
         }
@@ -397,10 +397,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // Attaches to the instance CanDrop(DropAttemptInfo) of
                     // FrostMoonDropGateForTrophies.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDrop>(typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>(typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanDrop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(DropAttemptInfo)}, null), value);
                 }
             }
 
@@ -414,10 +414,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // The empty Type array selects the CanShowItemDropInUI overload that takes no
                     // arguments.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -431,10 +431,10 @@ namespace Terraria.GameContent.ItemDropRules {
                 add {
                     // The empty Type array selects the GetConditionDescription overload that takes
                     // no arguments.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(Conditions.FrostMoonDropGateForTrophies).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
 
@@ -447,10 +447,10 @@ namespace Terraria.GameContent.ItemDropRules {
             public static event hook_ctor ctor {
                 add {
                     // Selects the parameterless FrostMoonDropGateForTrophies constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(Conditions.FrostMoonDropGateForTrophies).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(Conditions.FrostMoonDropGateForTrophies).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(Conditions.FrostMoonDropGateForTrophies).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
             }
         }

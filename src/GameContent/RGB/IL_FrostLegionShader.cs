@@ -21,11 +21,11 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(FrostLegionShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
+				HookEndpointManager.Modify(typeof(FrostLegionShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(FrostLegionShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
+				HookEndpointManager.Unmodify(typeof(FrostLegionShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(FrostLegionShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Modify(typeof(FrostLegionShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -47,7 +47,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(FrostLegionShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(FrostLegionShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),

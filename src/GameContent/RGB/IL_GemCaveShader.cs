@@ -21,11 +21,11 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
+				HookEndpointManager.Modify(typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
+				HookEndpointManager.Unmodify(typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Modify(typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -47,7 +47,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),

@@ -20,11 +20,11 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GoblinArmyShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
+				HookEndpointManager.Modify(typeof(GoblinArmyShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GoblinArmyShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
+				HookEndpointManager.Unmodify(typeof(GoblinArmyShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Color), typeof(Color) }, null), value);
 			}
 		}
 		
@@ -36,7 +36,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GoblinArmyShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Modify(typeof(GoblinArmyShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -46,7 +46,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GoblinArmyShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(GoblinArmyShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -64,7 +64,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GoblinArmyShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Modify(typeof(GoblinArmyShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -74,7 +74,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GoblinArmyShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(GoblinArmyShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),

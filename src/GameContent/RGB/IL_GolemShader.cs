@@ -20,11 +20,11 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GolemShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Color) }, null), value);
+				HookEndpointManager.Modify(typeof(GolemShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Color) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GolemShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Color) }, null), value);
+				HookEndpointManager.Unmodify(typeof(GolemShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Color) }, null), value);
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GolemShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Modify(typeof(GolemShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -46,7 +46,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GolemShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(GolemShader).GetMethod("ProcessLowDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -64,7 +64,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Modify((MethodBase)typeof(GolemShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Modify(typeof(GolemShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -74,7 +74,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify((MethodBase)typeof(GolemShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Unmodify(typeof(GolemShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),

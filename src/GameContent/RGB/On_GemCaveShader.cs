@@ -38,7 +38,7 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Add((MethodBase)typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Add(typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -48,7 +48,7 @@ namespace Terraria.GameContent.RGB
 			}
 			remove
 			{
-				HookEndpointManager.Remove((MethodBase)typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+				HookEndpointManager.Remove(typeof(GemCaveShader).GetMethod("ProcessHighDetail", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 				{
 					typeof(RgbDevice),
 					typeof(Fragment),
@@ -76,11 +76,11 @@ namespace Terraria.GameContent.RGB
 		{
 			add
 			{
-				HookEndpointManager.Add((MethodBase)typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
+				HookEndpointManager.Add(typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove((MethodBase)typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
+				HookEndpointManager.Remove(typeof(GemCaveShader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Color), typeof(Color), typeof(Vector4[]), }, null), value);
 			}
 		}
 	}

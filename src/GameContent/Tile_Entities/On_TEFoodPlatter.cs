@@ -216,14 +216,14 @@ public static class On_TEFoodPlatter
 			// Add and Remove look the method up again on every call; both lookups must use the
 			// same name, binding flags and parameter types, or Remove targets a different method
 			// than Add did and the hook stays attached.
-			HookEndpointManager.Add<hook_RegisterTileEntityID>((MethodBase)typeof(TEFoodPlatter).GetMethod("RegisterTileEntityID", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_RegisterTileEntityID>(typeof(TEFoodPlatter).GetMethod("RegisterTileEntityID", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
 			// Remove detaches only the delegate instance given to Add, so keep a reference to it;
 			// a second lambda with the same body is a different delegate and leaves the first hook
 			// in place.
-			HookEndpointManager.Remove<hook_RegisterTileEntityID>((MethodBase)typeof(TEFoodPlatter).GetMethod("RegisterTileEntityID", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_RegisterTileEntityID>(typeof(TEFoodPlatter).GetMethod("RegisterTileEntityID", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -234,19 +234,19 @@ public static class On_TEFoodPlatter
 			// The Type array picks the overload by exact parameter types. If the target's
 			// signature changes and this array is not updated, GetMethod returns null and no
 			// method is hooked.
-			HookEndpointManager.Add<hook_NetPlaceEntityAttempt>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetPlaceEntityAttempt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_NetPlaceEntityAttempt>(typeof(TEFoodPlatter).GetMethod("NetPlaceEntityAttempt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_NetPlaceEntityAttempt>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetPlaceEntityAttempt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_NetPlaceEntityAttempt>(typeof(TEFoodPlatter).GetMethod("NetPlaceEntityAttempt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -257,19 +257,19 @@ public static class On_TEFoodPlatter
 			// NetPlaceEntity is looked up with BindingFlags.Static. Its orig and hook delegates
 			// have no self parameter, so the flag and the delegate shapes must change together if
 			// the target becomes an instance method.
-			HookEndpointManager.Add<hook_NetPlaceEntity>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetPlaceEntity", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_NetPlaceEntity>(typeof(TEFoodPlatter).GetMethod("NetPlaceEntity", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_NetPlaceEntity>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetPlaceEntity", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_NetPlaceEntity>(typeof(TEFoodPlatter).GetMethod("NetPlaceEntity", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -277,11 +277,11 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GenerateInstance>((MethodBase)typeof(TEFoodPlatter).GetMethod("GenerateInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_GenerateInstance>(typeof(TEFoodPlatter).GetMethod("GenerateInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GenerateInstance>((MethodBase)typeof(TEFoodPlatter).GetMethod("GenerateInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_GenerateInstance>(typeof(TEFoodPlatter).GetMethod("GenerateInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -291,11 +291,11 @@ public static class On_TEFoodPlatter
 		{
 			// GetConstructor with an empty Type array selects only the parameterless constructor,
 			// so constructors that take parameters are not intercepted by this event.
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(TEFoodPlatter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(TEFoodPlatter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(TEFoodPlatter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(TEFoodPlatter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -303,19 +303,19 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Place>((MethodBase)typeof(TEFoodPlatter).GetMethod("Place", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_Place>(typeof(TEFoodPlatter).GetMethod("Place", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Place>((MethodBase)typeof(TEFoodPlatter).GetMethod("Place", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_Place>(typeof(TEFoodPlatter).GetMethod("Place", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -325,19 +325,19 @@ public static class On_TEFoodPlatter
 		{
 			// IsTileValidForEntity is an instance method, so Instance is used, while the similar
 			// ValidTile below is static. The two lookups are not interchangeable.
-			HookEndpointManager.Add<hook_IsTileValidForEntity>((MethodBase)typeof(TEFoodPlatter).GetMethod("IsTileValidForEntity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_IsTileValidForEntity>(typeof(TEFoodPlatter).GetMethod("IsTileValidForEntity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_IsTileValidForEntity>((MethodBase)typeof(TEFoodPlatter).GetMethod("IsTileValidForEntity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_IsTileValidForEntity>(typeof(TEFoodPlatter).GetMethod("IsTileValidForEntity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -348,7 +348,7 @@ public static class On_TEFoodPlatter
 			// The six ints are matched by position, so the order x, y, type, style, direction,
 			// alternate must match the target exactly. Since every parameter is an int, a swap
 			// still compiles and finds the method.
-			HookEndpointManager.Add<hook_Hook_AfterPlacement>((MethodBase)typeof(TEFoodPlatter).GetMethod("Hook_AfterPlacement", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Add<hook_Hook_AfterPlacement>(typeof(TEFoodPlatter).GetMethod("Hook_AfterPlacement", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(int),
 				typeof(int),
@@ -356,11 +356,11 @@ public static class On_TEFoodPlatter
 				typeof(int),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Hook_AfterPlacement>((MethodBase)typeof(TEFoodPlatter).GetMethod("Hook_AfterPlacement", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
+			HookEndpointManager.Remove<hook_Hook_AfterPlacement>(typeof(TEFoodPlatter).GetMethod("Hook_AfterPlacement", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
 			{
 				typeof(int),
 				typeof(int),
@@ -368,7 +368,7 @@ public static class On_TEFoodPlatter
 				typeof(int),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -378,19 +378,19 @@ public static class On_TEFoodPlatter
 		{
 			// Kill is static and takes tile coordinates, not an entity, so its hook receives no
 			// self.
-			HookEndpointManager.Add<hook_Kill>((MethodBase)typeof(TEFoodPlatter).GetMethod("Kill", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_Kill>(typeof(TEFoodPlatter).GetMethod("Kill", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Kill>((MethodBase)typeof(TEFoodPlatter).GetMethod("Kill", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_Kill>(typeof(TEFoodPlatter).GetMethod("Kill", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -398,19 +398,19 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Find>((MethodBase)typeof(TEFoodPlatter).GetMethod("Find", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_Find>(typeof(TEFoodPlatter).GetMethod("Find", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Find>((MethodBase)typeof(TEFoodPlatter).GetMethod("Find", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_Find>(typeof(TEFoodPlatter).GetMethod("Find", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -418,19 +418,19 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ValidTile>((MethodBase)typeof(TEFoodPlatter).GetMethod("ValidTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_ValidTile>(typeof(TEFoodPlatter).GetMethod("ValidTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ValidTile>((MethodBase)typeof(TEFoodPlatter).GetMethod("ValidTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_ValidTile>(typeof(TEFoodPlatter).GetMethod("ValidTile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -438,19 +438,19 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_WriteExtraData>((MethodBase)typeof(TEFoodPlatter).GetMethod("WriteExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_WriteExtraData>(typeof(TEFoodPlatter).GetMethod("WriteExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(BinaryWriter),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_WriteExtraData>((MethodBase)typeof(TEFoodPlatter).GetMethod("WriteExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_WriteExtraData>(typeof(TEFoodPlatter).GetMethod("WriteExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(BinaryWriter),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -458,19 +458,19 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ReadExtraData>((MethodBase)typeof(TEFoodPlatter).GetMethod("ReadExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Add<hook_ReadExtraData>(typeof(TEFoodPlatter).GetMethod("ReadExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(BinaryReader),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ReadExtraData>((MethodBase)typeof(TEFoodPlatter).GetMethod("ReadExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Remove<hook_ReadExtraData>(typeof(TEFoodPlatter).GetMethod("ReadExtraData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(BinaryReader),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -484,11 +484,11 @@ public static class On_TEFoodPlatter
 		{
 			// An empty Type array selects the parameterless overload, which is the one that
 			// overrides object.ToString.
-			HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(TEFoodPlatter).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_ToString>(typeof(TEFoodPlatter).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(TEFoodPlatter).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_ToString>(typeof(TEFoodPlatter).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -496,11 +496,11 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DropItem>((MethodBase)typeof(TEFoodPlatter).GetMethod("DropItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_DropItem>(typeof(TEFoodPlatter).GetMethod("DropItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DropItem>((MethodBase)typeof(TEFoodPlatter).GetMethod("DropItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_DropItem>(typeof(TEFoodPlatter).GetMethod("DropItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -510,23 +510,23 @@ public static class On_TEFoodPlatter
 		{
 			// The Item parameter type must match exactly. A lookup against a base or derived type
 			// finds nothing.
-			HookEndpointManager.Add<hook_TryPlacing>((MethodBase)typeof(TEFoodPlatter).GetMethod("TryPlacing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			HookEndpointManager.Add<hook_TryPlacing>(typeof(TEFoodPlatter).GetMethod("TryPlacing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 			{
 				typeof(int),
 				typeof(int),
 				typeof(Item),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_TryPlacing>((MethodBase)typeof(TEFoodPlatter).GetMethod("TryPlacing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+			HookEndpointManager.Remove<hook_TryPlacing>(typeof(TEFoodPlatter).GetMethod("TryPlacing", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 			{
 				typeof(int),
 				typeof(int),
 				typeof(Item),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -536,21 +536,21 @@ public static class On_TEFoodPlatter
 		{
 			// OnPlayerInteraction and PlaceItemInFrame take the same Player, int, int signature.
 			// Only the name string tells the two lookups apart.
-			HookEndpointManager.Add<hook_OnPlayerInteraction>((MethodBase)typeof(TEFoodPlatter).GetMethod("OnPlayerInteraction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Add<hook_OnPlayerInteraction>(typeof(TEFoodPlatter).GetMethod("OnPlayerInteraction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(Player),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_OnPlayerInteraction>((MethodBase)typeof(TEFoodPlatter).GetMethod("OnPlayerInteraction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Remove<hook_OnPlayerInteraction>(typeof(TEFoodPlatter).GetMethod("OnPlayerInteraction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(Player),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -558,11 +558,11 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_FitsFoodPlatter>((MethodBase)typeof(TEFoodPlatter).GetMethod("FitsFoodPlatter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Item) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_FitsFoodPlatter>(typeof(TEFoodPlatter).GetMethod("FitsFoodPlatter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Item) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_FitsFoodPlatter>((MethodBase)typeof(TEFoodPlatter).GetMethod("FitsFoodPlatter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Item) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_FitsFoodPlatter>(typeof(TEFoodPlatter).GetMethod("FitsFoodPlatter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(Item) }, null), value);
 		}
 	}
 
@@ -570,21 +570,21 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_PlaceItemInFrame>((MethodBase)typeof(TEFoodPlatter).GetMethod("PlaceItemInFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Add<hook_PlaceItemInFrame>(typeof(TEFoodPlatter).GetMethod("PlaceItemInFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(Player),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_PlaceItemInFrame>((MethodBase)typeof(TEFoodPlatter).GetMethod("PlaceItemInFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+			HookEndpointManager.Remove<hook_PlaceItemInFrame>(typeof(TEFoodPlatter).GetMethod("PlaceItemInFrame", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 			{
 				typeof(Player),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -593,11 +593,11 @@ public static class On_TEFoodPlatter
 		add
 		{
 			// FixLoadedData takes no arguments, so the empty Type array is what selects it.
-			HookEndpointManager.Add<hook_FixLoadedData>((MethodBase)typeof(TEFoodPlatter).GetMethod("FixLoadedData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_FixLoadedData>(typeof(TEFoodPlatter).GetMethod("FixLoadedData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_FixLoadedData>((MethodBase)typeof(TEFoodPlatter).GetMethod("FixLoadedData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_FixLoadedData>(typeof(TEFoodPlatter).GetMethod("FixLoadedData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -605,11 +605,11 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SaveData>((MethodBase)typeof(TEFoodPlatter).GetMethod("SaveData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_SaveData>(typeof(TEFoodPlatter).GetMethod("SaveData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SaveData>((MethodBase)typeof(TEFoodPlatter).GetMethod("SaveData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_SaveData>(typeof(TEFoodPlatter).GetMethod("SaveData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), value);
 		}
 	}
 
@@ -617,11 +617,11 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_LoadData>((MethodBase)typeof(TEFoodPlatter).GetMethod("LoadData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_LoadData>(typeof(TEFoodPlatter).GetMethod("LoadData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_LoadData>((MethodBase)typeof(TEFoodPlatter).GetMethod("LoadData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_LoadData>(typeof(TEFoodPlatter).GetMethod("LoadData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TagCompound) }, null), value);
 		}
 	}
 
@@ -631,11 +631,11 @@ public static class On_TEFoodPlatter
 		{
 			// NetSend and NetReceive are instance methods that take one stream each. Keep their
 			// hooks paired the same way as the ExtraData pair.
-			HookEndpointManager.Add<hook_NetSend>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetSend", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryWriter) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_NetSend>(typeof(TEFoodPlatter).GetMethod("NetSend", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryWriter) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_NetSend>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetSend", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryWriter) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_NetSend>(typeof(TEFoodPlatter).GetMethod("NetSend", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryWriter) }, null), value);
 		}
 	}
 
@@ -643,11 +643,11 @@ public static class On_TEFoodPlatter
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_NetReceive>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetReceive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryReader) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_NetReceive>(typeof(TEFoodPlatter).GetMethod("NetReceive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryReader) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_NetReceive>((MethodBase)typeof(TEFoodPlatter).GetMethod("NetReceive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryReader) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_NetReceive>(typeof(TEFoodPlatter).GetMethod("NetReceive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(BinaryReader) }, null), value);
 		}
 	}
 }

@@ -32,10 +32,10 @@ namespace Terraria.GameContent.UI
 			// Static restricts it to static methods. The empty Type array selects the
 			// parameterless overload only. The method is resolved again on every add and remove
 			// rather than cached.
-			add => HookEndpointManager.Add<hook_UpdateAll>(typeof(EmoteBubble).GetMethod("UpdateAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_UpdateAll>(typeof(EmoteBubble).GetMethod("UpdateAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			// Remove performs the same reflection lookup as add. The MethodBase and the delegate
 			// instance passed here must be the ones used when subscribing, or nothing is detached.
-			remove => HookEndpointManager.Remove<hook_UpdateAll>(typeof(EmoteBubble).GetMethod("UpdateAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_UpdateAll>(typeof(EmoteBubble).GetMethod("UpdateAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.DrawAll(SpriteBatch)"/>
@@ -43,9 +43,9 @@ namespace Terraria.GameContent.UI
 		{
 			// This matches only the static DrawAll overload taking one SpriteBatch. The hook
 			// receives the same SpriteBatch that was passed to DrawAll.
-			add => HookEndpointManager.Add<hook_DrawAll>(typeof(EmoteBubble).GetMethod("DrawAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(SpriteBatch) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_DrawAll>(typeof(EmoteBubble).GetMethod("DrawAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(SpriteBatch) }, null), value);
 			// This mirrors the add lookup so that the same DrawAll overload is unhooked.
-			remove => HookEndpointManager.Remove<hook_DrawAll>(typeof(EmoteBubble).GetMethod("DrawAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(SpriteBatch) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_DrawAll>(typeof(EmoteBubble).GetMethod("DrawAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(SpriteBatch) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.SerializeNetAnchor(WorldUIAnchor)"/>
@@ -54,10 +54,10 @@ namespace Terraria.GameContent.UI
 			// The hook returns the Tuple<int, int> that callers would get from the original. It
 			// should stay consistent with what DeserializeNetAnchor accepts as type and meta,
 			// because the two are used as a pair for network sync.
-			add => HookEndpointManager.Add<hook_SerializeNetAnchor>(typeof(EmoteBubble).GetMethod("SerializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(WorldUIAnchor) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_SerializeNetAnchor>(typeof(EmoteBubble).GetMethod("SerializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(WorldUIAnchor) }, null), value);
 			// The lookup matches the add accessor's single WorldUIAnchor parameter, so the
 			// registered hook is detached.
-			remove => HookEndpointManager.Remove<hook_SerializeNetAnchor>(typeof(EmoteBubble).GetMethod("SerializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(WorldUIAnchor) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_SerializeNetAnchor>(typeof(EmoteBubble).GetMethod("SerializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(WorldUIAnchor) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.DeserializeNetAnchor(int, int)"/>
@@ -66,10 +66,10 @@ namespace Terraria.GameContent.UI
 			// The lookup matches on two int parameters in this order, type then meta, as in
 			// orig_DeserializeNetAnchor. A hook must return a WorldUIAnchor, since callers receive
 			// it in place of the original result.
-			add => HookEndpointManager.Add<hook_DeserializeNetAnchor>(typeof(EmoteBubble).GetMethod("DeserializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(int) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_DeserializeNetAnchor>(typeof(EmoteBubble).GetMethod("DeserializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(int) }, null), value);
 			// This resolves the same (int, int) overload as the add accessor, so the hook that was
 			// added is the one detached.
-			remove => HookEndpointManager.Remove<hook_DeserializeNetAnchor>(typeof(EmoteBubble).GetMethod("DeserializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(int) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_DeserializeNetAnchor>(typeof(EmoteBubble).GetMethod("DeserializeNetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(int) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.AssignNewID()"/>
@@ -77,9 +77,9 @@ namespace Terraria.GameContent.UI
 		{
 			// This matches the parameterless static AssignNewID. A hook replaces the returned int,
 			// so it decides the ID handed to callers whenever orig is not used.
-			add => HookEndpointManager.Add<hook_AssignNewID>(typeof(EmoteBubble).GetMethod("AssignNewID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_AssignNewID>(typeof(EmoteBubble).GetMethod("AssignNewID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			// This mirrors the add lookup for the parameterless AssignNewID.
-			remove => HookEndpointManager.Remove<hook_AssignNewID>(typeof(EmoteBubble).GetMethod("AssignNewID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_AssignNewID>(typeof(EmoteBubble).GetMethod("AssignNewID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.NewBubble(int, WorldUIAnchor, int)"/>
@@ -88,10 +88,10 @@ namespace Terraria.GameContent.UI
 			// The parameter types must be listed in declared order, int then WorldUIAnchor then
 			// int, or GetMethod finds no match. The hook's int return takes the place of the
 			// original return value.
-			add => HookEndpointManager.Add<hook_NewBubble>(typeof(EmoteBubble).GetMethod("NewBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_NewBubble>(typeof(EmoteBubble).GetMethod("NewBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), value);
 			// This uses the same three-type signature as the add accessor, so both resolve one
 			// method.
-			remove => HookEndpointManager.Remove<hook_NewBubble>(typeof(EmoteBubble).GetMethod("NewBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_NewBubble>(typeof(EmoteBubble).GetMethod("NewBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.NewBubbleNPC(WorldUIAnchor, int, WorldUIAnchor)"/>
@@ -99,19 +99,19 @@ namespace Terraria.GameContent.UI
 		{
 			// The order here is WorldUIAnchor, int, WorldUIAnchor. It differs from NewBubble, so
 			// the two type arrays are not interchangeable.
-			add => HookEndpointManager.Add<hook_NewBubbleNPC>(typeof(EmoteBubble).GetMethod("NewBubbleNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(WorldUIAnchor), typeof(int), typeof(WorldUIAnchor) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_NewBubbleNPC>(typeof(EmoteBubble).GetMethod("NewBubbleNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(WorldUIAnchor), typeof(int), typeof(WorldUIAnchor) }, null), value);
 			// This mirrors the add accessor's signature for NewBubbleNPC.
-			remove => HookEndpointManager.Remove<hook_NewBubbleNPC>(typeof(EmoteBubble).GetMethod("NewBubbleNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(WorldUIAnchor), typeof(int), typeof(WorldUIAnchor) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_NewBubbleNPC>(typeof(EmoteBubble).GetMethod("NewBubbleNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(WorldUIAnchor), typeof(int), typeof(WorldUIAnchor) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.CheckForNPCsToReactToEmoteBubble(int, Player)"/>
 		public static event hook_CheckForNPCsToReactToEmoteBubble CheckForNPCsToReactToEmoteBubble
 		{
 			// This matches the static overload taking an int and a Player, in that order.
-			add => HookEndpointManager.Add<hook_CheckForNPCsToReactToEmoteBubble>(typeof(EmoteBubble).GetMethod("CheckForNPCsToReactToEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(Player) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_CheckForNPCsToReactToEmoteBubble>(typeof(EmoteBubble).GetMethod("CheckForNPCsToReactToEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(Player) }, null), value);
 			// This uses the same signature as the add accessor, so the registered hook is
 			// detached.
-			remove => HookEndpointManager.Remove<hook_CheckForNPCsToReactToEmoteBubble>(typeof(EmoteBubble).GetMethod("CheckForNPCsToReactToEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(Player) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_CheckForNPCsToReactToEmoteBubble>(typeof(EmoteBubble).GetMethod("CheckForNPCsToReactToEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2] { typeof(int), typeof(Player) }, null), value);
 		}
 
 		#endregion Methods
@@ -124,16 +124,16 @@ namespace Terraria.GameContent.UI
 			// Constructors are resolved with GetConstructor and the Instance flag, not GetMethod.
 			// The hook_ctor delegate takes the half-built EmoteBubble as self. A hook that skips
 			// orig leaves that instance without the original constructor's initialisation.
-			add => HookEndpointManager.Add<hook_ctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), value);
 			// This must mirror the add accessor's flags and the three parameter types exactly, so
 			// the same constructor is unhooked.
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(int), typeof(WorldUIAnchor), typeof(int) }, null), value);
 		}
 
 		public static event hook_cctor cctor
 		{
-			add => HookEndpointManager.Add<hook_cctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_cctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_cctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_cctor>(typeof(EmoteBubble).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 		}
 
 		#endregion Constructors
@@ -145,9 +145,9 @@ namespace Terraria.GameContent.UI
 		{
 			// Update is resolved with the Instance flag, so the hook receives the bubble as self.
 			// It runs for every instance, not for one chosen bubble.
-			add => HookEndpointManager.Add<hook_Update>(typeof(EmoteBubble).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Update>(typeof(EmoteBubble).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			// This mirrors the Instance lookup used on add.
-			remove => HookEndpointManager.Remove<hook_Update>(typeof(EmoteBubble).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_Update>(typeof(EmoteBubble).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.Draw(SpriteBatch)"/>
@@ -155,9 +155,9 @@ namespace Terraria.GameContent.UI
 		{
 			// This is the instance Draw taking one SpriteBatch. It is distinct from the static
 			// DrawAll above, and the Instance flag keeps the lookup from crossing over to it.
-			add => HookEndpointManager.Add<hook_Draw>(typeof(EmoteBubble).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteBatch) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Draw>(typeof(EmoteBubble).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteBatch) }, null), value);
 			// This mirrors the Instance lookup used on add.
-			remove => HookEndpointManager.Remove<hook_Draw>(typeof(EmoteBubble).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteBatch) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_Draw>(typeof(EmoteBubble).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteBatch) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.GetPosition(out SpriteEffects)"/>
@@ -167,10 +167,10 @@ namespace Terraria.GameContent.UI
 			// MakeByRefType is required here. Passing plain typeof(SpriteEffects) would match no
 			// method, because reflection treats "out SpriteEffects" and "SpriteEffects" as
 			// different parameter types.
-			add => HookEndpointManager.Add<hook_GetPosition>(typeof(EmoteBubble).GetMethod("GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteEffects).MakeByRefType() }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_GetPosition>(typeof(EmoteBubble).GetMethod("GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteEffects).MakeByRefType() }, null), value);
 			// Removal has to resolve the same by-ref signature as the add accessor above. If the
 			// two lookups differ, the hook registered on add is never found and stays attached.
-			remove => HookEndpointManager.Remove<hook_GetPosition>(typeof(EmoteBubble).GetMethod("GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteEffects).MakeByRefType() }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_GetPosition>(typeof(EmoteBubble).GetMethod("GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(SpriteEffects).MakeByRefType() }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.OnBubbleChange(int)"/>
@@ -179,27 +179,27 @@ namespace Terraria.GameContent.UI
 			// OnBubbleChange is looked up with the Static flag, unlike the neighbouring Update,
 			// Draw and Probe members. The hook and orig delegates for it therefore carry no self
 			// parameter. Switching this to Instance would make the lookup miss a static method.
-			add => HookEndpointManager.Add<hook_OnBubbleChange>(typeof(EmoteBubble).GetMethod("OnBubbleChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnBubbleChange>(typeof(EmoteBubble).GetMethod("OnBubbleChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
 			// Removal uses the same Static lookup as the add accessor, so both resolve one method.
-			remove => HookEndpointManager.Remove<hook_OnBubbleChange>(typeof(EmoteBubble).GetMethod("OnBubbleChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_OnBubbleChange>(typeof(EmoteBubble).GetMethod("OnBubbleChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.MakeLocalPlayerEmote(int)"/>
 		public static event hook_MakeLocalPlayerEmote MakeLocalPlayerEmote
 		{
 			// This matches the static overload with a single int parameter.
-			add => HookEndpointManager.Add<hook_MakeLocalPlayerEmote>(typeof(EmoteBubble).GetMethod("MakeLocalPlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_MakeLocalPlayerEmote>(typeof(EmoteBubble).GetMethod("MakeLocalPlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
 			// This mirrors the add lookup for MakeLocalPlayerEmote.
-			remove => HookEndpointManager.Remove<hook_MakeLocalPlayerEmote>(typeof(EmoteBubble).GetMethod("MakeLocalPlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_MakeLocalPlayerEmote>(typeof(EmoteBubble).GetMethod("MakeLocalPlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.PickNPCEmote(WorldUIAnchor)"/>
 		public static event hook_PickNPCEmote PickNPCEmote
 		{
 			// PickNPCEmote is an instance method, so the hook gets self plus the other anchor.
-			add => HookEndpointManager.Add<hook_PickNPCEmote>(typeof(EmoteBubble).GetMethod("PickNPCEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(WorldUIAnchor) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_PickNPCEmote>(typeof(EmoteBubble).GetMethod("PickNPCEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(WorldUIAnchor) }, null), value);
 			// This mirrors the Instance lookup used on add.
-			remove => HookEndpointManager.Remove<hook_PickNPCEmote>(typeof(EmoteBubble).GetMethod("PickNPCEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(WorldUIAnchor) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_PickNPCEmote>(typeof(EmoteBubble).GetMethod("PickNPCEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(WorldUIAnchor) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeCombat(List&lt;int&gt;)"/>
@@ -208,9 +208,9 @@ namespace Terraria.GameContent.UI
 			// The Probe lookups all use the Instance flag and List<int> as their first parameter.
 			// Each hook receives the same list object that orig receives, so entries the hook adds
 			// or removes are seen by the caller.
-			add => HookEndpointManager.Add<hook_ProbeCombat>(typeof(EmoteBubble).GetMethod("ProbeCombat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeCombat>(typeof(EmoteBubble).GetMethod("ProbeCombat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 			// This mirrors the add signature for ProbeCombat.
-			remove => HookEndpointManager.Remove<hook_ProbeCombat>(typeof(EmoteBubble).GetMethod("ProbeCombat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeCombat>(typeof(EmoteBubble).GetMethod("ProbeCombat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeWeather(List&lt;int&gt;, Player)"/>
@@ -218,81 +218,81 @@ namespace Terraria.GameContent.UI
 		{
 			// The parameter order is List<int> then Player. Swapping the two in the Type array
 			// makes the lookup fail.
-			add => HookEndpointManager.Add<hook_ProbeWeather>(typeof(EmoteBubble).GetMethod("ProbeWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeWeather>(typeof(EmoteBubble).GetMethod("ProbeWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 			// This mirrors the add signature for ProbeWeather.
-			remove => HookEndpointManager.Remove<hook_ProbeWeather>(typeof(EmoteBubble).GetMethod("ProbeWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeWeather>(typeof(EmoteBubble).GetMethod("ProbeWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeEvents(List&lt;int&gt;)"/>
 		public static event hook_ProbeEvents ProbeEvents
 		{
 			// This is the single-parameter List<int> instance overload.
-			add => HookEndpointManager.Add<hook_ProbeEvents>(typeof(EmoteBubble).GetMethod("ProbeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeEvents>(typeof(EmoteBubble).GetMethod("ProbeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 			// This mirrors the add signature for ProbeEvents.
-			remove => HookEndpointManager.Remove<hook_ProbeEvents>(typeof(EmoteBubble).GetMethod("ProbeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeEvents>(typeof(EmoteBubble).GetMethod("ProbeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeDebuffs(List&lt;int&gt;, Player)"/>
 		public static event hook_ProbeDebuffs ProbeDebuffs
 		{
 			// This matches List<int> then Player, the same shape as ProbeWeather.
-			add => HookEndpointManager.Add<hook_ProbeDebuffs>(typeof(EmoteBubble).GetMethod("ProbeDebuffs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeDebuffs>(typeof(EmoteBubble).GetMethod("ProbeDebuffs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 			// This mirrors the add signature for ProbeDebuffs.
-			remove => HookEndpointManager.Remove<hook_ProbeDebuffs>(typeof(EmoteBubble).GetMethod("ProbeDebuffs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeDebuffs>(typeof(EmoteBubble).GetMethod("ProbeDebuffs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeItems(List&lt;int&gt;, Player)"/>
 		public static event hook_ProbeItems ProbeItems
 		{
 			// This matches List<int> then Player.
-			add => HookEndpointManager.Add<hook_ProbeItems>(typeof(EmoteBubble).GetMethod("ProbeItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeItems>(typeof(EmoteBubble).GetMethod("ProbeItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 			// This mirrors the add signature for ProbeItems.
-			remove => HookEndpointManager.Remove<hook_ProbeItems>(typeof(EmoteBubble).GetMethod("ProbeItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeItems>(typeof(EmoteBubble).GetMethod("ProbeItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeTownNPCs(List&lt;int&gt;)"/>
 		public static event hook_ProbeTownNPCs ProbeTownNPCs
 		{
 			// This is the single-parameter List<int> instance overload.
-			add => HookEndpointManager.Add<hook_ProbeTownNPCs>(typeof(EmoteBubble).GetMethod("ProbeTownNPCs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeTownNPCs>(typeof(EmoteBubble).GetMethod("ProbeTownNPCs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 			// This mirrors the add signature for ProbeTownNPCs.
-			remove => HookEndpointManager.Remove<hook_ProbeTownNPCs>(typeof(EmoteBubble).GetMethod("ProbeTownNPCs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeTownNPCs>(typeof(EmoteBubble).GetMethod("ProbeTownNPCs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeBiomes(List&lt;int&gt;, Player)"/>
 		public static event hook_ProbeBiomes ProbeBiomes
 		{
 			// This matches List<int> then Player.
-			add => HookEndpointManager.Add<hook_ProbeBiomes>(typeof(EmoteBubble).GetMethod("ProbeBiomes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeBiomes>(typeof(EmoteBubble).GetMethod("ProbeBiomes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 			// This mirrors the add signature for ProbeBiomes.
-			remove => HookEndpointManager.Remove<hook_ProbeBiomes>(typeof(EmoteBubble).GetMethod("ProbeBiomes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeBiomes>(typeof(EmoteBubble).GetMethod("ProbeBiomes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(List<int>), typeof(Player) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeCritters(List&lt;int&gt;)"/>
 		public static event hook_ProbeCritters ProbeCritters
 		{
 			// This is the single-parameter List<int> instance overload.
-			add => HookEndpointManager.Add<hook_ProbeCritters>(typeof(EmoteBubble).GetMethod("ProbeCritters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeCritters>(typeof(EmoteBubble).GetMethod("ProbeCritters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 			// This mirrors the add signature for ProbeCritters.
-			remove => HookEndpointManager.Remove<hook_ProbeCritters>(typeof(EmoteBubble).GetMethod("ProbeCritters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeCritters>(typeof(EmoteBubble).GetMethod("ProbeCritters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeEmotions(List&lt;int&gt;)"/>
 		public static event hook_ProbeEmotions ProbeEmotions
 		{
 			// This is the single-parameter List<int> instance overload.
-			add => HookEndpointManager.Add<hook_ProbeEmotions>(typeof(EmoteBubble).GetMethod("ProbeEmotions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeEmotions>(typeof(EmoteBubble).GetMethod("ProbeEmotions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 			// This mirrors the add signature for ProbeEmotions.
-			remove => HookEndpointManager.Remove<hook_ProbeEmotions>(typeof(EmoteBubble).GetMethod("ProbeEmotions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeEmotions>(typeof(EmoteBubble).GetMethod("ProbeEmotions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeBosses(List&lt;int&gt;)"/>
 		public static event hook_ProbeBosses ProbeBosses
 		{
 			// This is the single-parameter List<int> instance overload.
-			add => HookEndpointManager.Add<hook_ProbeBosses>(typeof(EmoteBubble).GetMethod("ProbeBosses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeBosses>(typeof(EmoteBubble).GetMethod("ProbeBosses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 			// This mirrors the add signature for ProbeBosses.
-			remove => HookEndpointManager.Remove<hook_ProbeBosses>(typeof(EmoteBubble).GetMethod("ProbeBosses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeBosses>(typeof(EmoteBubble).GetMethod("ProbeBosses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(List<int>) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.ProbeExceptions(List&lt;int&gt;, Player, WorldUIAnchor)"/>
@@ -300,9 +300,9 @@ namespace Terraria.GameContent.UI
 		{
 			// This is the only Probe lookup with three parameters: List<int>, Player,
 			// WorldUIAnchor, in that order.
-			add => HookEndpointManager.Add<hook_ProbeExceptions>(typeof(EmoteBubble).GetMethod("ProbeExceptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(List<int>), typeof(Player), typeof(WorldUIAnchor) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ProbeExceptions>(typeof(EmoteBubble).GetMethod("ProbeExceptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(List<int>), typeof(Player), typeof(WorldUIAnchor) }, null), value);
 			// This mirrors the three-type signature used on add.
-			remove => HookEndpointManager.Remove<hook_ProbeExceptions>(typeof(EmoteBubble).GetMethod("ProbeExceptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(List<int>), typeof(Player), typeof(WorldUIAnchor) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_ProbeExceptions>(typeof(EmoteBubble).GetMethod("ProbeExceptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(List<int>), typeof(Player), typeof(WorldUIAnchor) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.GetExistingEmoteBubble(int)"/>
@@ -310,9 +310,9 @@ namespace Terraria.GameContent.UI
 		{
 			// This matches the static overload taking an int. A hook's return value, including
 			// null, is what callers receive in place of the original result.
-			add => HookEndpointManager.Add<hook_GetExistingEmoteBubble>(typeof(EmoteBubble).GetMethod("GetExistingEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_GetExistingEmoteBubble>(typeof(EmoteBubble).GetMethod("GetExistingEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
 			// This mirrors the add lookup for GetExistingEmoteBubble.
-			remove => HookEndpointManager.Remove<hook_GetExistingEmoteBubble>(typeof(EmoteBubble).GetMethod("GetExistingEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_GetExistingEmoteBubble>(typeof(EmoteBubble).GetMethod("GetExistingEmoteBubble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
 		}
 
 		/// <inheritdoc cref="EmoteBubble.MakePlayerEmote(Player, int, bool)"/>
@@ -320,9 +320,9 @@ namespace Terraria.GameContent.UI
 		{
 			// This matches the static overload taking Player, int and bool, in that order. The
 			// bool is passed through to orig unchanged unless the hook alters it.
-			add => HookEndpointManager.Add<hook_MakePlayerEmote>(typeof(EmoteBubble).GetMethod("MakePlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(Player), typeof(int), typeof(bool) }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_MakePlayerEmote>(typeof(EmoteBubble).GetMethod("MakePlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(Player), typeof(int), typeof(bool) }, null), value);
 			// This mirrors the add signature for MakePlayerEmote.
-			remove => HookEndpointManager.Remove<hook_MakePlayerEmote>(typeof(EmoteBubble).GetMethod("MakePlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(Player), typeof(int), typeof(bool) }, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_MakePlayerEmote>(typeof(EmoteBubble).GetMethod("MakePlayerEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(Player), typeof(int), typeof(bool) }, null), value);
 		}
 
 		#endregion Methods

@@ -41,7 +41,7 @@ namespace Terraria.Graphics.Light
                 // signature is picked. If the game renames the method or changes its parameters,
                 // this returns null and the hook cannot be added. The type list must then be
                 // changed along with the delegates above.
-                HookEndpointManager.Add<hook_ExportTo>(typeof(TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle), typeof(LightMap), typeof(TileLightScannerOptions) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ExportTo>(typeof(TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle), typeof(LightMap), typeof(TileLightScannerOptions) }, null), value);
             }
 
             remove
@@ -49,7 +49,7 @@ namespace Terraria.Graphics.Light
                 // Removal looks up the method again and must pass the same delegate instance that
                 // was added. A new lambda with the same body is a different delegate and will not
                 // undo the earlier add.
-                HookEndpointManager.Remove<hook_ExportTo>(typeof(TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle), typeof(LightMap), typeof(TileLightScannerOptions) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ExportTo>(typeof(TileLightScanner).GetMethod("ExportTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle), typeof(LightMap), typeof(TileLightScannerOptions) }, null), value);
             }
         }
 
@@ -64,12 +64,12 @@ namespace Terraria.Graphics.Light
             add
             {
                 // This matches IsTileNullOrTouchingNull with two int coordinates.
-                HookEndpointManager.Add<hook_IsTileNullOrTouchingNull>(typeof(TileLightScanner).GetMethod("IsTileNullOrTouchingNull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_IsTileNullOrTouchingNull>(typeof(TileLightScanner).GetMethod("IsTileNullOrTouchingNull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_IsTileNullOrTouchingNull>(typeof(TileLightScanner).GetMethod("IsTileNullOrTouchingNull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_IsTileNullOrTouchingNull>(typeof(TileLightScanner).GetMethod("IsTileNullOrTouchingNull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -85,12 +85,12 @@ namespace Terraria.Graphics.Light
             {
                 // The empty type array makes GetMethod match only an Update overload that takes no
                 // parameters.
-                HookEndpointManager.Add<hook_Update>(typeof(TileLightScanner).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(TileLightScanner).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_Update>(typeof(TileLightScanner).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(TileLightScanner).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -106,12 +106,12 @@ namespace Terraria.Graphics.Light
             {
                 // This matches GetMaskMode with two int coordinates. The return type is not part
                 // of the lookup, but the delegates must still return LightMaskMode.
-                HookEndpointManager.Add<hook_GetMaskMode>(typeof(TileLightScanner).GetMethod("GetMaskMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetMaskMode>(typeof(TileLightScanner).GetMethod("GetMaskMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_GetMaskMode>(typeof(TileLightScanner).GetMethod("GetMaskMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetMaskMode>(typeof(TileLightScanner).GetMethod("GetMaskMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -126,12 +126,12 @@ namespace Terraria.Graphics.Light
             add
             {
                 // This matches the GetTileMask overload that takes a single Tile.
-                HookEndpointManager.Add<hook_GetTileMask>(typeof(TileLightScanner).GetMethod("GetTileMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetTileMask>(typeof(TileLightScanner).GetMethod("GetTileMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_GetTileMask>(typeof(TileLightScanner).GetMethod("GetTileMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetTileMask>(typeof(TileLightScanner).GetMethod("GetTileMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), value);
             }
         }
 
@@ -149,12 +149,12 @@ namespace Terraria.Graphics.Light
                 // outputColor as out. A plain typeof(Vector3) would match no method, GetMethod
                 // would return null and the hook could not be added. C# makes a handler assign
                 // outputColor on every path, either itself or by calling orig.
-                HookEndpointManager.Add<hook_GetTileLight>(typeof(TileLightScanner).GetMethod("GetTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetTileLight>(typeof(TileLightScanner).GetMethod("GetTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_GetTileLight>(typeof(TileLightScanner).GetMethod("GetTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetTileLight>(typeof(TileLightScanner).GetMethod("GetTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), value);
             }
         }
 
@@ -170,12 +170,12 @@ namespace Terraria.Graphics.Light
             {
                 // The lookup gives Vector3 as by-ref to match the ref lightColor parameter, and
                 // the Tile comes first as in the method's own order.
-                HookEndpointManager.Add<hook_ApplyLiquidLight>(typeof(TileLightScanner).GetMethod("ApplyLiquidLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ApplyLiquidLight>(typeof(TileLightScanner).GetMethod("ApplyLiquidLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ApplyLiquidLight>(typeof(TileLightScanner).GetMethod("ApplyLiquidLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ApplyLiquidLight>(typeof(TileLightScanner).GetMethod("ApplyLiquidLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(Vector3).MakeByRefType() }, null), value);
             }
         }
 
@@ -191,12 +191,12 @@ namespace Terraria.Graphics.Light
             {
                 // This matches LightIsBlocked with one Tile. A handler's bool result takes the
                 // place of whatever orig would have returned.
-                HookEndpointManager.Add<hook_LightIsBlocked>(typeof(TileLightScanner).GetMethod("LightIsBlocked", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_LightIsBlocked>(typeof(TileLightScanner).GetMethod("LightIsBlocked", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_LightIsBlocked>(typeof(TileLightScanner).GetMethod("LightIsBlocked", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_LightIsBlocked>(typeof(TileLightScanner).GetMethod("LightIsBlocked", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile) }, null), value);
             }
         }
 
@@ -214,12 +214,12 @@ namespace Terraria.Graphics.Light
                 // caller's values. Random draws and colour changes made before or after orig go
                 // back to the scanner, and the delegates must keep both ref modifiers to match the
                 // method.
-                HookEndpointManager.Add<hook_ApplyWallLight>(typeof(TileLightScanner).GetMethod("ApplyWallLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ApplyWallLight>(typeof(TileLightScanner).GetMethod("ApplyWallLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ApplyWallLight>(typeof(TileLightScanner).GetMethod("ApplyWallLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ApplyWallLight>(typeof(TileLightScanner).GetMethod("ApplyWallLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
             }
         }
 
@@ -235,12 +235,12 @@ namespace Terraria.Graphics.Light
             {
                 // The lookup matches ApplyWallLight's types exactly, so it must change whenever
                 // that signature changes. Both ref arguments are by-ref types here too.
-                HookEndpointManager.Add<hook_ApplyTileLight>(typeof(TileLightScanner).GetMethod("ApplyTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ApplyTileLight>(typeof(TileLightScanner).GetMethod("ApplyTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ApplyTileLight>(typeof(TileLightScanner).GetMethod("ApplyTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ApplyTileLight>(typeof(TileLightScanner).GetMethod("ApplyTileLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(FastRandom).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value);
             }
         }
 
@@ -256,12 +256,12 @@ namespace Terraria.Graphics.Light
             {
                 // The types are Tile, two ints and a by-ref Vector3, in that order, matching
                 // ApplySurfaceLight.
-                HookEndpointManager.Add<hook_ApplySurfaceLight>(typeof(TileLightScanner).GetMethod("ApplySurfaceLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ApplySurfaceLight>(typeof(TileLightScanner).GetMethod("ApplySurfaceLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ApplySurfaceLight>(typeof(TileLightScanner).GetMethod("ApplySurfaceLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ApplySurfaceLight>(typeof(TileLightScanner).GetMethod("ApplySurfaceLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), value);
             }
         }
 
@@ -277,12 +277,12 @@ namespace Terraria.Graphics.Light
             {
                 // This uses the same type list as ApplySurfaceLight. The two hooks are told apart
                 // only by their method names.
-                HookEndpointManager.Add<hook_ApplyHellLight>(typeof(TileLightScanner).GetMethod("ApplyHellLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ApplyHellLight>(typeof(TileLightScanner).GetMethod("ApplyHellLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             remove
             {
-                HookEndpointManager.Remove<hook_ApplyHellLight>(typeof(TileLightScanner).GetMethod("ApplyHellLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ApplyHellLight>(typeof(TileLightScanner).GetMethod("ApplyHellLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Tile), typeof(int), typeof(int), typeof(Vector3).MakeByRefType() }, null), value);
             }
         }
 
@@ -304,14 +304,14 @@ namespace Terraria.Graphics.Light
                 // GetConstructor is needed because a constructor cannot be found with GetMethod.
                 HookEndpointManager.Add<hook_ctor>(typeof(TileLightScanner).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                }, null), (Delegate)value);
+                }, null), value);
             }
 
             remove
             {
                 HookEndpointManager.Remove<hook_ctor>(typeof(TileLightScanner).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
     }

@@ -20,18 +20,18 @@ namespace Terraria.Graphics.Renderers
       // The Type array must match DrawPlayers(Camera, IEnumerable<Player>) exactly, because
       // GetMethod with explicit types picks a single overload and will not bind a compatible but
       // different signature.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayers>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayers), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayers>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayers), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Camera),
         typeof (IEnumerable<Player>)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
       // Remove has to resolve the same MethodBase and be given the same delegate instance that was
       // added, or the detour registered by add stays in place.
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayers>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayers), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayers>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayers), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Camera),
         typeof (IEnumerable<Player>)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayerHead DrawPlayerHead
@@ -39,7 +39,7 @@ namespace Terraria.Graphics.Renderers
       // Six parameter types are listed in declaration order, and the two floats stand for alpha
       // then scale. Reordering them would make no difference to the lookup, but adding or dropping
       // one would make it fail.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerHead>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerHead), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[6]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerHead>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerHead), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[6]
       {
         typeof (Camera),
         typeof (Player),
@@ -47,8 +47,8 @@ namespace Terraria.Graphics.Renderers
         typeof (float),
         typeof (float),
         typeof (Color)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerHead>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerHead), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[6]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerHead>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerHead), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[6]
       {
         typeof (Camera),
         typeof (Player),
@@ -56,25 +56,25 @@ namespace Terraria.Graphics.Renderers
         typeof (float),
         typeof (float),
         typeof (Color)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_CreateOutlines CreateOutlines
     {
       // CreateOutlines takes no Camera or Player, so the hook sees only alpha, scale and
       // borderColor, and any per-player state has to come from the renderer instance.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_CreateOutlines>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (CreateOutlines), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_CreateOutlines>(typeof (LegacyPlayerRenderer).GetMethod(nameof (CreateOutlines), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[3]
       {
         typeof (float),
         typeof (float),
         typeof (Color)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_CreateOutlines>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (CreateOutlines), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_CreateOutlines>(typeof (LegacyPlayerRenderer).GetMethod(nameof (CreateOutlines), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[3]
       {
         typeof (float),
         typeof (float),
         typeof (Color)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayer DrawPlayer
@@ -82,7 +82,7 @@ namespace Terraria.Graphics.Renderers
       // DrawPlayer and DrawPlayerInternal share their leading parameters, and the nine-type list
       // below for DrawPlayerInternal adds alpha and headOnly. The two lists are distinct so each
       // lookup lands on its own method.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayer>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[7]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayer>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[7]
       {
         typeof (Camera),
         typeof (Player),
@@ -91,8 +91,8 @@ namespace Terraria.Graphics.Renderers
         typeof (Vector2),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayer>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[7]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayer>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[7]
       {
         typeof (Camera),
         typeof (Player),
@@ -101,7 +101,7 @@ namespace Terraria.Graphics.Renderers
         typeof (Vector2),
         typeof (float),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayerInternal DrawPlayerInternal
@@ -109,7 +109,7 @@ namespace Terraria.Graphics.Renderers
       // The nine types line up with orig_DrawPlayerInternal minus self: camera, player, position,
       // rotation, rotationOrigin, shadow, alpha, scale, headOnly. The three adjacent floats are
       // told apart only by position.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerInternal>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerInternal), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[9]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerInternal>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerInternal), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[9]
       {
         typeof (Camera),
         typeof (Player),
@@ -120,8 +120,8 @@ namespace Terraria.Graphics.Renderers
         typeof (float),
         typeof (float),
         typeof (bool)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerInternal>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerInternal), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[9]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerInternal>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerInternal), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[9]
       {
         typeof (Camera),
         typeof (Player),
@@ -132,91 +132,91 @@ namespace Terraria.Graphics.Renderers
         typeof (float),
         typeof (float),
         typeof (bool)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayer_MountTransformation DrawPlayer_MountTransformation
     {
       // This target is static, so BindingFlags.Static replaces Instance. Using the instance flags
       // would make GetMethod find nothing.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayer_MountTransformation>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_MountTransformation), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayer_MountTransformation>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_MountTransformation), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (PlayerDrawSet).MakeByRefType()
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayer_MountTransformation>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_MountTransformation), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayer_MountTransformation>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_MountTransformation), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (PlayerDrawSet).MakeByRefType()
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayer_UseNormalLayers DrawPlayer_UseNormalLayers
     {
       // This one is also static and takes ref PlayerDrawSet, so both the Static flag and the
       // by-ref type are required, just as for DrawPlayer_MountTransformation.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayer_UseNormalLayers>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_UseNormalLayers), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayer_UseNormalLayers>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_UseNormalLayers), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (PlayerDrawSet).MakeByRefType()
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayer_UseNormalLayers>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_UseNormalLayers), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayer_UseNormalLayers>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayer_UseNormalLayers), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (PlayerDrawSet).MakeByRefType()
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayerFull DrawPlayerFull
     {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerFull>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerFull), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerFull>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerFull), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Camera),
         typeof (Player)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerFull>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerFull), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerFull>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerFull), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (Camera),
         typeof (Player)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawPlayerStoned DrawPlayerStoned
     {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerStoned>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerStoned), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawPlayerStoned>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerStoned), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[3]
       {
         typeof (Camera),
         typeof (Player),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerStoned>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerStoned), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[3]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawPlayerStoned>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawPlayerStoned), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[3]
       {
         typeof (Camera),
         typeof (Player),
         typeof (Vector2)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_DrawGhost DrawGhost
     {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawGhost>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawGhost), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_DrawGhost>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawGhost), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[4]
       {
         typeof (Camera),
         typeof (Player),
         typeof (Vector2),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawGhost>((MethodBase) typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawGhost), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[4]
+      }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_DrawGhost>(typeof (LegacyPlayerRenderer).GetMethod(nameof (DrawGhost), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[4]
       {
         typeof (Camera),
         typeof (Player),
         typeof (Vector2),
         typeof (float)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event On_LegacyPlayerRenderer.hook_ctor ctor
     {
       // An empty Type array selects the parameterless constructor, and GetConstructor is used in
       // place of GetMethod because constructors are not returned by method lookup.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_ctor>((MethodBase) typeof (LegacyPlayerRenderer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_ctor>((MethodBase) typeof (LegacyPlayerRenderer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_LegacyPlayerRenderer.hook_ctor>(typeof (LegacyPlayerRenderer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_LegacyPlayerRenderer.hook_ctor>(typeof (LegacyPlayerRenderer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>

@@ -40,14 +40,14 @@ namespace Terraria.UI.Gamepad
                                 // only the static ChangePage(int) overload matches. If that
                                 // signature changes, GetMethod returns null and the hook cannot be
                                 // attached.
-                                HookEndpointManager.Add<hook_ChangePage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ChangePage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ChangePage>(typeof(UILinkPointNavigator).GetMethod("ChangePage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                         remove
                         {
                                 // Remove must resolve the same MethodBase that Add used and be
                                 // given the same delegate instance. A new lambda with the same
                                 // body does not match, so the original handler stays attached.
-                                HookEndpointManager.Remove<hook_ChangePage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ChangePage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ChangePage>(typeof(UILinkPointNavigator).GetMethod("ChangePage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                 }
 
@@ -64,11 +64,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_ChangePoint>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ChangePoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ChangePoint>(typeof(UILinkPointNavigator).GetMethod("ChangePoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ChangePoint>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ChangePoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ChangePoint>(typeof(UILinkPointNavigator).GetMethod("ChangePoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                 }
 
@@ -89,11 +89,11 @@ namespace Terraria.UI.Gamepad
                                 // An empty Type array selects the parameterless overload of
                                 // ClearSuggestion. Passing null instead would not narrow the
                                 // search to a single overload.
-                                HookEndpointManager.Add<hook_ClearSuggestion>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ClearSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ClearSuggestion>(typeof(UILinkPointNavigator).GetMethod("ClearSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ClearSuggestion>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ClearSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ClearSuggestion>(typeof(UILinkPointNavigator).GetMethod("ClearSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -107,11 +107,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_ConsumeSuggestion>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ConsumeSuggestion>(typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ConsumeSuggestion>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ConsumeSuggestion>(typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -125,11 +125,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_ConsumeSuggestionSwap>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestionSwap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ConsumeSuggestionSwap>(typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestionSwap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ConsumeSuggestionSwap>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestionSwap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ConsumeSuggestionSwap>(typeof(UILinkPointNavigator).GetMethod("ConsumeSuggestionSwap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -148,11 +148,11 @@ namespace Terraria.UI.Gamepad
                         add
                         {
                                 // Only the static ForceMovementCooldown(int) overload is matched.
-                                HookEndpointManager.Add<hook_ForceMovementCooldown>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ForceMovementCooldown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ForceMovementCooldown>(typeof(UILinkPointNavigator).GetMethod("ForceMovementCooldown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ForceMovementCooldown>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ForceMovementCooldown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ForceMovementCooldown>(typeof(UILinkPointNavigator).GetMethod("ForceMovementCooldown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                 }
 
@@ -173,11 +173,11 @@ namespace Terraria.UI.Gamepad
                         {
                                 // The return type is not part of the lookup. Only the name and the
                                 // empty parameter list pick the method.
-                                HookEndpointManager.Add<hook_GetInstructions>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("GetInstructions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_GetInstructions>(typeof(UILinkPointNavigator).GetMethod("GetInstructions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_GetInstructions>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("GetInstructions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_GetInstructions>(typeof(UILinkPointNavigator).GetMethod("GetInstructions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -197,11 +197,11 @@ namespace Terraria.UI.Gamepad
                         {
                                 // The lookup matches GoToDefaultPage(int) among the static, public
                                 // and non-public members.
-                                HookEndpointManager.Add<hook_GoToDefaultPage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("GoToDefaultPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_GoToDefaultPage>(typeof(UILinkPointNavigator).GetMethod("GoToDefaultPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_GoToDefaultPage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("GoToDefaultPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_GoToDefaultPage>(typeof(UILinkPointNavigator).GetMethod("GoToDefaultPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                 }
 
@@ -215,11 +215,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_cctor>(typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_cctor>(typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -237,11 +237,11 @@ namespace Terraria.UI.Gamepad
                         {
                                 add
                                 {
-                                        HookEndpointManager.Add<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator.Shortcuts).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                        HookEndpointManager.Add<hook_cctor>(typeof(UILinkPointNavigator.Shortcuts).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                                 }
                                 remove
                                 {
-                                        HookEndpointManager.Remove<hook_cctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator.Shortcuts).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                        HookEndpointManager.Remove<hook_cctor>(typeof(UILinkPointNavigator.Shortcuts).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                                 }
                         }
                 }
@@ -268,11 +268,11 @@ namespace Terraria.UI.Gamepad
                                 // GetConstructor is called with Instance rather than Static
                                 // binding flags and an empty parameter list, so only the
                                 // parameterless instance constructor is hooked.
-                                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ctor>(typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ctor>(typeof(UILinkPointNavigator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
                         }
                 }
 
@@ -290,11 +290,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_ProcessChanges>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ProcessChanges", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ProcessChanges>(typeof(UILinkPointNavigator).GetMethod("ProcessChanges", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ProcessChanges>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ProcessChanges", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ProcessChanges>(typeof(UILinkPointNavigator).GetMethod("ProcessChanges", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -314,21 +314,21 @@ namespace Terraria.UI.Gamepad
                         {
                                 // The Type array must list the parameters in declaration order,
                                 // because GetMethod matches positionally.
-                                HookEndpointManager.Add<hook_RegisterPage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("RegisterPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[3]
+                                HookEndpointManager.Add<hook_RegisterPage>(typeof(UILinkPointNavigator).GetMethod("RegisterPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[3]
                                 {
                                         typeof(UILinkPage),
                                         typeof(int),
                                         typeof(bool)
-                                }, null), (Delegate)(object)value);
+                                }, null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_RegisterPage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("RegisterPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[3]
+                                HookEndpointManager.Remove<hook_RegisterPage>(typeof(UILinkPointNavigator).GetMethod("RegisterPage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[3]
                                 {
                                         typeof(UILinkPage),
                                         typeof(int),
                                         typeof(bool)
-                                }, null), (Delegate)(object)value);
+                                }, null), value);
                         }
                 }
 
@@ -346,11 +346,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_ResetFlagsEnd>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ResetFlagsEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_ResetFlagsEnd>(typeof(UILinkPointNavigator).GetMethod("ResetFlagsEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_ResetFlagsEnd>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("ResetFlagsEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_ResetFlagsEnd>(typeof(UILinkPointNavigator).GetMethod("ResetFlagsEnd", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -370,19 +370,19 @@ namespace Terraria.UI.Gamepad
                         {
                                 // The two-element array pins the SetPosition(int, Vector2)
                                 // overload.
-                                HookEndpointManager.Add<hook_SetPosition>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("SetPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
+                                HookEndpointManager.Add<hook_SetPosition>(typeof(UILinkPointNavigator).GetMethod("SetPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
                                 {
                                         typeof(int),
                                         typeof(Vector2)
-                                }, null), (Delegate)(object)value);
+                                }, null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_SetPosition>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("SetPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
+                                HookEndpointManager.Remove<hook_SetPosition>(typeof(UILinkPointNavigator).GetMethod("SetPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
                                 {
                                         typeof(int),
                                         typeof(Vector2)
-                                }, null), (Delegate)(object)value);
+                                }, null), value);
                         }
                 }
 
@@ -400,11 +400,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_SuggestUsage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("SuggestUsage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_SuggestUsage>(typeof(UILinkPointNavigator).GetMethod("SuggestUsage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_SuggestUsage>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("SuggestUsage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_SuggestUsage>(typeof(UILinkPointNavigator).GetMethod("SuggestUsage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(int) }, null), value);
                         }
                 }
 
@@ -421,11 +421,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_SwapToSuggestion>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("SwapToSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_SwapToSuggestion>(typeof(UILinkPointNavigator).GetMethod("SwapToSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_SwapToSuggestion>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("SwapToSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_SwapToSuggestion>(typeof(UILinkPointNavigator).GetMethod("SwapToSuggestion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
 
@@ -443,11 +443,11 @@ namespace Terraria.UI.Gamepad
                 {
                         add
                         {
-                                HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Add<hook_Update>(typeof(UILinkPointNavigator).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                         remove
                         {
-                                HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)typeof(UILinkPointNavigator).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)(object)value);
+                                HookEndpointManager.Remove<hook_Update>(typeof(UILinkPointNavigator).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
                         }
                 }
         }

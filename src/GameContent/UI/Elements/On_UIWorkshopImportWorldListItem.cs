@@ -37,7 +37,7 @@ public static class On_UIWorkshopImportWorldListItem
 				typeof(global::Terraria.UI.UIState),
 				typeof(global::Terraria.IO.WorldFileData),
 				typeof(int)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -49,7 +49,7 @@ public static class On_UIWorkshopImportWorldListItem
 				typeof(global::Terraria.UI.UIState),
 				typeof(global::Terraria.IO.WorldFileData),
 				typeof(int)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -69,11 +69,11 @@ public static class On_UIWorkshopImportWorldListItem
 		{
 			// Type.EmptyTypes selects the parameterless overload only. If an overload with
 			// parameters is added later, this lookup still binds to the one with none.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_LoadTextures>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("LoadTextures", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_LoadTextures>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("LoadTextures", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_LoadTextures>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("LoadTextures", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_LoadTextures>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("LoadTextures", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -93,11 +93,11 @@ public static class On_UIWorkshopImportWorldListItem
 		{
 			// Both public and non-public instance methods are searched, so the hook keeps working
 			// whatever the method's accessibility; static methods are excluded.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_InitializeAppearance>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("InitializeAppearance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_InitializeAppearance>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("InitializeAppearance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_InitializeAppearance>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("InitializeAppearance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_InitializeAppearance>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("InitializeAppearance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -116,11 +116,11 @@ public static class On_UIWorkshopImportWorldListItem
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -138,11 +138,11 @@ public static class On_UIWorkshopImportWorldListItem
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToNotHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToNotHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToNotHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToNotHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToNotHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToNotHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_SetColorsToNotHovered>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("SetColorsToNotHovered", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -166,7 +166,7 @@ public static class On_UIWorkshopImportWorldListItem
 			{
 				typeof(global::Terraria.UI.UIMouseEvent),
 				typeof(global::Terraria.UI.UIElement)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -174,7 +174,7 @@ public static class On_UIWorkshopImportWorldListItem
 			{
 				typeof(global::Terraria.UI.UIMouseEvent),
 				typeof(global::Terraria.UI.UIElement)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -196,7 +196,7 @@ public static class On_UIWorkshopImportWorldListItem
 			{
 				typeof(global::Terraria.UI.UIMouseEvent),
 				typeof(global::Terraria.UI.UIElement)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -204,7 +204,7 @@ public static class On_UIWorkshopImportWorldListItem
 			{
 				typeof(global::Terraria.UI.UIMouseEvent),
 				typeof(global::Terraria.UI.UIElement)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -226,7 +226,7 @@ public static class On_UIWorkshopImportWorldListItem
 			{
 				typeof(global::Terraria.UI.UIMouseEvent),
 				typeof(global::Terraria.UI.UIElement)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -234,7 +234,7 @@ public static class On_UIWorkshopImportWorldListItem
 			{
 				typeof(global::Terraria.UI.UIMouseEvent),
 				typeof(global::Terraria.UI.UIElement)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -254,11 +254,11 @@ public static class On_UIWorkshopImportWorldListItem
 		{
 			// A single string parameter selects the overload. The name arrives unchecked here, so
 			// a hook sees whatever value the caller passed, empty or null included.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), value);
 		}
 	}
 
@@ -275,11 +275,11 @@ public static class On_UIWorkshopImportWorldListItem
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_GoToMainMenu>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("GoToMainMenu", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_GoToMainMenu>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("GoToMainMenu", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_GoToMainMenu>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("GoToMainMenu", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_GoToMainMenu>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("GoToMainMenu", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -304,11 +304,11 @@ public static class On_UIWorkshopImportWorldListItem
 		{
 			// typeof(object) selects CompareTo(object); an overload taking the entry's own type
 			// would not be matched here.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(object) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(object) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(object) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(object) }, null), value);
 		}
 	}
 
@@ -326,11 +326,11 @@ public static class On_UIWorkshopImportWorldListItem
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), value);
 		}
 	}
 
@@ -347,11 +347,11 @@ public static class On_UIWorkshopImportWorldListItem
 	{
 		add
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Terraria.UI.UIMouseEvent) }, null), value);
 		}
 	}
 
@@ -376,7 +376,7 @@ public static class On_UIWorkshopImportWorldListItem
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
 				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(float)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -385,7 +385,7 @@ public static class On_UIWorkshopImportWorldListItem
 				typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
 				typeof(global::Microsoft.Xna.Framework.Vector2),
 				typeof(float)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -405,11 +405,11 @@ public static class On_UIWorkshopImportWorldListItem
 		{
 			// The single SpriteBatch parameter selects this overload; a hook draws with the batch
 			// it is given.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
 		}
 		remove
 		{
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::Terraria.GameContent.UI.Elements.On_UIWorkshopImportWorldListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIWorkshopImportWorldListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
 		}
 	}
 }

@@ -28,25 +28,25 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
             // The manipulator is cast to Delegate and keyed by the On_ hook_ctor delegate type;
             // Modify and Unmodify must use the same delegate type and the same method so that
             // removal finds what was added.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ctor>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ctor>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
             {
                 typeof(string),
                 typeof(string),
                 typeof(string),
                 typeof(AssetRequestMode)
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         // Removal repeats the add lookup exactly. If the two lookups ever differed, Unmodify would
         // act on another method and the first rewrite would stay in place.
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ctor>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ctor>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4]
             {
                 typeof(string),
                 typeof(string),
                 typeof(string),
                 typeof(AssetRequestMode)
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -58,11 +58,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_Draw>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("Draw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_Draw>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("Draw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_Draw>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("Draw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_Draw>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("Draw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -74,11 +74,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawManaText>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawManaText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(SpriteBatch) }, null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawManaText>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawManaText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(SpriteBatch) }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawManaText>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawManaText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(SpriteBatch) }, null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawManaText>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawManaText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(SpriteBatch) }, null), value);
         }
     }
 
@@ -90,19 +90,19 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawLifeBarText>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawLifeBarText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawLifeBarText>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawLifeBarText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
             {
                 typeof(SpriteBatch),
                 typeof(Vector2)
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawLifeBarText>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawLifeBarText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_DrawLifeBarText>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("DrawLifeBarText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2]
             {
                 typeof(SpriteBatch),
                 typeof(Vector2)
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -114,11 +114,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_PrepareFields>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("PrepareFields", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(Player) }, null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_PrepareFields>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("PrepareFields", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(Player) }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_PrepareFields>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("PrepareFields", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(Player) }, null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_PrepareFields>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("PrepareFields", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(Player) }, null), value);
         }
     }
 
@@ -135,7 +135,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
             // and ref Rectangle?. The same seven-type list is used by ManaPanelDrawer,
             // LifeFillingDrawer and ManaFillingDrawer, and each copy must change with its own
             // target.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifePanelDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifePanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifePanelDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifePanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -144,11 +144,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifePanelDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifePanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifePanelDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifePanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -157,7 +157,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -169,7 +169,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaPanelDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaPanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaPanelDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaPanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -178,11 +178,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaPanelDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaPanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaPanelDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaPanelDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -191,7 +191,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -203,7 +203,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifeFillingDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifeFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifeFillingDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifeFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -212,11 +212,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifeFillingDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifeFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_LifeFillingDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("LifeFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -225,7 +225,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -240,7 +240,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
         {
             // The second and fourth entries are deliberately plain types without MakeByRefType,
             // matching value parameters in the target.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_FillBarByValues>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("FillBarByValues", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_FillBarByValues>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("FillBarByValues", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(Asset<Texture2D>),
@@ -249,11 +249,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_FillBarByValues>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("FillBarByValues", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_FillBarByValues>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("FillBarByValues", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(Asset<Texture2D>),
@@ -262,7 +262,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -274,7 +274,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaFillingDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaFillingDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -283,11 +283,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaFillingDrawer>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_ManaFillingDrawer>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaFillingDrawer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[7]
             {
                 typeof(int),
                 typeof(int),
@@ -296,7 +296,7 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
                 typeof(Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
                 typeof(Rectangle?).MakeByRefType()
-            }, null), (global::System.Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -308,11 +308,11 @@ public static class IL_HorizontalBarsPlayerResourcesDisplaySet
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_TryToHover>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("TryToHover", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_TryToHover>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("TryToHover", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_TryToHover>((System.Reflection.MethodBase)typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("TryToHover", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On_HorizontalBarsPlayerResourcesDisplaySet.hook_TryToHover>(typeof(HorizontalBarsPlayerResourcesDisplaySet).GetMethod("TryToHover", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
         }
     }
 }
