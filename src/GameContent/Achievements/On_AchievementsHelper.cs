@@ -22,18 +22,16 @@ namespace Terraria.GameContent.Achievements
 				// The target is found by name and exact parameter list on every add and remove,
 				// because two overloads share a name (NotifyItemPickup). If the game signature
 				// changes, GetMethod returns null and the detour cannot be applied.
-				var method = typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
 				// Handlers stack: each added hook wraps the ones before it, so a hook that skips
 				// orig also cuts out every hook registered before it.
-				HookEndpointManager.Add<hook_NotifyTileDestroyed>(method, value);
+				HookEndpointManager.Add<hook_NotifyTileDestroyed>(typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
 				// Removal must receive the same delegate instance that was added. A new lambda
 				// with the same body matches nothing and leaves the detour in place.
-				HookEndpointManager.Remove<hook_NotifyTileDestroyed>(method, value);
+				HookEndpointManager.Remove<hook_NotifyTileDestroyed>(typeof(AchievementsHelper).GetMethod("NotifyTileDestroyed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -51,14 +49,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				// The parameter array [Player, Item] is what picks this overload. Dropping it
 				// would make GetMethod ambiguous between the two NotifyItemPickup methods.
-				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]);
-				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item>(method, value);
+				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item>(typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]);
-				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item>(method, value);
+				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item>(typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -76,14 +72,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				// The trailing typeof(int) is the only thing separating this lookup from the
 				// two-argument overload above.
-				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item_int>(method, value);
+				HookEndpointManager.Add<hook_NotifyItemPickup_Player_Item_int>(typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item_int>(method, value);
+				HookEndpointManager.Remove<hook_NotifyItemPickup_Player_Item_int>(typeof(AchievementsHelper).GetMethod("NotifyItemPickup", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -95,14 +89,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]);
-				HookEndpointManager.Add<hook_NotifyItemCraft>(method, value);
+				HookEndpointManager.Add<hook_NotifyItemCraft>(typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]);
-				HookEndpointManager.Remove<hook_NotifyItemCraft>(method, value);
+				HookEndpointManager.Remove<hook_NotifyItemCraft>(typeof(AchievementsHelper).GetMethod("NotifyItemCraft", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Recipe) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -120,14 +112,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				// An empty parameter array still matters: it pins the lookup to the parameterless
 				// overload.
-				var method = typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_Initialize>(method, value);
+				HookEndpointManager.Add<hook_Initialize>(typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_Initialize>(method, value);
+				HookEndpointManager.Remove<hook_Initialize>(typeof(AchievementsHelper).GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -143,14 +133,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]);
-				HookEndpointManager.Add<hook_OnPlayerEnteredWorld>(method, value);
+				HookEndpointManager.Add<hook_OnPlayerEnteredWorld>(typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]);
-				HookEndpointManager.Remove<hook_OnPlayerEnteredWorld>(method, value);
+				HookEndpointManager.Remove<hook_OnPlayerEnteredWorld>(typeof(AchievementsHelper).GetMethod("OnPlayerEnteredWorld", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -162,14 +150,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]);
-				HookEndpointManager.Add<hook_NotifyNPCKilled>(method, value);
+				HookEndpointManager.Add<hook_NotifyNPCKilled>(typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]);
-				HookEndpointManager.Remove<hook_NotifyNPCKilled>(method, value);
+				HookEndpointManager.Remove<hook_NotifyNPCKilled>(typeof(AchievementsHelper).GetMethod("NotifyNPCKilled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(NPC) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -185,14 +171,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Add<hook_NotifyNPCKilledDirect>(method, value);
+				HookEndpointManager.Add<hook_NotifyNPCKilledDirect>(typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Remove<hook_NotifyNPCKilledDirect>(method, value);
+				HookEndpointManager.Remove<hook_NotifyNPCKilledDirect>(typeof(AchievementsHelper).GetMethod("NotifyNPCKilledDirect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -208,14 +192,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Add<hook_NotifyProgressionEvent>(method, value);
+				HookEndpointManager.Add<hook_NotifyProgressionEvent>(typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Remove<hook_NotifyProgressionEvent>(method, value);
+				HookEndpointManager.Remove<hook_NotifyProgressionEvent>(typeof(AchievementsHelper).GetMethod("NotifyProgressionEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -231,14 +213,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Add<hook_HandleOnEquip>(method, value);
+				HookEndpointManager.Add<hook_HandleOnEquip>(typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]);
-				HookEndpointManager.Remove<hook_HandleOnEquip>(method, value);
+				HookEndpointManager.Remove<hook_HandleOnEquip>(typeof(AchievementsHelper).GetMethod("HandleOnEquip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(Item), typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -250,14 +230,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Add<hook_HandleSpecialEvent>(method, value);
+				HookEndpointManager.Add<hook_HandleSpecialEvent>(typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]);
-				HookEndpointManager.Remove<hook_HandleSpecialEvent>(method, value);
+				HookEndpointManager.Remove<hook_HandleSpecialEvent>(typeof(AchievementsHelper).GetMethod("HandleSpecialEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(Player), typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -272,14 +250,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Add<hook_HandleNurseService>(method, value);
+				HookEndpointManager.Add<hook_HandleNurseService>(typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Remove<hook_HandleNurseService>(method, value);
+				HookEndpointManager.Remove<hook_HandleNurseService>(typeof(AchievementsHelper).GetMethod("HandleNurseService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -291,14 +267,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_HandleAnglerService>(method, value);
+				HookEndpointManager.Add<hook_HandleAnglerService>(typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_HandleAnglerService>(method, value);
+				HookEndpointManager.Remove<hook_HandleAnglerService>(typeof(AchievementsHelper).GetMethod("HandleAnglerService", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -314,14 +288,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]);
-				HookEndpointManager.Add<hook_HandleRunning>(method, value);
+				HookEndpointManager.Add<hook_HandleRunning>(typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]);
-				HookEndpointManager.Remove<hook_HandleRunning>(method, value);
+				HookEndpointManager.Remove<hook_HandleRunning>(typeof(AchievementsHelper).GetMethod("HandleRunning", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(float) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -333,14 +305,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_HandleMining>(method, value);
+				HookEndpointManager.Add<hook_HandleMining>(typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_HandleMining>(method, value);
+				HookEndpointManager.Remove<hook_HandleMining>(typeof(AchievementsHelper).GetMethod("HandleMining", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, []), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -355,14 +325,12 @@ namespace Terraria.GameContent.Achievements
 		{
 			add
 			{
-				var method = typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Add<hook_CheckMechaMayhem>(method, value);
+				HookEndpointManager.Add<hook_CheckMechaMayhem>(typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]);
-				HookEndpointManager.Remove<hook_CheckMechaMayhem>(method, value);
+				HookEndpointManager.Remove<hook_CheckMechaMayhem>(typeof(AchievementsHelper).GetMethod("CheckMechaMayhem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, [ typeof(int) ]), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -380,14 +348,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				// Binding flags here are Instance rather than Static; copying the static lookups'
 				// flags would fail to find the constructor.
-				var method = typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []);
-				HookEndpointManager.Add<hook_ctor>(method, value);
+				HookEndpointManager.Add<hook_ctor>(typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []), value);
 			}
 
 			remove
 			{
-				var method = typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []);
-				HookEndpointManager.Remove<hook_ctor>(method, value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(AchievementsHelper).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, []), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -407,14 +373,12 @@ namespace Terraria.GameContent.Achievements
 				{
 					// BeginInvoke's parameter list is the delegate's own parameters followed by
 					// AsyncCallback and object; it must match them exactly or the lookup fails.
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 			}
 
@@ -431,14 +395,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(method, value);
+					HookEndpointManager.Add<hook_EndInvoke>(typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+					HookEndpointManager.Remove<hook_EndInvoke>(typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 			}
 
@@ -453,14 +415,12 @@ namespace Terraria.GameContent.Achievements
 				{
 					// Hooking Invoke intercepts every call through any instance of this delegate
 					// type, not one subscriber. Skipping orig silences all of them for that call.
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
-					HookEndpointManager.Add<hook_Invoke>(method, value);
+					HookEndpointManager.Add<hook_Invoke>(typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]);
-					HookEndpointManager.Remove<hook_Invoke>(method, value);
+					HookEndpointManager.Remove<hook_Invoke>(typeof(AchievementsHelper.TileDestroyedEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(ushort) ]), value);
 				}
 			}
 
@@ -476,14 +436,12 @@ namespace Terraria.GameContent.Achievements
 					// A delegate constructor takes the target object and a native method pointer,
 					// hence [object, nint]. Hooking it fires whenever an instance of this delegate
 					// type is created.
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(method, value);
+					HookEndpointManager.Add<hook_ctor>(typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(method, value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(AchievementsHelper.TileDestroyedEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 			}
 
@@ -501,14 +459,12 @@ namespace Terraria.GameContent.Achievements
 				{
 					// The parameter types short and int must match ItemPickupEvent's Invoke
 					// signature plus the async pair; a widened itemId type would break the lookup.
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(AchievementsHelper.ItemPickupEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 			}
 
@@ -521,14 +477,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(method, value);
+					HookEndpointManager.Add<hook_EndInvoke>(typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+					HookEndpointManager.Remove<hook_EndInvoke>(typeof(AchievementsHelper.ItemPickupEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 			}
 
@@ -541,14 +495,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]);
-					HookEndpointManager.Add<hook_Invoke>(method, value);
+					HookEndpointManager.Add<hook_Invoke>(typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]);
-					HookEndpointManager.Remove<hook_Invoke>(method, value);
+					HookEndpointManager.Remove<hook_Invoke>(typeof(AchievementsHelper.ItemPickupEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(int) ]), value);
 				}
 			}
 
@@ -561,14 +513,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(method, value);
+					HookEndpointManager.Add<hook_ctor>(typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(method, value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(AchievementsHelper.ItemPickupEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 			}
 
@@ -586,14 +536,12 @@ namespace Terraria.GameContent.Achievements
 				{
 					// ItemCraftEvent has no Player parameter, so its BeginInvoke list starts
 					// directly with short itemId.
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(AchievementsHelper.ItemCraftEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 			}
 
@@ -606,14 +554,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(method, value);
+					HookEndpointManager.Add<hook_EndInvoke>(typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+					HookEndpointManager.Remove<hook_EndInvoke>(typeof(AchievementsHelper.ItemCraftEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 			}
 
@@ -626,14 +572,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]);
-					HookEndpointManager.Add<hook_Invoke>(method, value);
+					HookEndpointManager.Add<hook_Invoke>(typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]);
-					HookEndpointManager.Remove<hook_Invoke>(method, value);
+					HookEndpointManager.Remove<hook_Invoke>(typeof(AchievementsHelper.ItemCraftEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(short), typeof(int) ]), value);
 				}
 			}
 
@@ -646,14 +590,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(method, value);
+					HookEndpointManager.Add<hook_ctor>(typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(method, value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(AchievementsHelper.ItemCraftEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 			}
 
@@ -671,14 +613,12 @@ namespace Terraria.GameContent.Achievements
 				{
 					// npcId is a short here, while NotifyNPCKilledDirect above takes an int
 					// npcNetID; the two lookups are not interchangeable.
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(AchievementsHelper.NPCKilledEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 			}
 
@@ -691,14 +631,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(method, value);
+					HookEndpointManager.Add<hook_EndInvoke>(typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+					HookEndpointManager.Remove<hook_EndInvoke>(typeof(AchievementsHelper.NPCKilledEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 			}
 
@@ -711,14 +649,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]);
-					HookEndpointManager.Add<hook_Invoke>(method, value);
+					HookEndpointManager.Add<hook_Invoke>(typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]);
-					HookEndpointManager.Remove<hook_Invoke>(method, value);
+					HookEndpointManager.Remove<hook_Invoke>(typeof(AchievementsHelper.NPCKilledEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(Player), typeof(short) ]), value);
 				}
 			}
 
@@ -731,14 +667,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(method, value);
+					HookEndpointManager.Add<hook_ctor>(typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(method, value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(AchievementsHelper.NPCKilledEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 			}
 
@@ -756,14 +690,12 @@ namespace Terraria.GameContent.Achievements
 				{
 					// ProgressionEventEvent carries only an int eventID, so BeginInvoke takes just
 					// that plus the async pair.
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Add<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Add<hook_BeginInvoke>(typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]);
-					HookEndpointManager.Remove<hook_BeginInvoke>(method, value);
+					HookEndpointManager.Remove<hook_BeginInvoke>(typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int), typeof(AsyncCallback), typeof(object) ]), value);
 				}
 			}
 
@@ -776,14 +708,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Add<hook_EndInvoke>(method, value);
+					HookEndpointManager.Add<hook_EndInvoke>(typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]);
-					HookEndpointManager.Remove<hook_EndInvoke>(method, value);
+					HookEndpointManager.Remove<hook_EndInvoke>(typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(IAsyncResult) ]), value);
 				}
 			}
 
@@ -796,14 +726,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]);
-					HookEndpointManager.Add<hook_Invoke>(method, value);
+					HookEndpointManager.Add<hook_Invoke>(typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]);
-					HookEndpointManager.Remove<hook_Invoke>(method, value);
+					HookEndpointManager.Remove<hook_Invoke>(typeof(AchievementsHelper.ProgressionEventEvent).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(int) ]), value);
 				}
 			}
 
@@ -816,14 +744,12 @@ namespace Terraria.GameContent.Achievements
 			{
 				add
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Add<hook_ctor>(method, value);
+					HookEndpointManager.Add<hook_ctor>(typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 
 				remove
 				{
-					var method = typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]);
-					HookEndpointManager.Remove<hook_ctor>(method, value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(AchievementsHelper.ProgressionEventEvent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, [ typeof(object), typeof(nint) ]), value);
 				}
 			}
 

@@ -23,18 +23,16 @@ public static class On_ScreenShaderData
 		{
 			// The parameter type array must match the target overload exactly; if the signature
 			// changes, GetConstructor returns null and the Add call gets no usable target.
-			var d = typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string)});
 			// The handler receives orig and must invoke it to run the real constructor body;
 			// skipping it leaves the instance unconstructed by the original code.
-			HookEndpointManager.Add<hook_ctor_string>(d, value);
+			HookEndpointManager.Add<hook_ctor_string>(typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string)}), value);
 		}
 		remove
 		{
 			// The remove accessor looks the constructor up again with the same flags and types, so
 			// the two lookups must stay identical or removal targets a different member than the
 			// one added.
-			var d = typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string)});
-			HookEndpointManager.Remove<hook_ctor_string>(d, value);
+			HookEndpointManager.Remove<hook_ctor_string>(typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string)}), value);
 		}
 	}
 
@@ -46,13 +44,11 @@ public static class On_ScreenShaderData
 		{
 			// The generic Ref type is named by its closed form over Effect; a different type
 			// argument is a different constructor and would not be found.
-			var d = typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Terraria.Ref<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)});
-			HookEndpointManager.Add<hook_ctor_Ref1_string>(d, value);
+			HookEndpointManager.Add<hook_ctor_Ref1_string>(typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Terraria.Ref<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Terraria.Ref<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)});
-			HookEndpointManager.Remove<hook_ctor_Ref1_string>(d, value);
+			HookEndpointManager.Remove<hook_ctor_Ref1_string>(typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Terraria.Ref<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)}), value);
 		}
 	}
 
@@ -63,13 +59,11 @@ public static class On_ScreenShaderData
 		add
 		{
 			// As with the Ref overload, only the Asset of Effect closed type matches here.
-			var d = typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)});
-			HookEndpointManager.Add<hook_ctor_Asset1_string>(d, value);
+			HookEndpointManager.Add<hook_ctor_Asset1_string>(typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)});
-			HookEndpointManager.Remove<hook_ctor_Asset1_string>(d, value);
+			HookEndpointManager.Remove<hook_ctor_Asset1_string>(typeof(ScreenShaderData).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Effect>), typeof(string)}), value);
 		}
 	}
 
@@ -81,13 +75,11 @@ public static class On_ScreenShaderData
 		{
 			// Update is looked up by name plus a single GameTime parameter, so an overload with
 			// other parameters is never picked up by this event.
-			var d = typeof(ScreenShaderData).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(GameTime)});
-			HookEndpointManager.Add<hook_Update>(d, value);
+			HookEndpointManager.Add<hook_Update>(typeof(ScreenShaderData).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(GameTime)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(GameTime)});
-			HookEndpointManager.Remove<hook_Update>(d, value);
+			HookEndpointManager.Remove<hook_Update>(typeof(ScreenShaderData).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(GameTime)}), value);
 		}
 	}
 
@@ -98,13 +90,11 @@ public static class On_ScreenShaderData
 		add
 		{
 			// An empty type array selects only the parameterless Apply overload.
-			var d = typeof(ScreenShaderData).GetMethod("Apply", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{});
-			HookEndpointManager.Add<hook_Apply>(d, value);
+			HookEndpointManager.Add<hook_Apply>(typeof(ScreenShaderData).GetMethod("Apply", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("Apply", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{});
-			HookEndpointManager.Remove<hook_Apply>(d, value);
+			HookEndpointManager.Remove<hook_Apply>(typeof(ScreenShaderData).GetMethod("Apply", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{}), value);
 		}
 	}
 
@@ -118,13 +108,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImageOffset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)});
-			HookEndpointManager.Add<hook_UseImageOffset>(d, value);
+			HookEndpointManager.Add<hook_UseImageOffset>(typeof(ScreenShaderData).GetMethod("UseImageOffset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImageOffset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)});
-			HookEndpointManager.Remove<hook_UseImageOffset>(d, value);
+			HookEndpointManager.Remove<hook_UseImageOffset>(typeof(ScreenShaderData).GetMethod("UseImageOffset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)}), value);
 		}
 	}
 
@@ -134,13 +122,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseIntensity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Add<hook_UseIntensity>(d, value);
+			HookEndpointManager.Add<hook_UseIntensity>(typeof(ScreenShaderData).GetMethod("UseIntensity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseIntensity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Remove<hook_UseIntensity>(d, value);
+			HookEndpointManager.Remove<hook_UseIntensity>(typeof(ScreenShaderData).GetMethod("UseIntensity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 	}
 	
@@ -156,13 +142,11 @@ public static class On_ScreenShaderData
 		{
 			// The reflection name is the plain method name; only the type array separates this
 			// overload from the Color and Vector3 forms further down.
-			var d = typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)});
-			HookEndpointManager.Add<hook_UseColor_float_float_float>(d, value);
+			HookEndpointManager.Add<hook_UseColor_float_float_float>(typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)});
-			HookEndpointManager.Remove<hook_UseColor_float_float_float>(d, value);
+			HookEndpointManager.Remove<hook_UseColor_float_float_float>(typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)}), value);
 		}
 	}
 
@@ -172,13 +156,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Add<hook_UseProgress>(d, value);
+			HookEndpointManager.Add<hook_UseProgress>(typeof(ScreenShaderData).GetMethod("UseProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Remove<hook_UseProgress>(d, value);
+			HookEndpointManager.Remove<hook_UseProgress>(typeof(ScreenShaderData).GetMethod("UseProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 	}
 
@@ -195,13 +177,11 @@ public static class On_ScreenShaderData
 		{
 			// The index and SamplerState parameters are part of the match, so a handler on this
 			// event sees only calls to the three-parameter Asset form.
-			var d = typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(int), typeof(SamplerState)});
-			HookEndpointManager.Add<hook_UseImage_Asset1_int_SamplerState>(d, value);
+			HookEndpointManager.Add<hook_UseImage_Asset1_int_SamplerState>(typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(int), typeof(SamplerState)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(int), typeof(SamplerState)});
-			HookEndpointManager.Remove<hook_UseImage_Asset1_int_SamplerState>(d, value);
+			HookEndpointManager.Remove<hook_UseImage_Asset1_int_SamplerState>(typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(int), typeof(SamplerState)}), value);
 		}
 	}
 
@@ -213,13 +193,11 @@ public static class On_ScreenShaderData
 		{
 			// Texture2D is written out in full here, but it is the same type as the Texture2D in
 			// the delegate signature, so the lookup and the delegate refer to one overload.
-			var d = typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D), typeof(int), typeof(SamplerState)});
-			HookEndpointManager.Add<hook_UseImage_Texture2D_int_SamplerState>(d, value);
+			HookEndpointManager.Add<hook_UseImage_Texture2D_int_SamplerState>(typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D), typeof(int), typeof(SamplerState)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D), typeof(int), typeof(SamplerState)});
-			HookEndpointManager.Remove<hook_UseImage_Texture2D_int_SamplerState>(d, value);
+			HookEndpointManager.Remove<hook_UseImage_Texture2D_int_SamplerState>(typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Microsoft.Xna.Framework.Graphics.Texture2D), typeof(int), typeof(SamplerState)}), value);
 		}
 	}
 
@@ -231,13 +209,11 @@ public static class On_ScreenShaderData
 		{
 			// This form takes a string path instead of a loaded texture; a handler that changes
 			// path changes what the original call receives.
-			var d = typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string), typeof(int), typeof(SamplerState)});
-			HookEndpointManager.Add<hook_UseImage_string_int_SamplerState>(d, value);
+			HookEndpointManager.Add<hook_UseImage_string_int_SamplerState>(typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string), typeof(int), typeof(SamplerState)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string), typeof(int), typeof(SamplerState)});
-			HookEndpointManager.Remove<hook_UseImage_string_int_SamplerState>(d, value);
+			HookEndpointManager.Remove<hook_UseImage_string_int_SamplerState>(typeof(ScreenShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(string), typeof(int), typeof(SamplerState)}), value);
 		}
 	}
 
@@ -250,13 +226,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)});
-			HookEndpointManager.Add<hook_UseColor_Color>(d, value);
+			HookEndpointManager.Add<hook_UseColor_Color>(typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)});
-			HookEndpointManager.Remove<hook_UseColor_Color>(d, value);
+			HookEndpointManager.Remove<hook_UseColor_Color>(typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)}), value);
 		}
 	}
 
@@ -269,13 +243,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)});
-			HookEndpointManager.Add<hook_UseColor_Vector3>(d, value);
+			HookEndpointManager.Add<hook_UseColor_Vector3>(typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)});
-			HookEndpointManager.Remove<hook_UseColor_Vector3>(d, value);
+			HookEndpointManager.Remove<hook_UseColor_Vector3>(typeof(ScreenShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)}), value);
 		}
 	}
 
@@ -285,13 +257,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseDirection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)});
-			HookEndpointManager.Add<hook_UseDirection>(d, value);
+			HookEndpointManager.Add<hook_UseDirection>(typeof(ScreenShaderData).GetMethod("UseDirection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseDirection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)});
-			HookEndpointManager.Remove<hook_UseDirection>(d, value);
+			HookEndpointManager.Remove<hook_UseDirection>(typeof(ScreenShaderData).GetMethod("UseDirection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)}), value);
 		}
 	}
 
@@ -305,13 +275,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseGlobalOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Add<hook_UseGlobalOpacity>(d, value);
+			HookEndpointManager.Add<hook_UseGlobalOpacity>(typeof(ScreenShaderData).GetMethod("UseGlobalOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseGlobalOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Remove<hook_UseGlobalOpacity>(d, value);
+			HookEndpointManager.Remove<hook_UseGlobalOpacity>(typeof(ScreenShaderData).GetMethod("UseGlobalOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 	}
 
@@ -321,13 +289,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseTargetPosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)});
-			HookEndpointManager.Add<hook_UseTargetPosition>(d, value);
+			HookEndpointManager.Add<hook_UseTargetPosition>(typeof(ScreenShaderData).GetMethod("UseTargetPosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseTargetPosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)});
-			HookEndpointManager.Remove<hook_UseTargetPosition>(d, value);
+			HookEndpointManager.Remove<hook_UseTargetPosition>(typeof(ScreenShaderData).GetMethod("UseTargetPosition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2)}), value);
 		}
 	}
 
@@ -340,13 +306,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)});
-			HookEndpointManager.Add<hook_UseSecondaryColor_float_float_float>(d, value);
+			HookEndpointManager.Add<hook_UseSecondaryColor_float_float_float>(typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)});
-			HookEndpointManager.Remove<hook_UseSecondaryColor_float_float_float>(d, value);
+			HookEndpointManager.Remove<hook_UseSecondaryColor_float_float_float>(typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float), typeof(float), typeof(float)}), value);
 		}
 	}
 
@@ -356,13 +320,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)});
-			HookEndpointManager.Add<hook_UseSecondaryColor_Color>(d, value);
+			HookEndpointManager.Add<hook_UseSecondaryColor_Color>(typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)});
-			HookEndpointManager.Remove<hook_UseSecondaryColor_Color>(d, value);
+			HookEndpointManager.Remove<hook_UseSecondaryColor_Color>(typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Color)}), value);
 		}
 	}
 
@@ -372,13 +334,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)});
-			HookEndpointManager.Add<hook_UseSecondaryColor_Vector3>(d, value);
+			HookEndpointManager.Add<hook_UseSecondaryColor_Vector3>(typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)});
-			HookEndpointManager.Remove<hook_UseSecondaryColor_Vector3>(d, value);
+			HookEndpointManager.Remove<hook_UseSecondaryColor_Vector3>(typeof(ScreenShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector3)}), value);
 		}
 	}
 
@@ -388,13 +348,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Add<hook_UseOpacity>(d, value);
+			HookEndpointManager.Add<hook_UseOpacity>(typeof(ScreenShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)});
-			HookEndpointManager.Remove<hook_UseOpacity>(d, value);
+			HookEndpointManager.Remove<hook_UseOpacity>(typeof(ScreenShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(float)}), value);
 		}
 	}
 
@@ -408,13 +366,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImageScale", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2), typeof(int)});
-			HookEndpointManager.Add<hook_UseImageScale>(d, value);
+			HookEndpointManager.Add<hook_UseImageScale>(typeof(ScreenShaderData).GetMethod("UseImageScale", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2), typeof(int)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("UseImageScale", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2), typeof(int)});
-			HookEndpointManager.Remove<hook_UseImageScale>(d, value);
+			HookEndpointManager.Remove<hook_UseImageScale>(typeof(ScreenShaderData).GetMethod("UseImageScale", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Vector2), typeof(int)}), value);
 		}
 	}
 
@@ -428,13 +384,11 @@ public static class On_ScreenShaderData
 	{
 		add
 		{
-			var d = typeof(ScreenShaderData).GetMethod("GetSecondaryShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Player)});
-			HookEndpointManager.Add<hook_GetSecondaryShader>(d, value);
+			HookEndpointManager.Add<hook_GetSecondaryShader>(typeof(ScreenShaderData).GetMethod("GetSecondaryShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Player)}), value);
 		}
 		remove
 		{
-			var d = typeof(ScreenShaderData).GetMethod("GetSecondaryShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Player)});
-			HookEndpointManager.Remove<hook_GetSecondaryShader>(d, value);
+			HookEndpointManager.Remove<hook_GetSecondaryShader>(typeof(ScreenShaderData).GetMethod("GetSecondaryShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, new System.Type[]{typeof(Player)}), value);
 		}
 	}
 
