@@ -45,11 +45,11 @@ namespace Terraria.GameContent.UI.States
 				// The add and remove accessors must resolve exactly the same member with the same
 				// flags and parameter types. If they don't, Remove looks for the handler under a
 				// different key and the detour stays in place.
-				HookEndpointManager.Add<hook_ctor>(typeof(UIWorldSelect).GetConstructor(BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(UIWorldSelect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>(typeof(UIWorldSelect).GetConstructor(BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(UIWorldSelect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace Terraria.GameContent.UI.States
 				// BindingFlags.NonPublic is included because the reflected members may be private
 				// or protected. Without it GetMethod would miss them and pass null to
 				// HookEndpointManager.
-				HookEndpointManager.Add<hook_OnInitialize>(typeof(UIWorldSelect).GetMethod("OnInitialize", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_OnInitialize>(typeof(UIWorldSelect).GetMethod("OnInitialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnInitialize>(typeof(UIWorldSelect).GetMethod("OnInitialize", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_OnInitialize>(typeof(UIWorldSelect).GetMethod("OnInitialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -86,11 +86,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Recalculate>(typeof(UIWorldSelect).GetMethod("Recalculate", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_Recalculate>(typeof(UIWorldSelect).GetMethod("Recalculate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Recalculate>(typeof(UIWorldSelect).GetMethod("Recalculate", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_Recalculate>(typeof(UIWorldSelect).GetMethod("Recalculate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace Terraria.GameContent.UI.States
 			{
 				// The Type array pins the overload by exact parameter types. If the target's
 				// signature changes, GetMethod returns null rather than a near match.
-				HookEndpointManager.Add<hook_NewWorldClick>(typeof(UIWorldSelect).GetMethod("NewWorldClick", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Add<hook_NewWorldClick>(typeof(UIWorldSelect).GetMethod("NewWorldClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_NewWorldClick>(typeof(UIWorldSelect).GetMethod("NewWorldClick", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Remove<hook_NewWorldClick>(typeof(UIWorldSelect).GetMethod("NewWorldClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 		}
 
@@ -126,11 +126,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_GoBackClick>(typeof(UIWorldSelect).GetMethod("GoBackClick", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Add<hook_GoBackClick>(typeof(UIWorldSelect).GetMethod("GoBackClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_GoBackClick>(typeof(UIWorldSelect).GetMethod("GoBackClick", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Remove<hook_GoBackClick>(typeof(UIWorldSelect).GetMethod("GoBackClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 		}
 
@@ -143,11 +143,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_FadedMouseOver>(typeof(UIWorldSelect).GetMethod("FadedMouseOver", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Add<hook_FadedMouseOver>(typeof(UIWorldSelect).GetMethod("FadedMouseOver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_FadedMouseOver>(typeof(UIWorldSelect).GetMethod("FadedMouseOver", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Remove<hook_FadedMouseOver>(typeof(UIWorldSelect).GetMethod("FadedMouseOver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 		}
 
@@ -160,11 +160,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_FadedMouseOut>(typeof(UIWorldSelect).GetMethod("FadedMouseOut", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Add<hook_FadedMouseOut>(typeof(UIWorldSelect).GetMethod("FadedMouseOut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_FadedMouseOut>(typeof(UIWorldSelect).GetMethod("FadedMouseOut", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
+				HookEndpointManager.Remove<hook_FadedMouseOut>(typeof(UIWorldSelect).GetMethod("FadedMouseOut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UIMouseEvent), typeof(UIElement) }, null), value);
 			}
 		}
 
@@ -177,11 +177,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_OnActivate>(typeof(UIWorldSelect).GetMethod("OnActivate", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_OnActivate>(typeof(UIWorldSelect).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnActivate>(typeof(UIWorldSelect).GetMethod("OnActivate", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_OnActivate>(typeof(UIWorldSelect).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -198,11 +198,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_UpdateWorldsList>(typeof(UIWorldSelect).GetMethod("UpdateWorldsList", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_UpdateWorldsList>(typeof(UIWorldSelect).GetMethod("UpdateWorldsList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_UpdateWorldsList>(typeof(UIWorldSelect).GetMethod("UpdateWorldsList", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_UpdateWorldsList>(typeof(UIWorldSelect).GetMethod("UpdateWorldsList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -225,11 +225,11 @@ namespace Terraria.GameContent.UI.States
 			{
 				// Static methods need BindingFlags.Static. Looking one up with Instance would
 				// return null.
-				HookEndpointManager.Add<hook_CanWorldBePlayed>(typeof(UIWorldSelect).GetMethod("CanWorldBePlayed", BindingFlags.Static | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData) }, null), value);
+				HookEndpointManager.Add<hook_CanWorldBePlayed>(typeof(UIWorldSelect).GetMethod("CanWorldBePlayed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_CanWorldBePlayed>(typeof(UIWorldSelect).GetMethod("CanWorldBePlayed", BindingFlags.Static | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData) }, null), value);
+				HookEndpointManager.Remove<hook_CanWorldBePlayed>(typeof(UIWorldSelect).GetMethod("CanWorldBePlayed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData) }, null), value);
 			}
 		}
 
@@ -246,11 +246,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Draw>(typeof(UIWorldSelect).GetMethod("Draw", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
+				HookEndpointManager.Add<hook_Draw>(typeof(UIWorldSelect).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Draw>(typeof(UIWorldSelect).GetMethod("Draw", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
+				HookEndpointManager.Remove<hook_Draw>(typeof(UIWorldSelect).GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
 			}
 		}
 
@@ -267,11 +267,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_UpdateFavoritesCache>(typeof(UIWorldSelect).GetMethod("UpdateFavoritesCache", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_UpdateFavoritesCache>(typeof(UIWorldSelect).GetMethod("UpdateFavoritesCache", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_UpdateFavoritesCache>(typeof(UIWorldSelect).GetMethod("UpdateFavoritesCache", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_UpdateFavoritesCache>(typeof(UIWorldSelect).GetMethod("UpdateFavoritesCache", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -288,11 +288,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_SetupGamepadPoints>(typeof(UIWorldSelect).GetMethod("SetupGamepadPoints", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
+				HookEndpointManager.Add<hook_SetupGamepadPoints>(typeof(UIWorldSelect).GetMethod("SetupGamepadPoints", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SetupGamepadPoints>(typeof(UIWorldSelect).GetMethod("SetupGamepadPoints", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
+				HookEndpointManager.Remove<hook_SetupGamepadPoints>(typeof(UIWorldSelect).GetMethod("SetupGamepadPoints", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(SpriteBatch) }, null), value);
 			}
 		}
 
@@ -305,11 +305,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_LoadMigratableWorlds>(typeof(UIWorldSelect).GetMethod("LoadMigratableWorlds", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_LoadMigratableWorlds>(typeof(UIWorldSelect).GetMethod("LoadMigratableWorlds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_LoadMigratableWorlds>(typeof(UIWorldSelect).GetMethod("LoadMigratableWorlds", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_LoadMigratableWorlds>(typeof(UIWorldSelect).GetMethod("LoadMigratableWorlds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -328,11 +328,11 @@ namespace Terraria.GameContent.UI.States
 			{
 				// Both parameter types must stay in declared order. Swapping them would resolve no
 				// method.
-				HookEndpointManager.Add<hook_ExecuteIndividualWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteIndividualWorldMigration", BindingFlags.Static | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData), typeof(string) }, null), value);
+				HookEndpointManager.Add<hook_ExecuteIndividualWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteIndividualWorldMigration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData), typeof(string) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ExecuteIndividualWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteIndividualWorldMigration", BindingFlags.Static | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData), typeof(string) }, null), value);
+				HookEndpointManager.Remove<hook_ExecuteIndividualWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteIndividualWorldMigration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldFileData), typeof(string) }, null), value);
 			}
 		}
 
@@ -345,11 +345,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_AddAutomaticWorldMigrationButtons>(typeof(UIWorldSelect).GetMethod("AddAutomaticWorldMigrationButtons", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Add<hook_AddAutomaticWorldMigrationButtons>(typeof(UIWorldSelect).GetMethod("AddAutomaticWorldMigrationButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_AddAutomaticWorldMigrationButtons>(typeof(UIWorldSelect).GetMethod("AddAutomaticWorldMigrationButtons", BindingFlags.Instance | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Remove<hook_AddAutomaticWorldMigrationButtons>(typeof(UIWorldSelect).GetMethod("AddAutomaticWorldMigrationButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -366,11 +366,11 @@ namespace Terraria.GameContent.UI.States
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ExecuteAutomaticWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteAutomaticWorldMigration", BindingFlags.Static | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
+				HookEndpointManager.Add<hook_ExecuteAutomaticWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteAutomaticWorldMigration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ExecuteAutomaticWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteAutomaticWorldMigration", BindingFlags.Static | 0 | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
+				HookEndpointManager.Remove<hook_ExecuteAutomaticWorldMigration>(typeof(UIWorldSelect).GetMethod("ExecuteAutomaticWorldMigration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
 			}
 		}
 	}
