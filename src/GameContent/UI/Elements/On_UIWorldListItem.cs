@@ -740,11 +740,11 @@ namespace Terraria.GameContent.UI.Elements
 		/// Resolves its target by the exact name string given, with the (UIMouseEvent, UIElement)
 		/// parameter pair. If no method by that name exists, GetMethod returns null.
 		/// </summary>
-		public static event On_UIWorldListItem.ff xh
+		public static event On_UIWorldListItem.hook_AddTmlElementsLambda5 AddTmlElementsLambda5
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_UIWorldListItem.ff>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_5", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_UIWorldListItem.hook_AddTmlElementsLambda5>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_5", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Terraria.UI.UIMouseEvent),
 					typeof(global::Terraria.UI.UIElement)
@@ -753,7 +753,7 @@ namespace Terraria.GameContent.UI.Elements
 			// Must use the same name string and parameter types as the add accessor above.
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_UIWorldListItem.ff>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_5", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_UIWorldListItem.hook_AddTmlElementsLambda5>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_5", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Terraria.UI.UIMouseEvent),
 					typeof(global::Terraria.UI.UIElement)
@@ -762,13 +762,13 @@ namespace Terraria.GameContent.UI.Elements
 		}
 
 		/// <summary>
-		/// Resolved the same way as xh, but by a different name string.
+		/// Resolved the same way as AddTmlElementsLambda5, but by a different name string.
 		/// </summary>
-		public static event On_UIWorldListItem.fh xi
+		public static event On_UIWorldListItem.hook_AddTmlElementsLambda8 AddTmlElementsLambda8
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_UIWorldListItem.fh>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_8", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On_UIWorldListItem.hook_AddTmlElementsLambda8>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_8", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Terraria.UI.UIMouseEvent),
 					typeof(global::Terraria.UI.UIElement)
@@ -777,7 +777,7 @@ namespace Terraria.GameContent.UI.Elements
 			// Must use the same name string and parameter types as the add accessor above.
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_UIWorldListItem.fh>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_8", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On_UIWorldListItem.hook_AddTmlElementsLambda8>(typeof(UIWorldListItem).GetMethod("<AddTmlElements>b__50_8", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Terraria.UI.UIMouseEvent),
 					typeof(global::Terraria.UI.UIElement)
@@ -1008,22 +1008,22 @@ namespace Terraria.GameContent.UI.Elements
 		public delegate void orig_ConfigButtonClick(UIWorldListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
 		/// <summary>
-		/// The handler for the xh event. orig has the fe shape, and a and b follow the
-		/// UIMouseEvent, UIElement order used in the lookup.
+		/// The handler for the AddTmlElementsLambda5 event. orig has the orig_AddTmlElementsLambda5 shape, and
+		/// evt and listeningElement follow the UIMouseEvent, UIElement order used in the lookup.
 		/// </summary>
 		[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void ff(On_UIWorldListItem.fe orig, UIWorldListItem self, global::Terraria.UI.UIMouseEvent a, global::Terraria.UI.UIElement b);
+		public delegate void hook_AddTmlElementsLambda5(On_UIWorldListItem.orig_AddTmlElementsLambda5 orig, UIWorldListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
 		/// <summary>
-		/// The handler for the xi event. Its orig has the fg shape.
+		/// The handler for the AddTmlElementsLambda8 event. Its orig has the orig_AddTmlElementsLambda8 shape.
 		/// </summary>
 		[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void fh(On_UIWorldListItem.fg orig, UIWorldListItem self, global::Terraria.UI.UIMouseEvent a, global::Terraria.UI.UIElement b);
+		public delegate void hook_AddTmlElementsLambda8(On_UIWorldListItem.orig_AddTmlElementsLambda8 orig, UIWorldListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
 		[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void fe(UIWorldListItem self, global::Terraria.UI.UIMouseEvent a, global::Terraria.UI.UIElement b);
+		public delegate void orig_AddTmlElementsLambda5(UIWorldListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
 		[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void fg(UIWorldListItem self, global::Terraria.UI.UIMouseEvent a, global::Terraria.UI.UIElement b);
+		public delegate void orig_AddTmlElementsLambda8(UIWorldListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 	}
 }
