@@ -12,8 +12,8 @@ using Terraria;
 namespace Terraria {
 	public static partial class On_Utils {
 		/// <summary>
-		/// Hook events for the ColorLerpMethod delegate type. Unlike the LaserLineFraming class,
-		/// this one also exposes its constructor.
+		/// Hook events for the ColorLerpMethod delegate type. Like the LaserLineFraming class, it
+		/// also exposes its constructor.
 		/// </summary>
 		public static class ColorLerpMethod {
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -244,7 +244,7 @@ namespace Terraria.DataStructures {
         public delegate void hook_Draw_Texture2D_Vector2_Nullable1_VertexColors_float_Vector2_float_SpriteEffects(orig_Draw_Texture2D_Vector2_Nullable1_VertexColors_float_Vector2_float_SpriteEffects orig, DataStructures.SpriteDrawBuffer self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle? sourceRectangle, Terraria.Graphics.VertexColors color, float rotation, Microsoft.Xna.Framework.Vector2 origin, float scale, Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
         public static event hook_Draw_Texture2D_Vector2_Nullable1_VertexColors_float_Vector2_float_SpriteEffects Draw_Texture2D_Vector2_Nullable1_VertexColors_float_Vector2_float_SpriteEffects {
             add {
-                // Five members share the name Draw, so the Type array is the only thing that
+                // Seven members share the name Draw, so the Type array is the only thing that
                 // selects this overload. This one and the next differ only in scale, float here
                 // and Vector2 there. Changing that single entry moves the hook onto the other
                 // overload.

@@ -94,7 +94,7 @@ public static class On_BallCollision
     public delegate bool hook_GetSlopeEdge(orig_GetSlopeEdge orig, ref uint edgesToTest, global::Terraria.Tile tile, Microsoft.Xna.Framework.Vector2 tilePosition, ref global::Terraria.DataStructures.LineSegment edge);
     /// <summary>
     /// The reflected signature takes TileEdges by reference, whereas the delegate declares
-    /// edgesToTest by value. Keep this lookup in step with the target method rather than with the
+    /// edgesToTest as a ref to its underlying uint. Keep this lookup in step with the target method rather than with the
     /// delegate.
     /// </summary>
     public static event hook_GetSlopeEdge GetSlopeEdge{add{HookEndpointManager.Add<hook_GetSlopeEdge>(typeof(global::Terraria.Physics.BallCollision).GetMethod("GetSlopeEdge", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]{typeof(Terraria.Physics.BallCollision.TileEdges).MakeByRefType(), typeof(Terraria.Tile), typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.LineSegment).MakeByRefType()}, null), value);}remove{HookEndpointManager.Remove<hook_GetSlopeEdge>(typeof(global::Terraria.Physics.BallCollision).GetMethod("GetSlopeEdge", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]{typeof(Terraria.Physics.BallCollision.TileEdges).MakeByRefType(), typeof(Terraria.Tile), typeof(Microsoft.Xna.Framework.Vector2), typeof(Terraria.DataStructures.LineSegment).MakeByRefType()}, null), value);}}

@@ -63,8 +63,7 @@ public static partial class On_CreativePowers
         public delegate bool hook_GetIsUnlocked(global::Terraria.GameContent.Creative.On_CreativePowers.StartMidnightImmediately.orig_GetIsUnlocked orig, global::Terraria.GameContent.Creative.CreativePowers.StartMidnightImmediately self);
         
         /// <summary>
-        /// UsePower has an event here, while the noon class declares the UsePower delegates without
-        /// one, so only the midnight power's use can be detoured through this type.
+        /// UsePower has an event here, so the midnight power's use can be detoured through this type.
         /// </summary>
         public static event global::Terraria.GameContent.Creative.On_CreativePowers.StartMidnightImmediately.hook_UsePower UsePower
         {
