@@ -18,13 +18,10 @@ using Terraria.UI;
 #pragma warning disable CS1591, RS0016, RS0041, RS0042
 
 namespace Terraria.GameContent.Bestiary {
-	// Token: Terraria/Terraria.GameContent.Bestiary.Filters
 	public static class On_Filters {
 
-		// Token: Terraria/Terraria.GameContent.Bestiary.Filters/BySearch
 		public static class BySearch {
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/BySearch::FitsFilter(Terraria.GameContent.Bestiary.BestiaryEntry)
 			public static event hook_FitsFilter FitsFilter {
 				// Each add installs a detour on the game method for the lifetime of the handler,
 				// so every handler added here must be removed when the mod unloads.
@@ -59,7 +56,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_FitsFilter(orig_FitsFilter orig, global::Terraria.GameContent.Bestiary.Filters.BySearch self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/BySearch::GetDisplayNameKey()
 			public static event hook_GetDisplayNameKey GetDisplayNameKey {
 				add {
 					// An empty Type array selects the parameterless overload, so an overload that
@@ -77,7 +73,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string hook_GetDisplayNameKey(orig_GetDisplayNameKey orig, global::Terraria.GameContent.Bestiary.Filters.BySearch self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/BySearch::GetImage()
 			public static event hook_GetImage GetImage {
 				add {
 					HookEndpointManager.Add<hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -93,7 +88,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate Terraria.UI.UIElement hook_GetImage(orig_GetImage orig, global::Terraria.GameContent.Bestiary.Filters.BySearch self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/BySearch::SetSearch(System.String)
 			public static event hook_SetSearch SetSearch {
 				add {
 					// Matching on typeof(string) binds only the single-string overload of
@@ -111,7 +105,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_SetSearch(orig_SetSearch orig, global::Terraria.GameContent.Bestiary.Filters.BySearch self, string searchText);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/BySearch::.ctor()
 			public static event hook_ctor ctor {
 				add {
 					// Constructors are looked up with GetConstructor, not GetMethod; the hook runs
@@ -132,10 +125,8 @@ namespace Terraria.GameContent.Bestiary {
 
 		}
 
-		// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByUnlockState
 		public static class ByUnlockState {
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByUnlockState::FitsFilter(Terraria.GameContent.Bestiary.BestiaryEntry)
 			public static event hook_FitsFilter FitsFilter {
 				add {
 					HookEndpointManager.Add<hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) }, null), value);
@@ -151,7 +142,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_FitsFilter(orig_FitsFilter orig, global::Terraria.GameContent.Bestiary.Filters.ByUnlockState self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByUnlockState::GetDisplayNameKey()
 			public static event hook_GetDisplayNameKey GetDisplayNameKey {
 				add {
 					HookEndpointManager.Add<hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -167,7 +157,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string hook_GetDisplayNameKey(orig_GetDisplayNameKey orig, global::Terraria.GameContent.Bestiary.Filters.ByUnlockState self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByUnlockState::GetImage()
 			public static event hook_GetImage GetImage {
 				add {
 					HookEndpointManager.Add<hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -183,7 +172,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate Terraria.UI.UIElement hook_GetImage(orig_GetImage orig, global::Terraria.GameContent.Bestiary.Filters.ByUnlockState self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByUnlockState::.ctor()
 			public static event hook_ctor ctor {
 				add {
 					HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -201,10 +189,8 @@ namespace Terraria.GameContent.Bestiary {
 
 		}
 
-		// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByRareCreature
 		public static class ByRareCreature {
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByRareCreature::FitsFilter(Terraria.GameContent.Bestiary.BestiaryEntry)
 			public static event hook_FitsFilter FitsFilter {
 				add {
 					HookEndpointManager.Add<hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) }, null), value);
@@ -220,7 +206,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_FitsFilter(orig_FitsFilter orig, global::Terraria.GameContent.Bestiary.Filters.ByRareCreature self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByRareCreature::GetDisplayNameKey()
 			public static event hook_GetDisplayNameKey GetDisplayNameKey {
 				add {
 					HookEndpointManager.Add<hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -236,7 +221,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string hook_GetDisplayNameKey(orig_GetDisplayNameKey orig, global::Terraria.GameContent.Bestiary.Filters.ByRareCreature self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByRareCreature::GetImage()
 			public static event hook_GetImage GetImage {
 				add {
 					HookEndpointManager.Add<hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -252,7 +236,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate Terraria.UI.UIElement hook_GetImage(orig_GetImage orig, global::Terraria.GameContent.Bestiary.Filters.ByRareCreature self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByRareCreature::.ctor()
 			public static event hook_ctor ctor {
 				add {
 					HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -270,10 +253,8 @@ namespace Terraria.GameContent.Bestiary {
 
 		}
 
-		// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByBoss
 		public static class ByBoss {
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByBoss::FitsFilter(Terraria.GameContent.Bestiary.BestiaryEntry)
 			public static event hook_FitsFilter FitsFilter {
 				add {
 					HookEndpointManager.Add<hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByBoss).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) }, null), value);
@@ -289,7 +270,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_FitsFilter(orig_FitsFilter orig, global::Terraria.GameContent.Bestiary.Filters.ByBoss self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByBoss::GetDisplayNameKey()
 			public static event hook_GetDisplayNameKey GetDisplayNameKey {
 				add {
 					HookEndpointManager.Add<hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByBoss).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -305,7 +285,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string hook_GetDisplayNameKey(orig_GetDisplayNameKey orig, global::Terraria.GameContent.Bestiary.Filters.ByBoss self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByBoss::GetImage()
 			public static event hook_GetImage GetImage {
 				add {
 					HookEndpointManager.Add<hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByBoss).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -321,7 +300,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate Terraria.UI.UIElement hook_GetImage(orig_GetImage orig, global::Terraria.GameContent.Bestiary.Filters.ByBoss self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByBoss::.ctor()
 			public static event hook_ctor ctor {
 				add {
 					HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByBoss).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -339,10 +317,8 @@ namespace Terraria.GameContent.Bestiary {
 
 		}
 
-		// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByInfoElement
 		public static class ByInfoElement {
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByInfoElement::.ctor(Terraria.GameContent.Bestiary.IBestiaryInfoElement)
 			public static event hook_ctor ctor {
 				add {
 					// The constructor lookup names IBestiaryInfoElement, so the hook attaches only
@@ -364,7 +340,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.Filters.ByInfoElement self, global::Terraria.GameContent.Bestiary.IBestiaryInfoElement element);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByInfoElement::FitsFilter(Terraria.GameContent.Bestiary.BestiaryEntry)
 			public static event hook_FitsFilter FitsFilter {
 				add {
 					// Each filter type has its own FitsFilter, so a handler added here affects
@@ -382,7 +357,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_FitsFilter(orig_FitsFilter orig, global::Terraria.GameContent.Bestiary.Filters.ByInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByInfoElement::GetDisplayNameKey()
 			public static event hook_GetDisplayNameKey GetDisplayNameKey {
 				add {
 					HookEndpointManager.Add<hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -398,7 +372,6 @@ namespace Terraria.GameContent.Bestiary {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string hook_GetDisplayNameKey(orig_GetDisplayNameKey orig, global::Terraria.GameContent.Bestiary.Filters.ByInfoElement self);
 
-			// Token: Terraria/Terraria.GameContent.Bestiary.Filters/ByInfoElement::GetImage()
 			public static event hook_GetImage GetImage {
 				add {
 					HookEndpointManager.Add<hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);

@@ -1,4 +1,3 @@
-// TerrariaHooks/TerrariaHooks.cs
 #pragma warning disable CS0108
 #pragma warning disable CS1591
 #pragma warning disable CS0618
