@@ -231,8 +231,8 @@ public static class On_CrashDump
 	public delegate bool hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_IntPtr_IntPtr_IntPtr(orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_IntPtr_IntPtr_IntPtr orig, nint hProcess, uint processId, SafeHandle hFile, uint dumpType, nint expParam, nint userStreamParam, nint callbackParam);
 
 	/// <summary>
-	/// The by-ref struct parameter is passed as ValueType in both delegates, so a handler gets it
-	/// boxed rather than by reference.
+	/// The by-ref struct parameter is passed as ref ValueType in both delegates, so a handler gets it
+	/// boxed, and a box it assigns there reaches the caller.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr orig, nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ref ValueType expParam, nint userStreamParam, nint callbackParam);

@@ -10,6 +10,7 @@ using Terraria;
 using Terraria.GameContent;
 using Terraria.GameContent.Biomes;
 using Terraria.GameContent.Generation;
+using Terraria.Utilities;
 using Xunit;
 
 namespace Hooks.Tests;
@@ -154,18 +155,25 @@ public class HookEngineTests
 		var handler = new DoorOpeningHelper.DoorAutoHandler();
 		On_TrackGenerator.hook_CanSlopesTouch slopes = (orig, left, right) => left == -1 && right == 1; // enum as sbyte
 		On_DoorOpeningHelper.hook_TryGetHandler getHandler = (orig, self, tile, out provider) => { provider = handler; return true; }; // out class as out object
+		object exceptionInfo = null;
+		On_CrashDump.hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr dump = (orig, process, id, file, type, ref expParam, stream, callback) => { exceptionInfo = expParam; return true; }; // ref struct as ref ValueType
 		On_TrackGenerator.CanSlopesTouch += slopes;
 		On_DoorOpeningHelper.TryGetHandler += getHandler;
+		On_CrashDump.MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr += dump;
 		try
 		{
 			Assert.True(TrackGenerator.CanSlopesTouch((TrackGenerator.TrackSlope)(-1), (TrackGenerator.TrackSlope)1));
 			Assert.True(new DoorOpeningHelper().TryGetHandler(default, out var got));
 			Assert.Same(handler, got);
+			var info = new CrashDump.MiniDumpExceptionInformation();
+			Assert.True(CrashDump.MiniDumpWriteDump(0, 0, null, 0, ref info, 0, 0));
+			Assert.IsType<CrashDump.MiniDumpExceptionInformation>(exceptionInfo);
 		}
 		finally
 		{
 			On_TrackGenerator.CanSlopesTouch -= slopes;
 			On_DoorOpeningHelper.TryGetHandler -= getHandler;
+			On_CrashDump.MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr -= dump;
 		}
 	}
 
